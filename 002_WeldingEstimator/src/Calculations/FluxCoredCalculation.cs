@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using log4net;
 using Welding_Estimator.Base_Classes;
 

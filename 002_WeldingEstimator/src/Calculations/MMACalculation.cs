@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraEditors;
 using log4net;
 using Welding_Estimator.Base_Classes;
 

@@ -1,6 +1,5 @@
 using System;
 using Welding_Estimator.Base_Classes;
-using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using log4net;
 
