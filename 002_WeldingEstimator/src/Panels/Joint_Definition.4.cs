@@ -945,7 +945,7 @@ namespace Welding_Estimator.Panels
                         case 0: //Fillet Weld
                         case 2: //Single Bevel
                             {
-                                int TopWeld = Convert.ToInt32(((UIDataSet.ComboBoxEntriesRow)cmbX2.SelectedItem).ItemGroupID);
+                                TopWeld = Convert.ToInt32(((UIDataSet.ComboBoxEntriesRow)cmbX2.SelectedItem).ItemGroupID);
 
                                 switch (TopWeld)
                                 {
