@@ -632,10 +632,10 @@ namespace Welding_Estimator.Base_Classes
             retValDbl = (double)m_WeldEstDataSet.ShieldingGas.Rows[m_Position]["FlowRate"] * 60 * ArcTimeOneMeter(m_Position);
             m_WeldEstDataSet.ShieldingGas.Rows[m_Position]["ShieldingGasUsedPerMetre"] = retValDbl;
 
-            // When the cost is zero, the returned value is still the gas volume, not 0, while the
-            // stored cost fields are set to 0.
+            // When the cost is zero, the cost returned and stored is 0.
             if ((double)m_WeldEstDataSet.ShieldingGas.Rows[m_Position]["Cost"] == 0)
             {
+                retValDbl = 0;
                 m_WeldEstDataSet.ShieldingGas.Rows[m_Position]["TotalShieldingGasCost"] = 0;
                 m_WeldEstDataSet.ShieldingGas.Rows[m_Position]["ShieldingGasCostPerMetre"] = 0;
             }

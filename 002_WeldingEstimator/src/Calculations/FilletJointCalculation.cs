@@ -33,9 +33,8 @@ namespace Welding_Estimator.Calculations
             // Assume the prep angle is 90 degrees for a Fillet weld
 
             double area = 0;
-            // Overwrites LegLength in the Fillet row, so whatever leg the user entered is replaced
-            // whenever LegThroat is not ThroatSpecified.
-            if ((int)(m_WeldEstDataSet.Fillet.Rows[m_Position]["LegThroat"]) != (int)DatabaseLinks.Value.ThroatSpecified)
+            // When the throat is given, LegLength in the Fillet row is worked out from it.
+            if ((int)(m_WeldEstDataSet.Fillet.Rows[m_Position]["LegThroat"]) == (int)DatabaseLinks.Value.ThroatSpecified)
                 m_WeldEstDataSet.Fillet.Rows[m_Position]["LegLength"] = CalcLegLength();
 
             switch ((int)m_WeldEstDataSet.Fillet.Rows[m_Position]["Profile"])

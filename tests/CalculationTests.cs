@@ -1,0 +1,231 @@
+using System;
+using System.Data;
+using Welding_Estimator;
+using Welding_Estimator.Calculations;
+using Welding_Estimator.Domain_Model;
+using Welding_Estimator.Report;
+using Xunit;
+
+namespace WeldingEstimator.Tests
+{
+    /// <summary>
+    /// The calculation pipeline as frmMain.recalculate runs it: a component, joint and region made
+    /// by WeldEstDataStruct, inputs set in their rows, then CalculationEngine.
+    /// </summary>
+    public class CalculationTests
+    {
+        private readonly WeldEstDataStruct data = new WeldEstDataStruct();
+        private readonly WeldEstDataSet ds;
+        private readonly int componentPos, jointPos, regionPos;
+
+        public CalculationTests()
+        {
+            ds = data.WeldData;
+            WeldEstDataSet.ComponentRow component = data.AddComponent();
+            WeldEstDataSet.JointRow joint = data.AddJoint(component.ComponentID);
+            WeldEstDataSet.RegionRow region = data.AddRegion(joint.JointID);
+            componentPos = ds.Component.Rows.IndexOf(component);
+            jointPos = ds.Joint.Rows.IndexOf(joint);
+            regionPos = ds.Region.Rows.IndexOf(region);
+        }
+
+        private DataRow Row(DataTable table)
+        {
+            return table == ds.Butt || table == ds.TeeButt || table == ds.CornerButt || table == ds.Fillet || table == ds.Edge || table == ds.Joint
+                ? table.Rows[jointPos] : table.Rows[regionPos];
+        }
+
+        private double JointAreaMm2(int jointType)
+        {
+            Row(ds.Joint)["JointType"] = jointType;
+            new CalculationEngine(ds).CalculateJoint(jointPos, regionPos);
+            return (double)Row(ds.Joint)["JointArea"] * 1e6;
+        }
+
+        // Time per metre: 3 passes at 5 mm/s give an arc time of 10, at 50 % duty cycle a total of
+        // 20. Labour 0.75 x 2 operators = 1.5 per unit of time: 30. Plant: maintenance of 3680 a
+        // year over 8 h x 2 shifts x 5 days x 46 weeks = 1 per hour: 20. Electricity: 25 V x 200 A
+        // at 80 % = 6.25 kW x arc time 10 x 0.1: 6.25. Together 56.25.
+        private void SetRegionInputs(int process, int mechanisation)
+        {
+            DataRow r = Row(ds.Region);
+            r["Process"] = process;
+            r["DegreeOfMechanisation"] = mechanisation;
+            r["JointPercentage"] = 100.0;
+            r["KnownTravelSpeedCheck"] = true;
+            r["TravelSpeed"] = 5.0;
+            r["NumPasses"] = 3;
+            r["SelectedNumberArcHeads"] = 1;
+            r["AverageVoltage"] = 25.0;
+            r["TotalWeldingCurrent"] = 200.0;
+            r["OpEfficiency"] = 80.0;
+            r["ElecCost"] = 0.1;
+            DataRow labour = Row(ds.Labour);
+            labour["DutyCycle"] = 50.0;
+            labour["Cost"] = 0.75;
+            labour["OperatorsPerPoint"] = 2.0;
+            DataRow maintenance = Row(ds.Maintenance);
+            maintenance["YearlyMaintenance"] = 3680.0;
+            maintenance["ShiftLength"] = 8;
+            maintenance["ShiftsPer24hrs"] = 2.0;
+            maintenance["DaysPerWeek"] = 5.0;
+            maintenance["WeeksPerYear"] = 46.0;
+            // Fillers: electrode 4 mm (index 4) x 400 mm usable; rod 2 mm (index 1) x 1000 mm;
+            // wire at 80 % deposition efficiency. All of density 8000 kg/m3.
+            DataRow electrode = Row(ds.ElectrodeFiller);
+            electrode["ElectrodesFillerDensity"] = 8000.0;
+            electrode["Diameter"] = 4;
+            electrode["Length"] = 450.0;
+            electrode["DiscardLength"] = 50.0;
+            electrode["DepositionEfficiency"] = 100.0;
+            electrode["Cost"] = 0.2;
+            DataRow rod = Row(ds.RodFiller);
+            rod["RodsFillerDensity"] = 8000.0;
+            rod["Diameter"] = 1;
+            rod["Length"] = 1000.0;
+            rod["DepEff"] = 100.0;
+            rod["Cost"] = 0.25;
+            DataRow wire = Row(ds.WireFiller);
+            wire["WiresFillerDensity"] = 8000.0;
+            wire["DepEfficiency"] = 80.0;
+            wire["Cost"] = 6.0;
+            // Gases, priced per 1000: shielding 15 x 60 x 10 = 9000 at 0.5; backing 6 x 60 x 10
+            // for 1 of the 3 passes = 1200 at 0.5; plasma 3 x 60 x 10 = 1800 at 0.5.
+            Row(ds.ShieldingGas)["FlowRate"] = 15.0;
+            Row(ds.ShieldingGas)["Cost"] = 0.5;
+            Row(ds.BackingGas)["FlowRate"] = 6.0;
+            Row(ds.BackingGas)["Cost"] = 0.5;
+            Row(ds.BackingGas)["NoPassesReqBackingGas"] = 1;
+            Row(ds.PlasmaGas)["FlowRate"] = 3.0;
+            Row(ds.PlasmaGas)["Cost"] = 0.5;
+            Row(ds.Flux)["FluxMass"] = 1.2;
+            Row(ds.Flux)["FluxCost"] = 2.0;
+        }
+
+        [Fact]
+        public void SingleVButtJointIsCostedUpToItsComponent()
+        {
+            DataRow butt = Row(ds.Butt);
+            butt["Type"] = (int)WeldingType.Single;
+            butt["TopPreparation"] = (int)JointTypes.VJoint;
+            butt["TotalPlateThickness"] = 10.0;
+            butt["TopPreparationAngle"] = 60.0;
+            butt["RootGap"] = 2.0;
+            butt["RootFace"] = 1.5;
+            SetRegionInputs(0, 2);
+            Row(ds.ElectrodeFiller)["ElectrodesFillerDensity"] = 7850.0;
+
+            CalculationEngine engine = new CalculationEngine(ds);
+            engine.CalculateJoint(jointPos, regionPos);
+            engine.CalculateRegions(jointPos);
+            engine.CalculateComponentCost(componentPos);
+
+            // Two 30° bevels over 10 - 1.5 = 8.5 mm, the gap beside them and beside the root face.
+            double areaMm2 = Math.Tan(Math.PI / 6) * 8.5 * 8.5 + 2 * 8.5 + 2 * 1.5;   // 61.7136
+            Assert.Equal(areaMm2 / 1e6, (double)Row(ds.Joint)["JointArea"], 12);
+            Assert.Equal(areaMm2 / 1e6, (double)Row(ds.Region)["RegionVolume"], 12);
+            Assert.Equal(areaMm2 / 1e6 * 7850, (double)Row(ds.Region)["RegionDensity"], 9);   // 0.4845 kg/m
+            // 61713.6 mm3 / (pi x 2 x 2 x 400 = 5026.5 mm3 an electrode) = 12.3: 13 electrodes at 0.2.
+            Assert.Equal(13.0, (double)Row(ds.ElectrodeFiller)["NoOfElectrodes"]);
+            Assert.Equal(2.6 + 56.25, (double)Row(ds.Region)["RegionCost"], 9);
+            Assert.Equal(58.85, (double)Row(ds.Joint)["JointCost"], 9);
+            Assert.Equal(58.85, (double)Row(ds.Component)["ComponentCost"], 9);
+        }
+
+        [Fact]
+        public void FilletAreaComesFromTheThroat()
+        {
+            Row(ds.Fillet)["LegThroat"] = (int)DatabaseLinks.Value.ThroatSpecified;
+            Row(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Flat;
+            Row(ds.Fillet)["ThroatThickness"] = 5.0;
+
+            // Throat 5 on a flat face: leg 5 / cos 45° = 7.07, area leg² / 2 = 25.
+            Assert.Equal(25.0, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
+            Assert.Equal(5 / Math.Cos(Math.PI / 4), (double)Row(ds.Fillet)["LegLength"], 9);
+        }
+
+        [Fact]
+        public void FlatEdgeArea()
+        {
+            Row(ds.Edge)["Preparation"] = (int)DatabaseLinks.Value.FlatEdge;
+            Row(ds.Edge)["TopPlateThickness"] = 4.0;
+            Row(ds.Edge)["BottomPlateThickness"] = 6.0;
+
+            Assert.Equal(Math.PI * 10 * 10 / 16, JointAreaMm2((int)EstimatorOptions.JointType.EdgeJoint), 9);
+        }
+
+        [Fact]
+        public void PartialPenetrationCornerButtArea()
+        {
+            DataRow corner = Row(ds.CornerButt);
+            corner["Type"] = (int)StandardTablesData.CornerButtJointType.PartialPenetrationWeld;
+            corner["TopPreparation"] = (int)StandardTablesData.CornerButtPreparation.Bevel;
+            corner["TotalPlateThickness"] = 12.0;
+            corner["LeftTotalRootFace"] = 2.0;
+            corner["LeftRootGap"] = 1.0;
+            corner["LeftPreparationAngle"] = 45.0;
+            corner["LeftHorizontalLegLength"] = 4.0;
+            corner["LeftVerticalLegLength"] = 4.0;
+
+            // Root 2 x 1, bevel 10² / 2, bead 4 x 4 / 2, gap beside the bevel 10 x 1: 70.
+            Assert.Equal(70.0, JointAreaMm2((int)EstimatorOptions.JointType.CornerJointButt), 9);
+        }
+
+        [Fact]
+        public void SingleBevelTeeButtArea()
+        {
+            DataRow tee = Row(ds.TeeButt);
+            tee["Type"] = (int)TeeButtType.SingleSided;
+            tee["TopPreparation"] = (int)PreparationType.SingleBevel;
+            tee["TotalPlateThickness"] = 10.0;
+            tee["LeftTotalRootFace"] = 2.0;
+            tee["LeftRootGap"] = 2.0;
+            tee["LeftPreparationAngle"] = 45.0;
+            tee["LeftHorizontalLegLength"] = 6.0;
+            tee["LeftVerticalLegLength"] = 8.0;
+
+            // Gap 10 x 2, bevel 8² / 2, bead 6 x 8 / 2: 76.
+            Assert.Equal(76.0, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointButt), 9);
+        }
+
+        // A known area of 50 mm2 (50000 mm3 a metre, 0.4 kg at 8000 kg/m3); the shared 56.25 of
+        // labour, plant and electricity, plus:
+        [Theory]
+        [InlineData(0, 2, 2.0 + 56.25)]              // MMA: 50000 / 5026.5 = 9.9, 10 electrodes x 0.2
+        [InlineData(1, 0, 3.0 + 4.5 + 0.9 + 56.25)]  // plasma, automatic: wire 0.4 / 0.8 x 6, shielding, plasma gas
+        [InlineData(2, 2, 3.0 + 0.6 + 4.5 + 56.25)]  // MIG: wire, backing, shielding
+        [InlineData(3, 2, 4.0 + 0.6 + 4.5 + 56.25)]  // TIG by hand: 50000 / 3141.6 = 15.9, 16 rods x 0.25, backing, shielding
+        [InlineData(4, 2, 3.0 + 4.5 + 56.25)]        // flux-cored: wire, shielding
+        [InlineData(5, 1, 1.2 + 3.0 + 56.25)]        // submerged arc: flux 0.5 kg wire x 1.2 x 2, wire
+        public void RegionCostByProcess(int process, int mechanisation, double expectedCost)
+        {
+            Row(ds.Joint)["KnownCrossSectionalArea"] = 1;
+            Row(ds.Joint)["JointArea"] = 50e-6;
+            SetRegionInputs(process, mechanisation);
+
+            CalculationEngine engine = new CalculationEngine(ds);
+            engine.CalculateJoint(jointPos, regionPos);
+            engine.CalculateRegions(jointPos);
+            engine.CalculateJointCost(jointPos);
+
+            Assert.Equal(0.4, (double)Row(ds.Region)["RegionDensity"], 9);
+            Assert.Equal(expectedCost, (double)Row(ds.Region)["RegionCost"], 9);
+        }
+
+        [Fact]
+        public void UnpricedShieldingGasCostsNothing()
+        {
+            Row(ds.Joint)["KnownCrossSectionalArea"] = 1;
+            Row(ds.Joint)["JointArea"] = 50e-6;
+            SetRegionInputs(4, 2);
+            Row(ds.ShieldingGas)["Cost"] = 0.0;
+
+            CalculationEngine engine = new CalculationEngine(ds);
+            engine.CalculateRegions(jointPos);
+            engine.CalculateJointCost(jointPos);
+
+            Assert.Equal(9000.0, (double)Row(ds.ShieldingGas)["ShieldingGasUsedPerMetre"], 9);
+            Assert.Equal(3.0 + 56.25, (double)Row(ds.Region)["RegionCost"], 9);
+        }
+    }
+}
