@@ -1,6 +1,5 @@
 using System;
 using Welding_Estimator.WeldEstDataSetTableAdapters;
-using Welding_Estimator;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml;

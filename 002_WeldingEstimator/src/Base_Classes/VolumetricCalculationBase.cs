@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace Welding_Estimator.Base_Classes
 {

@@ -1,5 +1,4 @@
 using System;
-using Welding_Estimator.Calculations;
 using Welding_Estimator.Report;
 using Welding_Estimator.Base_Classes;
 

@@ -1,5 +1,4 @@
 using System;
-using log4net;
 using Welding_Estimator.Base_Classes;
 
 namespace Welding_Estimator.Calculations

@@ -1,6 +1,5 @@
 using System;
 using Welding_Estimator.Base_Classes;
-using log4net;
 
 namespace Welding_Estimator.Calculations
 {

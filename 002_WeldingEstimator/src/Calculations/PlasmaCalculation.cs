@@ -1,4 +1,3 @@
-using log4net;
 using Welding_Estimator.Base_Classes;
 
 namespace Welding_Estimator.Calculations

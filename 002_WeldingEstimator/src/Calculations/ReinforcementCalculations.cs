@@ -1,7 +1,5 @@
 using System;
 using Welding_Estimator.Base_Classes;
-using System.Windows.Forms;
-using log4net;
 
 namespace Welding_Estimator.Calculations
 {

@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using Welding_Estimator.Base_Classes;
 
 

@@ -1,4 +1,3 @@
-using System;
 
 using Welding_Estimator.Base_Classes;
 using Welding_Estimator.Domain_Model;

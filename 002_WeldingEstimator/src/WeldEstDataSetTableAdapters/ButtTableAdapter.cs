@@ -1,10 +1,3 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Data.Common;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.Diagnostics;
 namespace Welding_Estimator.WeldEstDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
