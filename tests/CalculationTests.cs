@@ -213,6 +213,24 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void NewJointAndRegionRecalculateFromTheirDefaults()
+        {
+            CalculationEngine engine = new CalculationEngine(ds);
+            for (int jointType = 0; jointType <= 6; jointType++)
+            {
+                for (int process = 0; process <= 5; process++)
+                {
+                    Row(ds.Joint)["JointType"] = jointType;
+                    Row(ds.Region)["Process"] = process;
+                    engine.CalculateJoint(jointPos, regionPos);
+                    engine.CalculateRegions(jointPos);
+                    engine.CalculateComponentCost(componentPos);
+                    Assert.Equal(0.0, (double)Row(ds.Component)["ComponentCost"]);
+                }
+            }
+        }
+
+        [Fact]
         public void UnpricedShieldingGasCostsNothing()
         {
             Row(ds.Joint)["KnownCrossSectionalArea"] = 1;
