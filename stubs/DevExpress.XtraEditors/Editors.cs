@@ -44,6 +44,13 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get { return properties; } }
+
+        /// <summary>Set through CheckState, so that CheckStateChanged follows every change made by code too.</summary>
+        public new bool Checked
+        {
+            get { return CheckState != CheckState.Unchecked; }
+            set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+        }
     }
 
     public class ComboBoxEdit : ComboBox

@@ -35,6 +35,12 @@ namespace DevExpress.XtraTreeList
     public class TreeListMultiSelection : IEnumerable<TreeListNode>
     {
         private readonly List<TreeListNode> nodes = new List<TreeListNode>();
+        private readonly TreeListOptionsSelection options;
+
+        internal TreeListMultiSelection(TreeListOptionsSelection options)
+        {
+            this.options = options;
+        }
 
         public int Count { get { return nodes.Count; } }
 
@@ -66,13 +72,12 @@ namespace DevExpress.XtraTreeList
             Paint(true);
         }
 
+        /// <summary>With MultiSelect the selected nodes are marked; else the tree view's own selection shows the focused node.</summary>
         private void Paint(bool selected)
         {
-            foreach (TreeListNode node in nodes)
-            {
-                node.ViewNode.BackColor = selected ? SystemColors.Highlight : Color.Empty;
-                node.ViewNode.ForeColor = selected ? SystemColors.HighlightText : Color.Empty;
-            }
+            if (options.MultiSelect)
+                foreach (TreeListNode node in nodes)
+                    node.ViewNode.BackColor = selected ? Color.LightSteelBlue : Color.Empty;
         }
 
         public IEnumerator<TreeListNode> GetEnumerator() { return nodes.GetEnumerator(); }
@@ -85,8 +90,8 @@ namespace DevExpress.XtraTreeList
         private readonly TreeView view = new TreeView();
         private readonly TreeListNodes nodes = new TreeListNodes();
         private readonly TreeListColumnCollection columns = new TreeListColumnCollection();
-        private readonly TreeListMultiSelection selection = new TreeListMultiSelection();
         private readonly TreeListOptionsSelection optionsSelection = new TreeListOptionsSelection();
+        private readonly TreeListMultiSelection selection;
         private readonly Dictionary<int, TreeListNode> byId = new Dictionary<int, TreeListNode>();
         private TreeListNode focused;
         private int nextId;
@@ -96,6 +101,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeList()
         {
+            selection = new TreeListMultiSelection(optionsSelection);
             view.Dock = DockStyle.Fill;
             view.HideSelection = false;
             view.FullRowSelect = true;
