@@ -1,8 +1,8 @@
 // The codes the calculation classes compare with the joint, preparation and region columns. Each
-// value is the id the Joint definition and General panels store there: the preparation and design
+// value is the id the Joint definition and General panels store there: the design and preparation
 // ids of EstimatorOptions.JointOptions, the mechanisation ids of
-// EstimatorOptions.DegreeOfMechanisation, and the combo positions of the reinforcement and back
-// gouging choices.
+// EstimatorOptions.DegreeOfMechanisation, the reinforcement side the Joint definition panel tests
+// (1 top, 2 bottom, 3 both) and the index of the reinforcement and back gouging choices.
 namespace Welding_Estimator.Report
 {
     /// <summary>Butt joint preparations (Butt.TopPreparation / BottomPreparation).</summary>
@@ -88,7 +88,7 @@ namespace Welding_Estimator
         {
             PartialPenetrationWeld = (int)EstimatorOptions.JointOptions.SingleSided,
             FullPenetration = (int)EstimatorOptions.JointOptions.DoubleSided,
-            FlareBevel = (int)EstimatorOptions.JointOptions.Inside
+            FlareBevel = (int)EstimatorOptions.JointOptions.Outside
         }
 
         /// <summary>CornerButt.TopPreparation / BottomPreparation.</summary>
