@@ -29,17 +29,22 @@ namespace WeldingEstimator.Tests
             regionPos = ds.Region.Rows.IndexOf(region);
         }
 
-        private DataRow Row(DataTable table)
+        // The joint detail tables are row-aligned with Joint, the per-region tables with Region.
+        private DataRow JointRow(DataTable table)
         {
-            return table == ds.Butt || table == ds.TeeButt || table == ds.CornerButt || table == ds.Fillet || table == ds.Edge || table == ds.Joint
-                ? table.Rows[jointPos] : table.Rows[regionPos];
+            return table.Rows[jointPos];
+        }
+
+        private DataRow RegionRow(DataTable table)
+        {
+            return table.Rows[regionPos];
         }
 
         private double JointAreaMm2(int jointType)
         {
-            Row(ds.Joint)["JointType"] = jointType;
+            JointRow(ds.Joint)["JointType"] = jointType;
             new CalculationEngine(ds).CalculateJoint(jointPos, regionPos);
-            return (double)Row(ds.Joint)["JointArea"] * 1e6;
+            return (double)JointRow(ds.Joint)["JointArea"] * 1e6;
         }
 
         // Time per metre: 3 passes at 5 mm/s give an arc time of 10, at 50 % duty cycle a total of
@@ -48,7 +53,7 @@ namespace WeldingEstimator.Tests
         // at 80 % = 6.25 kW x arc time 10 x 0.1: 6.25. Together 56.25.
         private void SetRegionInputs(int process, int mechanisation)
         {
-            DataRow r = Row(ds.Region);
+            DataRow r = RegionRow(ds.Region);
             r["Process"] = process;
             r["DegreeOfMechanisation"] = mechanisation;
             r["JointPercentage"] = 100.0;
@@ -60,11 +65,11 @@ namespace WeldingEstimator.Tests
             r["TotalWeldingCurrent"] = 200.0;
             r["OpEfficiency"] = 80.0;
             r["ElecCost"] = 0.1;
-            DataRow labour = Row(ds.Labour);
+            DataRow labour = RegionRow(ds.Labour);
             labour["DutyCycle"] = 50.0;
             labour["Cost"] = 0.75;
             labour["OperatorsPerPoint"] = 2.0;
-            DataRow maintenance = Row(ds.Maintenance);
+            DataRow maintenance = RegionRow(ds.Maintenance);
             maintenance["YearlyMaintenance"] = 3680.0;
             maintenance["ShiftLength"] = 8;
             maintenance["ShiftsPer24hrs"] = 2.0;
@@ -72,40 +77,40 @@ namespace WeldingEstimator.Tests
             maintenance["WeeksPerYear"] = 46.0;
             // Fillers: electrode 4 mm (index 4) x 400 mm usable; rod 2 mm (index 1) x 1000 mm;
             // wire at 80 % deposition efficiency. All of density 8000 kg/m3.
-            DataRow electrode = Row(ds.ElectrodeFiller);
+            DataRow electrode = RegionRow(ds.ElectrodeFiller);
             electrode["ElectrodesFillerDensity"] = 8000.0;
             electrode["Diameter"] = 4;
             electrode["Length"] = 450.0;
             electrode["DiscardLength"] = 50.0;
             electrode["DepositionEfficiency"] = 100.0;
             electrode["Cost"] = 0.2;
-            DataRow rod = Row(ds.RodFiller);
+            DataRow rod = RegionRow(ds.RodFiller);
             rod["RodsFillerDensity"] = 8000.0;
             rod["Diameter"] = 1;
             rod["Length"] = 1000.0;
             rod["DepEff"] = 100.0;
             rod["Cost"] = 0.25;
-            DataRow wire = Row(ds.WireFiller);
+            DataRow wire = RegionRow(ds.WireFiller);
             wire["WiresFillerDensity"] = 8000.0;
             wire["DepEfficiency"] = 80.0;
             wire["Cost"] = 6.0;
             // Gases, priced per 1000: shielding 15 x 60 x 10 = 9000 at 0.5; backing 6 x 60 x 10
             // for 1 of the 3 passes = 1200 at 0.5; plasma 3 x 60 x 10 = 1800 at 0.5.
-            Row(ds.ShieldingGas)["FlowRate"] = 15.0;
-            Row(ds.ShieldingGas)["Cost"] = 0.5;
-            Row(ds.BackingGas)["FlowRate"] = 6.0;
-            Row(ds.BackingGas)["Cost"] = 0.5;
-            Row(ds.BackingGas)["NoPassesReqBackingGas"] = 1;
-            Row(ds.PlasmaGas)["FlowRate"] = 3.0;
-            Row(ds.PlasmaGas)["Cost"] = 0.5;
-            Row(ds.Flux)["FluxMass"] = 1.2;
-            Row(ds.Flux)["FluxCost"] = 2.0;
+            RegionRow(ds.ShieldingGas)["FlowRate"] = 15.0;
+            RegionRow(ds.ShieldingGas)["Cost"] = 0.5;
+            RegionRow(ds.BackingGas)["FlowRate"] = 6.0;
+            RegionRow(ds.BackingGas)["Cost"] = 0.5;
+            RegionRow(ds.BackingGas)["NoPassesReqBackingGas"] = 1;
+            RegionRow(ds.PlasmaGas)["FlowRate"] = 3.0;
+            RegionRow(ds.PlasmaGas)["Cost"] = 0.5;
+            RegionRow(ds.Flux)["FluxMass"] = 1.2;
+            RegionRow(ds.Flux)["FluxCost"] = 2.0;
         }
 
         [Fact]
         public void SingleVButtJointIsCostedUpToItsComponent()
         {
-            DataRow butt = Row(ds.Butt);
+            DataRow butt = JointRow(ds.Butt);
             butt["Type"] = (int)WeldingType.Single;
             butt["TopPreparation"] = (int)JointTypes.VJoint;
             butt["TotalPlateThickness"] = 10.0;
@@ -113,7 +118,7 @@ namespace WeldingEstimator.Tests
             butt["RootGap"] = 2.0;
             butt["RootFace"] = 1.5;
             SetRegionInputs(0, 2);
-            Row(ds.ElectrodeFiller)["ElectrodesFillerDensity"] = 7850.0;
+            RegionRow(ds.ElectrodeFiller)["ElectrodesFillerDensity"] = 7850.0;
 
             CalculationEngine engine = new CalculationEngine(ds);
             engine.CalculateJoint(jointPos, regionPos);
@@ -122,34 +127,34 @@ namespace WeldingEstimator.Tests
 
             // Two 30° bevels over 10 - 1.5 = 8.5 mm, the gap beside them and beside the root face.
             double areaMm2 = Math.Tan(Math.PI / 6) * 8.5 * 8.5 + 2 * 8.5 + 2 * 1.5;   // 61.7136
-            Assert.Equal(areaMm2 / 1e6, (double)Row(ds.Joint)["JointArea"], 12);
-            Assert.Equal(areaMm2 / 1e6, (double)Row(ds.Region)["RegionVolume"], 12);
-            Assert.Equal(areaMm2 / 1e6 * 7850, (double)Row(ds.Region)["RegionDensity"], 9);   // 0.4845 kg/m
+            Assert.Equal(areaMm2 / 1e6, (double)JointRow(ds.Joint)["JointArea"], 12);
+            Assert.Equal(areaMm2 / 1e6, (double)RegionRow(ds.Region)["RegionVolume"], 12);
+            Assert.Equal(areaMm2 / 1e6 * 7850, (double)RegionRow(ds.Region)["RegionDensity"], 9);   // 0.4845 kg/m
             // 61713.6 mm3 / (pi x 2 x 2 x 400 = 5026.5 mm3 an electrode) = 12.3: 13 electrodes at 0.2.
-            Assert.Equal(13.0, (double)Row(ds.ElectrodeFiller)["NoOfElectrodes"]);
-            Assert.Equal(2.6 + 56.25, (double)Row(ds.Region)["RegionCost"], 9);
-            Assert.Equal(58.85, (double)Row(ds.Joint)["JointCost"], 9);
-            Assert.Equal(58.85, (double)Row(ds.Component)["ComponentCost"], 9);
+            Assert.Equal(13.0, (double)RegionRow(ds.ElectrodeFiller)["NoOfElectrodes"]);
+            Assert.Equal(2.6 + 56.25, (double)RegionRow(ds.Region)["RegionCost"], 9);
+            Assert.Equal(58.85, (double)JointRow(ds.Joint)["JointCost"], 9);
+            Assert.Equal(58.85, (double)ds.Component.Rows[componentPos]["ComponentCost"], 9);
         }
 
         [Fact]
         public void FilletAreaComesFromTheThroat()
         {
-            Row(ds.Fillet)["LegThroat"] = (int)DatabaseLinks.Value.ThroatSpecified;
-            Row(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Flat;
-            Row(ds.Fillet)["ThroatThickness"] = 5.0;
+            JointRow(ds.Fillet)["LegThroat"] = (int)DatabaseLinks.Value.ThroatSpecified;
+            JointRow(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Flat;
+            JointRow(ds.Fillet)["ThroatThickness"] = 5.0;
 
             // Throat 5 on a flat face: leg 5 / cos 45° = 7.07, area leg² / 2 = 25.
             Assert.Equal(25.0, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
-            Assert.Equal(5 / Math.Cos(Math.PI / 4), (double)Row(ds.Fillet)["LegLength"], 9);
+            Assert.Equal(5 / Math.Cos(Math.PI / 4), (double)JointRow(ds.Fillet)["LegLength"], 9);
         }
 
         [Fact]
         public void FlatEdgeArea()
         {
-            Row(ds.Edge)["Preparation"] = (int)DatabaseLinks.Value.FlatEdge;
-            Row(ds.Edge)["TopPlateThickness"] = 4.0;
-            Row(ds.Edge)["BottomPlateThickness"] = 6.0;
+            JointRow(ds.Edge)["Preparation"] = (int)DatabaseLinks.Value.FlatEdge;
+            JointRow(ds.Edge)["TopPlateThickness"] = 4.0;
+            JointRow(ds.Edge)["BottomPlateThickness"] = 6.0;
 
             Assert.Equal(Math.PI * 10 * 10 / 16, JointAreaMm2((int)EstimatorOptions.JointType.EdgeJoint), 9);
         }
@@ -157,7 +162,7 @@ namespace WeldingEstimator.Tests
         [Fact]
         public void PartialPenetrationCornerButtArea()
         {
-            DataRow corner = Row(ds.CornerButt);
+            DataRow corner = JointRow(ds.CornerButt);
             corner["Type"] = (int)StandardTablesData.CornerButtJointType.PartialPenetrationWeld;
             corner["TopPreparation"] = (int)StandardTablesData.CornerButtPreparation.Bevel;
             corner["TotalPlateThickness"] = 12.0;
@@ -174,7 +179,7 @@ namespace WeldingEstimator.Tests
         [Fact]
         public void SingleBevelTeeButtArea()
         {
-            DataRow tee = Row(ds.TeeButt);
+            DataRow tee = JointRow(ds.TeeButt);
             tee["Type"] = (int)TeeButtType.SingleSided;
             tee["TopPreparation"] = (int)PreparationType.SingleBevel;
             tee["TotalPlateThickness"] = 10.0;
@@ -199,8 +204,8 @@ namespace WeldingEstimator.Tests
         [InlineData(5, 1, 1.2 + 3.0 + 56.25)]        // submerged arc: flux 0.5 kg wire x 1.2 x 2, wire
         public void RegionCostByProcess(int process, int mechanisation, double expectedCost)
         {
-            Row(ds.Joint)["KnownCrossSectionalArea"] = 1;
-            Row(ds.Joint)["JointArea"] = 50e-6;
+            JointRow(ds.Joint)["KnownCrossSectionalArea"] = 1;
+            JointRow(ds.Joint)["JointArea"] = 50e-6;
             SetRegionInputs(process, mechanisation);
 
             CalculationEngine engine = new CalculationEngine(ds);
@@ -208,8 +213,8 @@ namespace WeldingEstimator.Tests
             engine.CalculateRegions(jointPos);
             engine.CalculateJointCost(jointPos);
 
-            Assert.Equal(0.4, (double)Row(ds.Region)["RegionDensity"], 9);
-            Assert.Equal(expectedCost, (double)Row(ds.Region)["RegionCost"], 9);
+            Assert.Equal(0.4, (double)RegionRow(ds.Region)["RegionDensity"], 9);
+            Assert.Equal(expectedCost, (double)RegionRow(ds.Region)["RegionCost"], 9);
         }
 
         [Fact]
@@ -220,12 +225,12 @@ namespace WeldingEstimator.Tests
             {
                 for (int process = 0; process <= 5; process++)
                 {
-                    Row(ds.Joint)["JointType"] = jointType;
-                    Row(ds.Region)["Process"] = process;
+                    JointRow(ds.Joint)["JointType"] = jointType;
+                    RegionRow(ds.Region)["Process"] = process;
                     engine.CalculateJoint(jointPos, regionPos);
                     engine.CalculateRegions(jointPos);
                     engine.CalculateComponentCost(componentPos);
-                    Assert.Equal(0.0, (double)Row(ds.Component)["ComponentCost"]);
+                    Assert.Equal(0.0, (double)ds.Component.Rows[componentPos]["ComponentCost"]);
                 }
             }
         }
@@ -233,17 +238,17 @@ namespace WeldingEstimator.Tests
         [Fact]
         public void UnpricedShieldingGasCostsNothing()
         {
-            Row(ds.Joint)["KnownCrossSectionalArea"] = 1;
-            Row(ds.Joint)["JointArea"] = 50e-6;
+            JointRow(ds.Joint)["KnownCrossSectionalArea"] = 1;
+            JointRow(ds.Joint)["JointArea"] = 50e-6;
             SetRegionInputs(4, 2);
-            Row(ds.ShieldingGas)["Cost"] = 0.0;
+            RegionRow(ds.ShieldingGas)["Cost"] = 0.0;
 
             CalculationEngine engine = new CalculationEngine(ds);
             engine.CalculateRegions(jointPos);
             engine.CalculateJointCost(jointPos);
 
-            Assert.Equal(9000.0, (double)Row(ds.ShieldingGas)["ShieldingGasUsedPerMetre"], 9);
-            Assert.Equal(3.0 + 56.25, (double)Row(ds.Region)["RegionCost"], 9);
+            Assert.Equal(9000.0, (double)RegionRow(ds.ShieldingGas)["ShieldingGasUsedPerMetre"], 9);
+            Assert.Equal(3.0 + 56.25, (double)RegionRow(ds.Region)["RegionCost"], 9);
         }
     }
 }
