@@ -15,7 +15,12 @@ namespace VELVETRO.Currency
 			Pounds,
 			Euros,
 			Dollars,
-			Yen
+			Yen,
+			// Other names of none and Pounds, as the program spells them; each indexes the factors as
+			// the member it equals.
+			None = none,
+			UKpound = Pounds,
+			Currency1 = Pounds
 		};
 
 		public CurrencyConversion()
@@ -30,10 +35,10 @@ namespace VELVETRO.Currency
 		public CurrencyType GetCurrencyType( string currency )
 		{
 			CurrencyType currencyType = CurrencyType.none;
-			for( CurrencyType c = CurrencyType.none; c <= CurrencyType.Yen; ++c )
-				if( string.Compare( c.ToString(), currency, true ) == 0 )
+			foreach( string c in Enum.GetNames( typeof( CurrencyType ) ) )
+				if( string.Compare( c, currency, true ) == 0 )
 				{
-					currencyType = c;
+					currencyType = (CurrencyType)Enum.Parse( typeof( CurrencyType ), c );
 					break;
 				}
 			return( currencyType );

@@ -47,7 +47,11 @@ namespace VELVETRO.Maths
 			ft3permin,
 			l3permin,
 			ft3perhour,
-			degrees
+			degrees,
+			Percentage,
+			// Other names of none, as the program spells them.
+			None = none,
+			Unitless = none
 		};
 
 		public static double GIGA = 1.0e9;
@@ -82,13 +86,13 @@ namespace VELVETRO.Maths
 		}
 		/// <summary>
 		/// Case-insensitive match on member names. Unmatched or null input gives none. The loop
-		/// assumes members are contiguous and that degrees is last, so a unit added after it is
+		/// assumes members are contiguous and that Percentage is last, so a unit added after it is
 		/// never found.
 		/// </summary>
 		public static Units GetUnitType( string unit )
 		{
 			Units unitType = Units.none;
-			for( Units u = Units.none; u <= Units.degrees; ++u )
+			for( Units u = Units.none; u <= Units.Percentage; ++u )
 				if( string.Compare( u.ToString(), unit, true ) == 0 )
 				{
 					unitType = u;
@@ -170,6 +174,9 @@ namespace VELVETRO.Maths
 				// base is degrees (for angles)
 				case Units.degrees:            convertedValue = value;          break;
 
+				// base is the percentage itself
+				case Units.Percentage:         convertedValue = value;          break;
+
 				// Reached only by an integer cast to Units outside the declared members.
 				default :
 					throw( new NotImplementedException( "Conversion type doesn't exist" ) );
@@ -244,6 +251,9 @@ namespace VELVETRO.Maths
 
 				// base is degrees (for angles)
 				case Units.degrees:            convertedValue = value;          break;
+
+				// base is the percentage itself
+				case Units.Percentage:         convertedValue = value;          break;
 
 				default :
 					throw( new NotImplementedException( "Conversion type doesn't exist" ) );
