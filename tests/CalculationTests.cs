@@ -107,8 +107,11 @@ namespace WeldingEstimator.Tests
             RegionRow(ds.Flux)["FluxCost"] = 2.0;
         }
 
-        [Fact]
-        public void SingleVButtJointIsCostedUpToItsComponent()
+        // Single V, plate 10 mm, 60°, root gap 2, root face 1.5: two 30° bevels over 10 - 1.5 =
+        // 8.5 mm, the gap beside them and beside the root face.
+        private static readonly double SingleVAreaMm2 = Math.Tan(Math.PI / 6) * 8.5 * 8.5 + 2 * 8.5 + 2 * 1.5;   // 61.7136
+
+        private DataRow SetSingleVButt()
         {
             DataRow butt = JointRow(ds.Butt);
             butt["Type"] = (int)WeldingType.Single;
@@ -117,6 +120,13 @@ namespace WeldingEstimator.Tests
             butt["TopPreparationAngle"] = 60.0;
             butt["RootGap"] = 2.0;
             butt["RootFace"] = 1.5;
+            return butt;
+        }
+
+        [Fact]
+        public void SingleVButtJointIsCostedUpToItsComponent()
+        {
+            SetSingleVButt();
             SetRegionInputs(0, 2);
             RegionRow(ds.ElectrodeFiller)["ElectrodesFillerDensity"] = 7850.0;
 
@@ -125,8 +135,7 @@ namespace WeldingEstimator.Tests
             engine.CalculateRegions(jointPos);
             engine.CalculateComponentCost(componentPos);
 
-            // Two 30° bevels over 10 - 1.5 = 8.5 mm, the gap beside them and beside the root face.
-            double areaMm2 = Math.Tan(Math.PI / 6) * 8.5 * 8.5 + 2 * 8.5 + 2 * 1.5;   // 61.7136
+            double areaMm2 = SingleVAreaMm2;
             Assert.Equal(areaMm2 / 1e6, (double)JointRow(ds.Joint)["JointArea"], 12);
             Assert.Equal(areaMm2 / 1e6, (double)RegionRow(ds.Region)["RegionVolume"], 12);
             Assert.Equal(areaMm2 / 1e6 * 7850, (double)RegionRow(ds.Region)["RegionDensity"], 9);   // 0.4845 kg/m
@@ -135,6 +144,25 @@ namespace WeldingEstimator.Tests
             Assert.Equal(2.6 + 56.25, (double)RegionRow(ds.Region)["RegionCost"], 9);
             Assert.Equal(58.85, (double)JointRow(ds.Joint)["JointCost"], 9);
             Assert.Equal(58.85, (double)ds.Component.Rows[componentPos]["ComponentCost"], 9);
+        }
+
+        [Fact]
+        public void ButtCapReinforcementIsACircularSegment()
+        {
+            DataRow butt = SetSingleVButt();
+            butt["Reinforcement"] = (int)ButtJointReinforcement.TopReinforcement;
+            butt["TopReinforcementType"] = (int)ReinforceType.ExconcaveValue;
+            butt["TopReinforcementWidth"] = 8.0;
+
+            // Height 2 on width 8: radius 5, half angle atan(4 / 3), 25 x 0.9273 - 4 x 3 = 11.18.
+            butt["TopReinforcementHeight"] = 2.0;
+            Assert.Equal(SingleVAreaMm2 + 25 * Math.Atan(4.0 / 3) - 12, JointAreaMm2((int)EstimatorOptions.JointType.ButtJoint), 9);
+            // Height 4 on width 8: a half circle of radius 4.
+            butt["TopReinforcementHeight"] = 4.0;
+            Assert.Equal(SingleVAreaMm2 + Math.PI * 8, JointAreaMm2((int)EstimatorOptions.JointType.ButtJoint), 9);
+            // Height 8 on width 8: radius 5, the circle less the segment below the base.
+            butt["TopReinforcementHeight"] = 8.0;
+            Assert.Equal(SingleVAreaMm2 + Math.PI * 25 - (25 * Math.Atan(4.0 / 3) - 12), JointAreaMm2((int)EstimatorOptions.JointType.ButtJoint), 9);
         }
 
         [Fact]

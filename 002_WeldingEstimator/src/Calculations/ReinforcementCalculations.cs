@@ -45,15 +45,15 @@ namespace Welding_Estimator.Calculations
 				halfBase = w/2;
 				sagOfArcOnBase = r - h;
 				// When h equals w/2 the centre lies on the base, so there are no triangles to
-				// subtract.
+				// subtract and the cap is a half circle. Above w/2 the centre lies inside the cap.
 				if (sagOfArcOnBase == 0)
 				{
 					arcArea = 0;
-					alpha = 0;
+					alpha = Math.PI / 2;
 				}
 				else
 				{
-					alpha = Math.Atan(halfBase / sagOfArcOnBase);
+					alpha = Math.Atan2(halfBase, sagOfArcOnBase);
 					arcArea = (halfBase * sagOfArcOnBase) / 2;
 				}
 				arc = ToRadians(360) - alpha * 2;
