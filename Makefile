@@ -10,7 +10,7 @@ build:
 	dotnet build tests/WeldingEstimator.Tests.csproj -nologo -v q
 
 test: build
-	set -o pipefail; MONO_IOMAP=all xvfb-run -a mono $(XUNIT) $(TESTDLL) -noshadow -parallel none 2>&1 | tee $(XUNITLOG); rc=$$?; \
+	set -o pipefail; HOME=$$(mktemp -d) MONO_IOMAP=all xvfb-run -a mono $(XUNIT) $(TESTDLL) -noshadow -parallel none 2>&1 | tee $(XUNITLOG); rc=$$?; \
 	  grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' $(XUNITLOG) | tail -1 | tr -dc '0-9 ' | \
 	  awk '{ printf "%d passed, %d failed, %d skipped\n", $$1-$$2-$$3-$$4, $$2+$$3, $$4 }'; exit $$rc
 
