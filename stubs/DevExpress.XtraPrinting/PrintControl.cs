@@ -59,22 +59,17 @@ namespace DevExpress.XtraPrinting.Control
 
         private const int PageMargin = 20;
 
-        private Font LineFont(DocumentLine line)
-        {
-            return line.Heading ? new Font(FontFamily.GenericMonospace, 9F, FontStyle.Bold) : new Font(FontFamily.GenericMonospace, 9F);
-        }
+        private static readonly Font TextFont = new Font(FontFamily.GenericMonospace, 9F);
+        private static readonly Font HeadingFont = new Font(FontFamily.GenericMonospace, 9F, FontStyle.Bold);
 
-        private Size MeasureLine(DocumentLine line)
+        private static Size MeasureLine(DocumentLine line)
         {
-            using (Font font = LineFont(line))
+            Size size = TextRenderer.MeasureText(line.Text.Length == 0 ? " " : line.Text, line.Heading ? HeadingFont : TextFont);
+            if (line.Image != null)
             {
-                Size size = TextRenderer.MeasureText(line.Text.Length == 0 ? " " : line.Text, font);
-                if (line.Image != null)
-                {
-                    size = new Size(Math.Max(size.Width, (int)line.ImageSize.Width), size.Height + (int)line.ImageSize.Height);
-                }
-                return size;
+                size = new Size(Math.Max(size.Width, (int)line.ImageSize.Width), size.Height + (int)line.ImageSize.Height);
             }
+            return size;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -92,14 +87,11 @@ namespace DevExpress.XtraPrinting.Control
             foreach (DocumentLine line in m_PrintingSystem.Lines)
             {
                 Size size = MeasureLine(line);
-                using (Font font = LineFont(line))
+                TextRenderer.DrawText(e.Graphics, line.Text, line.Heading ? HeadingFont : TextFont, new Point(x, y), line.Color);
+                if (line.Image != null)
                 {
-                    TextRenderer.DrawText(e.Graphics, line.Text, font, new Point(x, y), line.Color);
-                    if (line.Image != null)
-                    {
-                        int textHeight = size.Height - (int)line.ImageSize.Height;
-                        e.Graphics.DrawImage(line.Image, new RectangleF(x, y + textHeight, line.ImageSize.Width, line.ImageSize.Height));
-                    }
+                    int textHeight = size.Height - (int)line.ImageSize.Height;
+                    e.Graphics.DrawImage(line.Image, new RectangleF(x, y + textHeight, line.ImageSize.Width, line.ImageSize.Height));
                 }
                 y += size.Height;
             }
