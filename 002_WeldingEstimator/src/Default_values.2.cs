@@ -145,10 +145,10 @@ namespace Welding_Estimator
         /// </summary>
         private void btnDefaultValuesOk_Click(object sender, EventArgs e)
         {
-            // The path is relative, so it resolves against the process's current directory.
+            // The file is the one frmMain reads the defaults from, under the startup folder.
             // WriteSchema stores the column types with the data, so reading the file back gives
             // typed columns instead of strings.
-            MainForm.DefaultValuesData.WriteXml(@"Default Values\DefaultValues.xml", XmlWriteMode.WriteSchema);
+            MainForm.DefaultValuesData.WriteXml(Application.StartupPath + @"\Default Values\DefaultValues.xml", XmlWriteMode.WriteSchema);
             Close();
         }
 

@@ -202,10 +202,10 @@ namespace Welding_Estimator.Panels
 					frm_Waiting.progressBarControl1.Position = (100);
 					// The bar item is reset to visible on each run and then hidden only for trial
 					// copies.
-					_mf.m_Results.printingControl1.printPreviewBarItem19.Visibility=DevExpress.XtraBars.BarItemVisibility.Always;
+					_mf.m_Comparisons.printingControl1.printPreviewBarItem19.Visibility=DevExpress.XtraBars.BarItemVisibility.Always;
 					if(_mf.TrialLimits.TrialLimit ==true)
 					{
-						_mf.m_Results.printingControl1.printPreviewBarItem19.Visibility=DevExpress.XtraBars.BarItemVisibility.Never;
+						_mf.m_Comparisons.printingControl1.printPreviewBarItem19.Visibility=DevExpress.XtraBars.BarItemVisibility.Never;
 					}
 					_mf.m_Comparisons.printingControl1.Visible = true;
 					_mf.m_Comparisons.Refresh();

@@ -441,6 +441,7 @@ namespace Welding_Estimator.Panels
 			this.Name = "Flux";
 			this.Size = new System.Drawing.Size(449, 155);
 			this.Load += new System.EventHandler(this.Flux_Load);
+			this.Enter += new System.EventHandler(this.Flux_Enter);
 			this.npFluxMain.ResumeLayout(false);
 			this.npFlux.ResumeLayout(false);
 			this.npFlux.PerformLayout();

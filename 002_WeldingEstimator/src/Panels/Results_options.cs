@@ -7,8 +7,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraBars;
 using Welding_Estimator;
 using Welding_Estimator.Reports;
-using VELVETRO.Licensing;
-using VELVETRO.Report;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 
