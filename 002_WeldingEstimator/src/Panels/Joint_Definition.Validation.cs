@@ -28,6 +28,11 @@ namespace Welding_Estimator.Panels
                     m_ValidationRules.Remove(old);
             }
 
+            // The editor shares "Label|row|panel" with its labels; the suffix lets the error grid's
+            // Controls[name] lookups find the editor rather than the label added before it.
+            if (!ne.Name.Contains("Numeric"))
+                ne.Name += "|Numeric";
+
             string[] parts = ne.Name.Split('|');
             string label = parts[0].ToLower();
             bool top = parts.Length > 2 && parts[2] == "1";
