@@ -2,7 +2,6 @@
 
 
 using System.Windows.Forms;
-using VELVETRO.Arcweld;
 using DevExpress.XtraTreeList;
 using System.Data;
 using System;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 
-using VELVETRO.UI.Infragistics;
 using VELVETRO.Currency;
 
 namespace Welding_Estimator.Reports

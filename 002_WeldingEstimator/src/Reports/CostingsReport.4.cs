@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 
-using Welding_Estimator.Forms;
-using Welding_Estimator.Classes;
 
 
 using Xheo.Licensing;

@@ -1,5 +1,4 @@
 using System;
-using Welding_Estimator.Library;
 
 namespace Welding_Estimator.Reports {
 	/// <summary>

@@ -8,8 +8,6 @@ using DevExpress.XtraReports.UI;
 
 using DevExpress.Utils;
 
-using VELVETRO.Data.Client;
-using VELVETRO.Diagnostics;
 
 #endregion
 
