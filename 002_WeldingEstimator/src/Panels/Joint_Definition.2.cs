@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using DevExpress.XtraEditors;
 using Welding_Estimator.Resources.JointImages;
-using Welding_Estimator.Source_Code.Wind;
-using Welding_Estimator.UI;
 using VELVETRO.WinForms;
 
 namespace Welding_Estimator.Panels

@@ -2,13 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using VELVETRO.Maths.Arithmetic;
-using VELVETRO.Maths.Geometry;
 using Welding_Estimator.Panels;
 using VELVETRO.Maths;
 using Welding_Estimator.Calculations;
 
-using DictionaryStrings;
 
 namespace Welding_Estimator.Panels
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Welding_Estimator.TESData;
 using VELVETRO;
 using VELVETRO.WinForms;
 using C1.Win.C1FlexGrid.Util;

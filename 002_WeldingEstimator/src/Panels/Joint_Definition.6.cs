@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using VELVETRO.Boiler.ASMEWeldMetalAreaCalc;
 using C1.Win.C1FlexGrid;
 
 namespace Welding_Estimator.Panels
