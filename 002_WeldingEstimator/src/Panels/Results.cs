@@ -3,9 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Welding_Estimator.Calculations;
-using VELVETRO.Graphics.ColorConverter;
-// Error Handling
-using Welding_Estimator.ErrorHandling.Logging;
 using Welding_Estimator.Properties;
 using Welding_Estimator;
 
