@@ -11,12 +11,9 @@ namespace Welding_Estimator
     /// </summary>
     public partial class frmCurrency : Form
     {
-        private UIDataStruct m_UIData;
-
         public frmCurrency(ref UIDataStruct uiData)
         {
             InitializeComponent();
-            m_UIData = uiData;
             int index = cmbCurrency.Items.IndexOf(Settings.Default.CurrentCurrency);
             cmbCurrency.SelectedIndex = index < 0 ? 0 : index;
             nudPounds.Value = (decimal)Settings.Default.Pounds;
