@@ -26,6 +26,24 @@ namespace C1.Win.C1FlexGrid
 
         public event EventHandler RowColChange;
 
+        public bool AllowEditing
+        {
+            get { return !ReadOnly; }
+            set { ReadOnly = !value; }
+        }
+
+        public bool AllowAddNew
+        {
+            get { return AllowUserToAddRows; }
+            set { AllowUserToAddRows = value; }
+        }
+
+        public bool AllowDelete
+        {
+            get { return AllowUserToDeleteRows; }
+            set { AllowUserToDeleteRows = value; }
+        }
+
         public new RowCollection Rows { get; private set; }
 
         public ColumnCollection Cols { get; private set; }
