@@ -1,7 +1,6 @@
 # Welding Estimator: build everything, run the tests, start the program.
 SHELL := /bin/bash
-XUNIT := $(HOME)/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
-TESTDLL := tests/bin/Debug/net48/WeldingEstimator.Tests.dll
+TESTDIR := tests/bin/Debug/net48
 EXE := 002_WeldingEstimator/bin/Debug/net48/WeldingEstimator.exe
 XUNITLOG := $(or $(TMPDIR),/tmp)/weldest-xunit.txt
 
@@ -10,7 +9,7 @@ build:
 	dotnet build tests/WeldingEstimator.Tests.csproj -nologo -v q
 
 test: build
-	set -o pipefail; HOME=$$(mktemp -d) MONO_IOMAP=all xvfb-run -a mono $(XUNIT) $(TESTDLL) -noshadow -parallel none 2>&1 | tee $(XUNITLOG); rc=$$?; \
+	set -o pipefail; HOME=$$(mktemp -d) MONO_IOMAP=all xvfb-run -a mono $(TESTDIR)/xunit.console.exe $(TESTDIR)/WeldingEstimator.Tests.dll -noshadow -parallel none 2>&1 | tee $(XUNITLOG); rc=$$?; \
 	  grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' $(XUNITLOG) | tail -1 | tr -dc '0-9 ' | \
 	  awk '{ printf "%d passed, %d failed, %d skipped\n", $$1-$$2-$$3-$$4, $$2+$$3, $$4 }'; exit $$rc
 
