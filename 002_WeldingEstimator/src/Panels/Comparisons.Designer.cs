@@ -64,6 +64,7 @@ namespace Welding_Estimator.Panels
             this.npComparisonsSelection.IsExpanded = true;
             this.npComparisonsSelection.Location = new System.Drawing.Point(16, 16);
             this.npComparisonsSelection.Name = "npComparisonsSelection";
+            this.npComparisonsSelection.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npComparisonsSelection.Size = new System.Drawing.Size(416, 440);
             this.npComparisonsSelection.TabIndex = 0;
             // 

@@ -42,6 +42,7 @@ namespace Welding_Estimator.Panels
             this.npComponentDetailsMain.IsExpanded = true;
             this.npComponentDetailsMain.Location = new System.Drawing.Point(0, 0);
             this.npComponentDetailsMain.Name = "npComponentDetailsMain";
+            this.npComponentDetailsMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npComponentDetailsMain.Size = new System.Drawing.Size(765, 584);
             this.npComponentDetailsMain.TabIndex = 0;
             // 
@@ -55,6 +56,7 @@ namespace Welding_Estimator.Panels
             this.npComponents.IsExpanded = true;
             this.npComponents.Location = new System.Drawing.Point(16, 16);
             this.npComponents.Name = "npComponents";
+            this.npComponents.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npComponents.Size = new System.Drawing.Size(416, 440);
             this.npComponents.TabIndex = 0;
             // 
@@ -97,6 +99,7 @@ namespace Welding_Estimator.Panels
             this.npDetails.IsExpanded = true;
             this.npDetails.Location = new System.Drawing.Point(448, 16);
             this.npDetails.Name = "npDetails";
+            this.npDetails.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npDetails.Size = new System.Drawing.Size(300, 80);
             this.npDetails.TabIndex = 1;
             // 

@@ -92,6 +92,7 @@ namespace Welding_Estimator.Panels
             this.npFillerMaterialsMain.IsExpanded = true;
             this.npFillerMaterialsMain.Location = new System.Drawing.Point(0, 0);
             this.npFillerMaterialsMain.Name = "npFillerMaterialsMain";
+            this.npFillerMaterialsMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npFillerMaterialsMain.Size = new System.Drawing.Size(448, 300);
             this.npFillerMaterialsMain.TabIndex = 0;
             // 
@@ -126,6 +127,7 @@ namespace Welding_Estimator.Panels
             this.npElectrode.IsExpanded = true;
             this.npElectrode.Location = new System.Drawing.Point(16, 16);
             this.npElectrode.Name = "npElectrode";
+            this.npElectrode.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npElectrode.Size = new System.Drawing.Size(416, 259);
             this.npElectrode.TabIndex = 0;
             // 
@@ -376,6 +378,7 @@ namespace Welding_Estimator.Panels
             this.npWire.IsExpanded = true;
             this.npWire.Location = new System.Drawing.Point(16, 16);
             this.npWire.Name = "npWire";
+            this.npWire.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npWire.Size = new System.Drawing.Size(416, 178);
             this.npWire.TabIndex = 1;
             // 
@@ -539,6 +542,7 @@ namespace Welding_Estimator.Panels
             this.npRod.IsExpanded = true;
             this.npRod.Location = new System.Drawing.Point(16, 16);
             this.npRod.Name = "npRod";
+            this.npRod.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npRod.Size = new System.Drawing.Size(416, 232);
             this.npRod.TabIndex = 2;
             // 

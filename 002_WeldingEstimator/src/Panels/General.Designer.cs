@@ -65,6 +65,7 @@ namespace Welding_Estimator.Panels
             this.npGeneralMain.IsExpanded = true;
             this.npGeneralMain.Location = new System.Drawing.Point(0, 0);
             this.npGeneralMain.Name = "npGeneralMain";
+            this.npGeneralMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npGeneralMain.Size = new System.Drawing.Size(448, 584);
             this.npGeneralMain.TabIndex = 0;
             // 
@@ -83,6 +84,7 @@ namespace Welding_Estimator.Panels
             this.npGeneral.IsExpanded = true;
             this.npGeneral.Location = new System.Drawing.Point(16, 16);
             this.npGeneral.Name = "npGeneral";
+            this.npGeneral.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npGeneral.Size = new System.Drawing.Size(416, 121);
             this.npGeneral.TabIndex = 0;
             // 
@@ -151,6 +153,7 @@ namespace Welding_Estimator.Panels
             this.npWeldingDetails.IsExpanded = true;
             this.npWeldingDetails.Location = new System.Drawing.Point(16, 152);
             this.npWeldingDetails.Name = "npWeldingDetails";
+            this.npWeldingDetails.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npWeldingDetails.Size = new System.Drawing.Size(416, 95);
             this.npWeldingDetails.TabIndex = 1;
             // 
@@ -219,6 +222,7 @@ namespace Welding_Estimator.Panels
             this.npKnownDepostionRate.IsExpanded = true;
             this.npKnownDepostionRate.Location = new System.Drawing.Point(16, 262);
             this.npKnownDepostionRate.Name = "npKnownDepostionRate";
+            this.npKnownDepostionRate.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npKnownDepostionRate.Size = new System.Drawing.Size(416, 70);
             this.npKnownDepostionRate.TabIndex = 2;
             // 
@@ -273,6 +277,7 @@ namespace Welding_Estimator.Panels
             this.npKnownTravelSpeed.IsExpanded = true;
             this.npKnownTravelSpeed.Location = new System.Drawing.Point(16, 347);
             this.npKnownTravelSpeed.Name = "npKnownTravelSpeed";
+            this.npKnownTravelSpeed.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npKnownTravelSpeed.Size = new System.Drawing.Size(416, 225);
             this.npKnownTravelSpeed.TabIndex = 3;
             // 

@@ -255,7 +255,8 @@ namespace Welding_Estimator.Panels
             foreach (DataRow row in m_TravelSpeeds.Rows)
             {
                 double speed;
-                if (row.RowState == DataRowState.Deleted)
+                // Rows left empty, such as the grid's new row, hold no speed.
+                if (row.RowState == DataRowState.Deleted || Convert.ToString(row[0]).Trim().Length == 0)
                 {
                     continue;
                 }

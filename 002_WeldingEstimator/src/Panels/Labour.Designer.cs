@@ -40,6 +40,7 @@ namespace Welding_Estimator.Panels
             this.npLabourMain.IsExpanded = true;
             this.npLabourMain.Location = new System.Drawing.Point(0, 0);
             this.npLabourMain.Name = "npLabourMain";
+            this.npLabourMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npLabourMain.Size = new System.Drawing.Size(448, 160);
             this.npLabourMain.TabIndex = 0;
             // 
@@ -60,6 +61,7 @@ namespace Welding_Estimator.Panels
             this.npLabour.IsExpanded = true;
             this.npLabour.Location = new System.Drawing.Point(16, 16);
             this.npLabour.Name = "npLabour";
+            this.npLabour.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npLabour.Size = new System.Drawing.Size(416, 124);
             this.npLabour.TabIndex = 0;
             // 

@@ -63,6 +63,7 @@ namespace Welding_Estimator.Panels
             this.npPowerMain.IsExpanded = true;
             this.npPowerMain.Location = new System.Drawing.Point(0, 0);
             this.npPowerMain.Name = "npPowerMain";
+            this.npPowerMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npPowerMain.Size = new System.Drawing.Size(448, 400);
             this.npPowerMain.TabIndex = 0;
             // 
@@ -81,6 +82,7 @@ namespace Welding_Estimator.Panels
             this.npPowerSource.IsExpanded = true;
             this.npPowerSource.Location = new System.Drawing.Point(16, 16);
             this.npPowerSource.Name = "npPowerSource";
+            this.npPowerSource.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npPowerSource.Size = new System.Drawing.Size(416, 97);
             this.npPowerSource.TabIndex = 0;
             // 
@@ -158,6 +160,7 @@ namespace Welding_Estimator.Panels
             this.npArcHeads.IsExpanded = true;
             this.npArcHeads.Location = new System.Drawing.Point(16, 128);
             this.npArcHeads.Name = "npArcHeads";
+            this.npArcHeads.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npArcHeads.Size = new System.Drawing.Size(416, 120);
             this.npArcHeads.TabIndex = 1;
             // 
@@ -195,6 +198,7 @@ namespace Welding_Estimator.Panels
             this.npSingleArcHead.IsExpanded = true;
             this.npSingleArcHead.Location = new System.Drawing.Point(16, 263);
             this.npSingleArcHead.Name = "npSingleArcHead";
+            this.npSingleArcHead.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npSingleArcHead.Size = new System.Drawing.Size(416, 97);
             this.npSingleArcHead.TabIndex = 2;
             // 
@@ -277,6 +281,7 @@ namespace Welding_Estimator.Panels
             this.npMultiArcHead.IsExpanded = true;
             this.npMultiArcHead.Location = new System.Drawing.Point(16, 263);
             this.npMultiArcHead.Name = "npMultiArcHead";
+            this.npMultiArcHead.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npMultiArcHead.Size = new System.Drawing.Size(416, 124);
             this.npMultiArcHead.TabIndex = 3;
             // 

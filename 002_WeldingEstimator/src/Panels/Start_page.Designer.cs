@@ -35,6 +35,7 @@ namespace Welding_Estimator.Panels
             this.npStartPageMain.IsExpanded = true;
             this.npStartPageMain.Location = new System.Drawing.Point(0, 0);
             this.npStartPageMain.Name = "npStartPageMain";
+            this.npStartPageMain.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npStartPageMain.Size = new System.Drawing.Size(765, 584);
             this.npStartPageMain.TabIndex = 0;
             // 
@@ -57,6 +58,7 @@ namespace Welding_Estimator.Panels
             this.npRecentProjects.IsExpanded = true;
             this.npRecentProjects.Location = new System.Drawing.Point(16, 56);
             this.npRecentProjects.Name = "npRecentProjects";
+            this.npRecentProjects.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npRecentProjects.Size = new System.Drawing.Size(416, 400);
             this.npRecentProjects.TabIndex = 1;
             // 
