@@ -12,10 +12,12 @@ namespace Welding_Estimator.Panels
 	/// </summary>
 	public partial class Results
 	{
-        // The length editors hold millimetres (UnitConversion's base for length) and the time
-        // editors hours (its base for time); the per-metre results are in minutes per metre.
+        // The length editors hold millimetres (UnitConversion's base for length), the time
+        // editors hours (its base for time) and the gas editors cubic metres (its base for
+        // volume); the per-metre results are in minutes per metre and gas in litres.
         private const double MillimetresPerMetre = 1000.0;
         private const double MinutesPerHour = 60.0;
+        private const double LitresPerCubicMetre = 1000.0;
 
         #region Units
 
@@ -276,11 +278,11 @@ namespace Welding_Estimator.Panels
             neConsumablesCostPerFluxMetre.Value = m_resultCalculations.CheckProcessCalcResultValidity(fluxCost);
 
             int regionPosition = m_frmMain.WeldEstData.RegionPosition;
-            neGasesUsedPerMetreShielding.Value = m_resultCalculations.ShieldingGasUsed(false, regionPosition);
+            neGasesUsedPerMetreShielding.Value = m_resultCalculations.ShieldingGasUsed(false, regionPosition) / LitresPerCubicMetre;
             neGasesCostPerMetreShielding.Value = m_resultCalculations.GasesCost("Shielding");
-            neGasesUsedPerMetreBacking.Value = m_resultCalculations.BackingGasUsed(false, regionPosition);
+            neGasesUsedPerMetreBacking.Value = m_resultCalculations.BackingGasUsed(false, regionPosition) / LitresPerCubicMetre;
             neGasesCostPerMetreBacking.Value = m_resultCalculations.GasesCost("Backing");
-            neGasesUsedPerMetrePlasma.Value = m_resultCalculations.PlasmaGasUsed(false, regionPosition);
+            neGasesUsedPerMetrePlasma.Value = m_resultCalculations.PlasmaGasUsed(false, regionPosition) / LitresPerCubicMetre;
             neGasesCostPerMetrePlasma.Value = m_resultCalculations.GasesCost("Plasma");
 
             // The chart's bars are already in the chosen currency; the editor holds base money.

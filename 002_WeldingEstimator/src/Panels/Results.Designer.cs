@@ -907,10 +907,10 @@ namespace Welding_Estimator.Panels
             this.neGasesUsedPerMetreShielding.HasError = false;
             this.neGasesUsedPerMetreShielding.Location = new System.Drawing.Point(196, 21);
             this.neGasesUsedPerMetreShielding.Name = "neGasesUsedPerMetreShielding";
-            this.neGasesUsedPerMetreShielding.NumericFormat = "N";
+            this.neGasesUsedPerMetreShielding.NumericFormat = "N3";
             this.neGasesUsedPerMetreShielding.Size = new System.Drawing.Size(100, 20);
             this.neGasesUsedPerMetreShielding.TabIndex = 0;
-            this.neGasesUsedPerMetreShielding.Text = "0.00";
+            this.neGasesUsedPerMetreShielding.Text = "0.000";
             this.neGasesUsedPerMetreShielding.UnitType = default(VELVETRO.Maths.UnitConversion.Units);
             this.neGasesUsedPerMetreShielding.Value = 0D;
             // 
@@ -968,10 +968,10 @@ namespace Welding_Estimator.Panels
             this.neGasesUsedPerMetreBacking.HasError = false;
             this.neGasesUsedPerMetreBacking.Location = new System.Drawing.Point(196, 69);
             this.neGasesUsedPerMetreBacking.Name = "neGasesUsedPerMetreBacking";
-            this.neGasesUsedPerMetreBacking.NumericFormat = "N";
+            this.neGasesUsedPerMetreBacking.NumericFormat = "N3";
             this.neGasesUsedPerMetreBacking.Size = new System.Drawing.Size(100, 20);
             this.neGasesUsedPerMetreBacking.TabIndex = 2;
-            this.neGasesUsedPerMetreBacking.Text = "0.00";
+            this.neGasesUsedPerMetreBacking.Text = "0.000";
             this.neGasesUsedPerMetreBacking.UnitType = default(VELVETRO.Maths.UnitConversion.Units);
             this.neGasesUsedPerMetreBacking.Value = 0D;
             // 
@@ -1029,10 +1029,10 @@ namespace Welding_Estimator.Panels
             this.neGasesUsedPerMetrePlasma.HasError = false;
             this.neGasesUsedPerMetrePlasma.Location = new System.Drawing.Point(196, 117);
             this.neGasesUsedPerMetrePlasma.Name = "neGasesUsedPerMetrePlasma";
-            this.neGasesUsedPerMetrePlasma.NumericFormat = "N";
+            this.neGasesUsedPerMetrePlasma.NumericFormat = "N3";
             this.neGasesUsedPerMetrePlasma.Size = new System.Drawing.Size(100, 20);
             this.neGasesUsedPerMetrePlasma.TabIndex = 4;
-            this.neGasesUsedPerMetrePlasma.Text = "0.00";
+            this.neGasesUsedPerMetrePlasma.Text = "0.000";
             this.neGasesUsedPerMetrePlasma.UnitType = default(VELVETRO.Maths.UnitConversion.Units);
             this.neGasesUsedPerMetrePlasma.Value = 0D;
             // 
