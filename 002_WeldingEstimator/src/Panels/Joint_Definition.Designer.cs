@@ -149,6 +149,7 @@ namespace Welding_Estimator.Panels
             this.rgJointdefinition.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.rgJointdefinition.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Joint type and preparation"));
             this.rgJointdefinition.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Known cross-sectional area"));
+            this.rgJointdefinition.SelectedIndex = 0;
             this.rgJointdefinition.Size = new System.Drawing.Size(500, 24);
             this.rgJointdefinition.TabIndex = 3;
             this.rgJointdefinition.SelectedIndexChanged += new System.EventHandler(this.rgJointdefinition_SelectedIndexChanged);

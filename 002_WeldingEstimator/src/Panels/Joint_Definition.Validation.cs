@@ -103,6 +103,7 @@ namespace Welding_Estimator.Panels
             {
                 nme_Validating(ne, rule);
             }
+            MoveErrorWindowsOutOfGrids();
         }
 
         /// <summary>
@@ -121,6 +122,7 @@ namespace Welding_Estimator.Panels
             dt.Rows.Clear();
             errorProvider1.Clear();
             ResetBackColors();
+            MoveErrorWindowsOutOfGrids();
 
             NumericEdit totalPlateThickness = null;
             foreach (TableLayoutPanel tlp in new TableLayoutPanel[] { tlpParams1, tlpParams2, tlpParams3, tlpParams4 })
@@ -158,6 +160,28 @@ namespace Welding_Estimator.Panels
             fgRegions.Cols[0].Width = 24;
             fgRegions.Cols[1].Width = 300;
             fgRegions.Cols[3].Visible = false;
+        }
+
+        /// <summary>
+        /// Under Mono the ErrorProvider puts its icon window into the parent of the control it marks;
+        /// in a parameter grid that window would take a cell and shift the label, editor and unit
+        /// rows, so it goes to the group box around the grid instead.
+        /// </summary>
+        private void MoveErrorWindowsOutOfGrids()
+        {
+            foreach (TableLayoutPanel tlp in new TableLayoutPanel[] { tlpParams1, tlpParams2, tlpParams3, tlpParams4 })
+            {
+                for (int i = tlp.Controls.Count - 1; i >= 0; i--)
+                {
+                    Control c = tlp.Controls[i];
+                    if (c.GetType().DeclaringType == typeof(ErrorProvider))
+                    {
+                        tlp.Controls.Remove(c);
+                        tlp.Parent.Controls.Add(c);
+                        c.BringToFront();
+                    }
+                }
+            }
         }
 
         private void CheckReinforcementArea(NumericEdit height, NumericEdit width)
