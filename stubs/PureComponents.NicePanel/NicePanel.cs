@@ -35,7 +35,7 @@ namespace PureComponents.NicePanel
 
         public NicePanel()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             Style = new PanelStyle();
             ContainerImage = new ContainerImage();
             HeaderImage = new HeaderImage();
