@@ -177,8 +177,8 @@ namespace Welding_Estimator.Base_Classes
                     }
                     else
                     {
-                        // Gives passes times the time to travel 1000 mm at a speed per second. For
-                        // example, 3 passes at 5 mm/s gives 3 * 1000 / 300 = 10 minutes of arc
+                        // Gives passes times the time to travel 1000 mm at a speed per minute. For
+                        // example, 3 passes at 5 mm/min gives 3 * 1000 / 300 = 10 hours of arc
                         // time per metre.
                         retValDbl = ((int)m_WeldEstDataSet.Region.Rows[RegionPosition]["NumPasses"]) * (1000 / ((double)m_WeldEstDataSet.Region.Rows[RegionPosition]["AverageTravelSpeed"] * 60));
                     }

@@ -561,9 +561,9 @@ namespace Welding_Estimator.Calculations
             double processCalc = 0f;
 
 
-            // WeldingTimePerMetre is multiplied by 60 here, so the per-region arc time is in units
-            // 60 times those of the stored column; e.g. a stored value of 0.5 gives 30.
-            processCalc = Convert.ToDouble(m_frmMain.WeldEstData.WeldData.Labour.Rows[RegionPosition]["WeldingTimePerMetre"]) * 60f;
+            // WeldingTimePerMetre holds the total time in hours; its duty cycle share is the arc
+            // time, given here in minutes; e.g. 0.5 hours at 50 % gives 15.
+            processCalc = Convert.ToDouble(m_frmMain.WeldEstData.WeldData.Labour.Rows[RegionPosition]["WeldingTimePerMetre"]) * Convert.ToDouble(m_frmMain.WeldEstData.WeldData.Labour.Rows[RegionPosition]["DutyCycle"]) / 100 * 60f;
             processCalc = CheckProcessCalcResultValidity(processCalc);
             return processCalc;
         }

@@ -330,7 +330,7 @@ namespace Welding_Estimator.Panels
             this.lblTravelSpeedUnit.Name = "lblTravelSpeedUnit";
             this.lblTravelSpeedUnit.Size = new System.Drawing.Size(30, 13);
             this.lblTravelSpeedUnit.TabIndex = 4;
-            this.lblTravelSpeedUnit.Text = "mm/s";
+            this.lblTravelSpeedUnit.Text = "mm/min";
             // 
             // fgTravelSpeed
             // 
@@ -371,7 +371,7 @@ namespace Welding_Estimator.Panels
             this.lblAverageTravelSpeedUnit.Name = "lblAverageTravelSpeedUnit";
             this.lblAverageTravelSpeedUnit.Size = new System.Drawing.Size(30, 13);
             this.lblAverageTravelSpeedUnit.TabIndex = 8;
-            this.lblAverageTravelSpeedUnit.Text = "mm/s";
+            this.lblAverageTravelSpeedUnit.Text = "mm/min";
             // 
             // General
             // 
