@@ -85,6 +85,11 @@ namespace Welding_Estimator.Panels
             {
                 symbol.Text = cc.GetCurrencyString(currency);
             }
+            // The chart's bars are converted as they are drawn, so a chart on show is drawn again.
+            if (Visible)
+            {
+                LoadData();
+            }
         }
 
         #endregion
