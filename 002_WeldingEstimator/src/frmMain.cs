@@ -106,8 +106,8 @@ namespace Welding_Estimator
         #region retriving company availble
 
         /// <summary>
-        /// While ChangeCompanyList is true, every read reloads both options lists; this getter does
-        /// not clear the flag. Both options panels must already exist, which CreateControls
+        /// After ChangeCompanyList is set, the next read reloads both options lists and clears the
+        /// flag. Both options panels must already exist, which CreateControls
         /// ensures.
         /// </summary>
         public ReturnCompanyList ReturnCompanyList
@@ -116,6 +116,7 @@ namespace Welding_Estimator
             {
                 if (ChangeCompanyList)
                 {
+                    ChangeCompanyList = false;
                     m_Comparisons_Options.LoadList(m_ReturnCompanyList);
                     m_Results_Options.LoadList(m_ReturnCompanyList);
                 }

@@ -64,6 +64,13 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemComboBox Properties { get { return properties; } }
 
+        /// <summary>An index outside the items selects nothing instead of throwing.</summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1; }
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
             base.OnDropDown(e);
