@@ -51,6 +51,7 @@ namespace Welding_Estimator.Panels
             // tpComparisonsSelection
             // 
             this.tpComparisonsSelection.Controls.Add(this.npComparisonsSelection);
+            this.tpComparisonsSelection.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.tpComparisonsSelection.Name = "tpComparisonsSelection";
             this.tpComparisonsSelection.Text = "Select joints";
             // 
@@ -96,6 +97,7 @@ namespace Welding_Estimator.Panels
             // tpComparisonsChart
             // 
             this.tpComparisonsChart.Controls.Add(this.c1ChartComparisons);
+            this.tpComparisonsChart.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.tpComparisonsChart.Name = "tpComparisonsChart";
             this.tpComparisonsChart.Text = "Comparison";
             // 
@@ -111,6 +113,7 @@ namespace Welding_Estimator.Panels
             // tpComparisonsPrintPreview
             // 
             this.tpComparisonsPrintPreview.Controls.Add(this.printingControl1);
+            this.tpComparisonsPrintPreview.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.tpComparisonsPrintPreview.Name = "tpComparisonsPrintPreview";
             this.tpComparisonsPrintPreview.Text = "Print preview";
             // 

@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using Welding_Estimator;
+using Xunit;
+
+namespace WeldingEstimator.Tests
+{
+    /// <summary>
+    /// Jobs that run through the panels: a component with a joint and a region is added on the
+    /// Component details page, as the options links do it.
+    /// </summary>
+    public class PanelTests
+    {
+        private static frmMain OpenWithOneJoint()
+        {
+            frmMain mainForm = new frmMain();
+            mainForm.Show();
+            Application.DoEvents();
+            mainForm.tcMain.SelectedTabPageIndex = 1;
+            Application.DoEvents();
+            mainForm.m_Component_details_Options.AddComponent();
+            mainForm.m_Component_details_Options.AddJoint();
+            Application.DoEvents();
+            return mainForm;
+        }
+
+        [Fact]
+        public void ComparingAJointChartsItsEightCostsAndShowsTheChart()
+        {
+            frmMain mainForm = OpenWithOneJoint();
+            try
+            {
+                // Comparisons opens once a joint exists and the start page has been shown again.
+                mainForm.tcMain.SelectedTabPageIndex = 0;
+                mainForm.tcMain.SelectedTabPageIndex = 4;
+                Application.DoEvents();
+                DevExpress.XtraTreeList.TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
+                Assert.Equal(1, tree.Nodes.Count);
+                tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                mainForm.m_Comparisons_Options.lklViewComparions_Click(null, EventArgs.Empty);
+
+                C1.Win.C1Chart.ChartDataSeriesCollection series = mainForm.m_Comparisons.c1ChartComparisons.ChartGroups[0].ChartData.SeriesList;
+                Assert.Equal(8, series.Count);
+                // One point per compared joint, on the chart page.
+                Assert.Equal(1, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
+                Assert.IsType<double>(series[5].Y[0]);
+            }
+            finally
+            {
+                // Saved first, so that closing asks nothing.
+                mainForm.ValidateForms();
+                mainForm.Close();
+            }
+        }
+
+        [Fact]
+        public void AveragedTravelSpeedsOfTheRegionAreCheckedAndTheirAverageStored()
+        {
+            frmMain mainForm = OpenWithOneJoint();
+            try
+            {
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                WeldEstDataSet.RegionRow region = data.Region[0];
+                mainForm.m_component_details.tlComponents.FocusedNode = mainForm.m_component_details.tlComponents.Nodes[0].Nodes[0].Nodes[0];
+                region.KnownTravelSpeedCheck = true;
+                region.SelectedTravelSpeedType = 1;
+                data.TravelSpeed[0].TravelSpeed = 4;
+                WeldEstDataSet.TravelSpeedRow second = data.TravelSpeed.NewTravelSpeedRow();
+                second.RegionID = region.RegionID;
+                second.TravelSpeed = 8;
+                data.TravelSpeed.Rows.Add(second);
+
+                mainForm.m_General.LoadFlexGrid(false);
+                mainForm.m_General.ValidateFlexGrid();
+
+                Assert.True(mainForm.m_General.isValid);
+                Assert.Equal(6, region.AverageTravelSpeed);
+                Assert.Equal(2, data.TravelSpeed.Select("RegionID=" + region.RegionID).Length);
+            }
+            finally
+            {
+                // Saved first, so that closing asks nothing.
+                mainForm.ValidateForms();
+                mainForm.Close();
+            }
+        }
+    }
+}
