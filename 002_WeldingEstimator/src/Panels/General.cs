@@ -30,6 +30,8 @@ namespace Welding_Estimator.Panels
         private DataTable m_TravelSpeeds = new DataTable("TravelSpeeds");
         // The region whose speeds the grid holds; -1 when it holds none.
         private int m_GridRegionID = -1;
+        // True while the grid holds several speeds to average, false for a single known speed.
+        private bool m_AverageGrid;
 
         public General()
         {
@@ -227,7 +229,8 @@ namespace Welding_Estimator.Panels
             fgTravelSpeed.Enabled = average;
             neAverageTravelSpeed.Enabled = average;
             neTravelSpeed.Enabled = !knownDepositionRate && !average;
-            if (!average)
+            m_AverageGrid = average;
+            if (knownDepositionRate)
             {
                 m_GridRegionID = -1;
             }
@@ -236,6 +239,7 @@ namespace Welding_Estimator.Panels
         /// <summary>
         /// Checks the averaged travel speeds. Valid speeds are stored in the region's travel speed
         /// rows and their average in the region; otherwise isValid is false and the user is told.
+        /// A single known speed is stored as the region's only travel speed row.
         /// </summary>
         public void ValidateFlexGrid()
         {
@@ -250,8 +254,19 @@ namespace Welding_Estimator.Panels
             {
                 return;
             }
-            fgTravelSpeed.EndEdit();
             List<double> speeds = new List<double>();
+            if (!m_AverageGrid)
+            {
+                // A single known speed is also the region's one travel speed row, which the
+                // report shows.
+                if (region.TravelSpeed > 0)
+                {
+                    speeds.Add(region.TravelSpeed);
+                    StoreTravelSpeeds(region, speeds);
+                }
+                return;
+            }
+            fgTravelSpeed.EndEdit();
             foreach (DataRow row in m_TravelSpeeds.Rows)
             {
                 double speed;
