@@ -516,7 +516,7 @@ namespace Welding_Estimator
 			{
 				//save values 
 
-				MainForm.DefaultValuesData.WriteXml(DefaultValuesPath + "\\DefaultValues.xml", XmlWriteMode.WriteSchema);
+				MainForm.DefaultValuesData.WriteXml(Application.StartupPath + @"\Default Values\DefaultValues.xml", XmlWriteMode.WriteSchema);
 			}
 			else
 			{
