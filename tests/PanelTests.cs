@@ -14,6 +14,12 @@ namespace WeldingEstimator.Tests
         private static frmMain OpenWithOneJoint()
         {
             frmMain mainForm = new frmMain();
+            // The data is shared by every main window of the process; starting empty keeps the
+            // trial limits on components and joints from refusing the adds.
+            mainForm.WeldEstData.WeldData.Clear();
+            mainForm.WeldEstData.RegionPosition = -1;
+            mainForm.WeldEstData.JointPosition = -1;
+            mainForm.WeldEstData.ComponentPosition = -1;
             mainForm.Show();
             Application.DoEvents();
             mainForm.tcMain.SelectedTabPageIndex = 1;
@@ -63,7 +69,8 @@ namespace WeldingEstimator.Tests
                 WeldEstDataSet.RegionRow region = data.Region[0];
                 mainForm.m_component_details.tlComponents.FocusedNode = mainForm.m_component_details.tlComponents.Nodes[0].Nodes[0].Nodes[0];
                 region.KnownTravelSpeedCheck = true;
-                region.SelectedTravelSpeedType = 1;
+                // The user picks "Average travel speed".
+                mainForm.m_General.rgKnownTravelSpeed.SelectedIndex = 1;
                 data.TravelSpeed[0].TravelSpeed = 4;
                 WeldEstDataSet.TravelSpeedRow second = data.TravelSpeed.NewTravelSpeedRow();
                 second.RegionID = region.RegionID;
