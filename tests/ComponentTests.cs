@@ -1,0 +1,536 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using Welding_Estimator;
+using Welding_Estimator.Panels;
+using Xunit;
+
+namespace WeldingEstimator.Tests
+{
+    /// <summary>
+    /// Components, joints and regions on the Component details page, the trial limit, the recently
+    /// used list, saving, export and import, and the Welding inputs navigation with its help pane.
+    /// The main window is built as Program.Main builds it; the data it shares between windows is
+    /// emptied first and last, so no other test meets these rows or the trial limit.
+    /// </summary>
+    public class ComponentTests
+    {
+        private static readonly string DataFolder =
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Welding Estimator");
+
+        private static frmMain OpenEmpty()
+        {
+            frmMain mainForm = new frmMain();
+            Empty(mainForm);
+            mainForm.Show();
+            Application.DoEvents();
+            return mainForm;
+        }
+
+        /// <summary>Leaves no rows, saved, so closing asks nothing and the trial limit is far.</summary>
+        private static void Empty(frmMain mainForm)
+        {
+            WeldEstDataStruct data = mainForm.WeldEstData;
+            // The data outlives the window here, and the panels of windows closed earlier in this
+            // run still listen to it; a program has one window, made after this.
+            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
+            data.WeldData.Clear();
+            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
+            data.CommitChanges();
+            data.WeldData.AcceptChanges();
+            mainForm.TempWeldEstData = data.WeldData.Copy();
+        }
+
+        private static void Close(frmMain mainForm)
+        {
+            Empty(mainForm);
+            if (!mainForm.IsDisposed)
+            {
+                mainForm.Close();
+            }
+        }
+
+        private static void Menu(frmMain mainForm, string item)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(menu => new[] { menu }.Concat(menu is ToolStripMenuItem ? all(((ToolStripMenuItem)menu).DropDownItems) : new ToolStripItem[0]));
+            all(mainForm.Controls.OfType<MenuStrip>().First().Items).First(menu => menu.Name == item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>A click on a label, button or link, as the mouse gives it.</summary>
+        private static void Click(Control control)
+        {
+            LinkLabel link = control as LinkLabel;
+            if (link != null && link.Links.Count > 0)
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            }
+            else
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control, new object[] { EventArgs.Empty });
+            }
+            Application.DoEvents();
+        }
+
+        private static WeldEstDataSet Saved()
+        {
+            WeldEstDataSet saved = new WeldEstDataSet();
+            saved.ReadXml(Path.Combine(DataFolder, "Welding_Estimator_data.wedf"), XmlReadMode.IgnoreSchema);
+            return saved;
+        }
+
+        private static void Focus(frmMain mainForm, params int[] path)
+        {
+            TreeList tree = mainForm.m_component_details.tlComponents;
+            DevExpress.XtraTreeList.Nodes.TreeListNode node = tree.Nodes[path[0]];
+            for (int i = 1; i < path.Length; i++)
+            {
+                node = node.Nodes[path[i]];
+            }
+            tree.FocusedNode = node;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ComponentsJointsAndRegionsAreAddedEditedAndDeleted()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                TreeList tree = mainForm.m_component_details.tlComponents;
+                Component_details_Options options = mainForm.m_Component_details_Options;
+
+                // File > New > component, then the options links: a joint (with its region), and a
+                // region from File > New.
+                Menu(mainForm, "tsmNewComponent");
+                Assert.Equal(1, mainForm.tcMain.SelectedTabPageIndex);
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                Menu(mainForm, "tsmNewRegion");
+                Assert.Equal(2, tree.Nodes[0].Nodes[0].Nodes.Count);
+                WeldEstDataSet saved = Saved();
+                Assert.Equal(new[] { 1, 1, 2, 2 }, new[] { saved.Component.Count, saved.Joint.Count, saved.Region.Count, saved.Labour.Count });
+
+                // Edit opens the region in the welding inputs.
+                Focus(mainForm, 0, 0, 1);
+                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                Assert.Equal(2, mainForm.tcMain.SelectedTabPageIndex);
+                Assert.Contains(tree.FocusedNode.GetValue("treeListColumn1").ToString(), mainForm.Text);
+                using (new DialogAnswers())
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                }
+
+                using (DialogAnswers answers = new DialogAnswers("Yes", "Yes", "Yes"))
+                {
+                    Focus(mainForm, 0, 0, 1);
+                    options.lklDeleteRegion_Click(options.lklDeleteRegion, EventArgs.Empty);
+                    Assert.Equal(1, Saved().Region.Count);
+                    Focus(mainForm, 0, 0);
+                    options.lklDeleteJoint_Click(options.lklDeleteJoint, EventArgs.Empty);
+                    Assert.Equal(0, tree.Nodes[0].Nodes.Count);
+                    Focus(mainForm, 0);
+                    options.lklDeleteComponent_Click(options.lklDeleteComponent, EventArgs.Empty);
+                    Assert.Equal(new[] { "Confirm Region Delete", "Confirm Joint Delete", "Confirm Component Delete" }, answers.Seen);
+                }
+                Assert.Equal(0, tree.Nodes.Count);
+                saved = Saved();
+                Assert.Equal(new[] { 0, 0, 0, 0, 0 }, new[] { saved.Component.Count, saved.Joint.Count, saved.Butt.Count, saved.Region.Count, saved.Labour.Count });
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void AJointsLastRegionIsNotDeleted()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Component_details_Options options = mainForm.m_Component_details_Options;
+                Menu(mainForm, "tsmNewComponent");
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                Focus(mainForm, 0, 0, 0);
+                using (DialogAnswers answers = new DialogAnswers("OK"))
+                {
+                    options.lklDeleteRegion_Click(options.lklDeleteRegion, EventArgs.Empty);
+                    Assert.Equal(new[] { "Error deleting region" }, answers.Seen);
+                }
+                Assert.Equal(1, mainForm.m_component_details.tlComponents.Nodes[0].Nodes[0].Nodes.Count);
+                Assert.Equal(1, mainForm.WeldEstData.WeldData.Region.Count);
+                Assert.Equal(1, Saved().Region.Count);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void ATrialUserIsRefusedAThirdComponentJointOrRegion()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                TreeList tree = mainForm.m_component_details.tlComponents;
+                Component_details_Options options = mainForm.m_Component_details_Options;
+                Assert.True(mainForm.TrialLimits.TrialLimit);
+                using (DialogAnswers answers = new DialogAnswers("OK", "OK", "OK"))
+                {
+                    for (int i = 0; i < 3; i++)
+                    {
+                        Menu(mainForm, "tsmNewComponent");
+                    }
+                    Assert.Equal(2, tree.Nodes.Count);
+                    Focus(mainForm, 0);
+                    for (int i = 0; i < 3; i++)
+                    {
+                        options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                        Focus(mainForm, 0);
+                    }
+                    Assert.Equal(2, tree.Nodes[0].Nodes.Count);
+                    Focus(mainForm, 0, 0);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        options.lklAddRegion_Click(options.lklAddRegion, EventArgs.Empty);
+                    }
+                    Assert.Equal(2, tree.Nodes[0].Nodes[0].Nodes.Count);
+                    Assert.Equal(new[] { "frmMessageBox:", "frmMessageBox:", "frmMessageBox:" }, answers.Seen);
+                }
+                WeldEstDataSet saved = Saved();
+                Assert.Equal(new[] { 2, 2, 3 }, new[] { saved.Component.Count, saved.Joint.Count, saved.Region.Count });
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void TheTrialLimitBlocksAtTheAllowedCountOfTheLevelAsked()
+        {
+            clsTrialLimits limits = new clsTrialLimits { TrialLimit = true, Limit_Allowed = 2, LimitComponentCount = 2, LimitJointCount = 1, LimitRegionCount = 5 };
+            using (DialogAnswers answers = new DialogAnswers("OK", "OK"))
+            {
+                Assert.True(limits.TrialLimitExceded(1));
+                Assert.False(limits.TrialLimitExceded(2));
+                Assert.True(limits.TrialLimitExceded(3));
+                Assert.Equal(2, answers.Seen.Count);
+            }
+            limits.TrialLimit = false;
+            Assert.False(limits.TrialLimitExceded(3));
+        }
+
+        [Fact]
+        public void TheStartPageListsRecentItemsWhichOpenAndClear()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Panel recent = ((Start_page)mainForm.tcMain.TabPages[0].Controls[0]).pnlRecentProjects;
+                Component_details_Options options = mainForm.m_Component_details_Options;
+                using (new DialogAnswers("Yes"))
+                {
+                    Menu(mainForm, "clearRecentProjectsListToolStripMenuItem");
+                }
+                Menu(mainForm, "tsmNewComponent");
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                Focus(mainForm, 0, 0, 0);
+                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                using (new DialogAnswers())
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    Focus(mainForm, 0);
+                    mainForm.m_component_details.TLButton_Click(null, EventArgs.Empty);
+                    Assert.Equal(3, mainForm.tcMain.SelectedTabPageIndex);
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                }
+
+                TreeList tree = mainForm.m_component_details.tlComponents;
+                List<LinkLabel> links = recent.Controls.OfType<LinkLabel>().ToList();
+                Assert.Equal(new[] { tree.Nodes[0].GetValue("treeListColumn1"), tree.Nodes[0].Nodes[0].Nodes[0].GetValue("treeListColumn1") }, links.Select(link => link.Text));
+                using (new DialogAnswers())
+                {
+                    Click(links[1]);
+                    Assert.Equal(2, mainForm.tcMain.SelectedTabPageIndex);
+                    Assert.Equal(2, mainForm.m_component_details.tlComponents.FocusedNode.Level);
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    Click(recent.Controls.OfType<LinkLabel>().First());
+                    Assert.Equal(3, mainForm.tcMain.SelectedTabPageIndex);
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                }
+
+                using (new DialogAnswers("Yes"))
+                {
+                    Menu(mainForm, "clearRecentProjectsListToolStripMenuItem");
+                }
+                Assert.Empty(recent.Controls);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheFileAndLeavingWithChangesAsks()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Menu(mainForm, "tsmNewComponent");
+                WeldEstDataSet.ComponentRow component = mainForm.WeldEstData.WeldData.Component[0];
+                component.ComponentName = "Saved";
+                Menu(mainForm, "saveToolStripMenuItem");
+                Assert.Equal("Saved", Saved().Component[0].ComponentName);
+
+                // Leaving Component details: Cancel stays, No reverts, Yes saves.
+                component.ComponentName = "Changed";
+                using (DialogAnswers answers = new DialogAnswers("Cancel", "No"))
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    Assert.Equal(1, mainForm.tcMain.SelectedTabPageIndex);
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    Assert.Equal(0, mainForm.tcMain.SelectedTabPageIndex);
+                    Assert.Equal(new[] { "Save", "Save" }, answers.Seen);
+                }
+                Assert.Equal("Saved", mainForm.WeldEstData.WeldData.Component[0].ComponentName);
+
+                // Leaving the start page, and closing.
+                mainForm.WeldEstData.WeldData.Component[0].ComponentName = "Kept";
+                using (new DialogAnswers("Yes"))
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                }
+                Assert.Equal("Kept", Saved().Component[0].ComponentName);
+                mainForm.WeldEstData.WeldData.Component[0].ComponentName = "Unsaved";
+                using (new DialogAnswers("Cancel"))
+                {
+                    mainForm.Close();
+                }
+                Assert.False(mainForm.IsDisposed);
+                Assert.Equal("Unsaved", mainForm.WeldEstData.WeldData.Component[0].ComponentName);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void OnlyAChangedValueOrRowCountAsksToSave()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Menu(mainForm, "tsmNewComponent");
+                using (DialogAnswers answers = new DialogAnswers("Cancel", "Cancel"))
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    Assert.Empty(answers.Seen);
+
+                    mainForm.WeldEstData.WeldData.Component[0].ComponentCost = 1;
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    Assert.Single(answers.Seen);
+
+                    mainForm.WeldEstData.WeldData.Component[0].ComponentCost = 0;
+                    mainForm.WeldEstData.WeldData.Component.AddComponentRow(mainForm.WeldEstData.WeldData.Component.NewComponentRow());
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    Assert.Equal(2, answers.Seen.Count);
+                }
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesAWedfAndImportBacksUpTheCurrentFileBeforeReadingIt()
+        {
+            frmMain mainForm = OpenEmpty();
+            string export = Path.Combine(Path.GetTempPath(), "Exported_" + Guid.NewGuid().ToString("N") + ".wedf");
+            try
+            {
+                Menu(mainForm, "tsmNewComponent");
+                mainForm.WeldEstData.WeldData.Component[0].ComponentName = "Exported";
+                mainForm.ValidateForms();
+                using (new DialogAnswers("Save|" + export))
+                {
+                    Menu(mainForm, "exportDataToolStripMenuItem");
+                }
+                WeldEstDataSet exported = new WeldEstDataSet();
+                exported.ReadXml(export);
+                Assert.Equal("Exported", exported.Component[0].ComponentName);
+
+                mainForm.WeldEstData.WeldData.Component[0].ComponentName = "Current";
+                mainForm.ValidateForms();
+                string[] before = Directory.GetFiles(DataFolder, "*_BACK_UP_*");
+                using (DialogAnswers answers = new DialogAnswers("Yes", "Open|" + export, "OK"))
+                {
+                    // The menu item then restarts the program, which a test can't.
+                    Assert.True(mainForm.WeldEstData.ImportData());
+                    Assert.Equal(3, answers.Seen.Count);
+                }
+                string backup = Directory.GetFiles(DataFolder, "*_BACK_UP_*").Except(before).Single();
+                WeldEstDataSet backedUp = new WeldEstDataSet();
+                backedUp.ReadXml(backup);
+                Assert.Equal("Current", backedUp.Component[0].ComponentName);
+                Assert.Equal("Exported", Saved().Component[0].ComponentName);
+                Assert.Equal("Exported", mainForm.WeldEstData.WeldData.Component[0].ComponentName);
+            }
+            finally
+            {
+                File.Delete(export);
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void WeldingInputsPagesFollowTheNodeAndProcessAndTheHelpFollowsThePage()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Component_details_Options options = mainForm.m_Component_details_Options;
+                Menu(mainForm, "tsmNewComponent");
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                Func<string> enabled = () => string.Concat(mainForm.tcWeldingInputs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(page => page.PageEnabled ? "1" : "0"));
+                // Mono's browser has no engine to report its address back, so the page asked for is
+                // read where the help loader keeps it.
+                FieldInfo helpPage = typeof(frmMain).Assembly.GetType("Welding_Estimator.clsLoadHtmlHelp").GetField("PageToLoad", BindingFlags.NonPublic | BindingFlags.Static);
+                Func<string> help = () => Path.GetFileName(((string)helpPage.GetValue(null)).Replace('\\', '/'));
+
+                // A joint: its definition only.
+                Focus(mainForm, 0, 0);
+                options.lklEditJoint_Click(options.lklEditJoint, EventArgs.Empty);
+                Assert.Equal("11000000", enabled());
+                Assert.Equal("Joint.htm", help());
+                using (new DialogAnswers())
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                }
+
+                // A manual metal arc region: no joint definition, gases or flux.
+                Focus(mainForm, 0, 0, 0);
+                Assert.Equal(0, mainForm.WeldEstData.WeldData.Region[0].Process);
+                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                Assert.Equal("10100111", enabled());
+                Assert.Equal("Region.htm", help());
+                Click(mainForm.btnMoveRight);
+                Assert.Equal(2, mainForm.tcWeldingInputs.SelectedTabPageIndex);
+                Assert.Equal("FillerMaterials.htm", help());
+                Click(mainForm.btnMoveRight);
+                Assert.Equal(5, mainForm.tcWeldingInputs.SelectedTabPageIndex);
+                Assert.Equal("Labour.htm", help());
+                Click(mainForm.btnMoveLeft);
+                Assert.Equal(2, mainForm.tcWeldingInputs.SelectedTabPageIndex);
+                Click(mainForm.lblPower);
+                Assert.Equal(7, mainForm.tcWeldingInputs.SelectedTabPageIndex);
+                Assert.Equal("Power.htm", help());
+
+                // Submerged arc: flux instead of gases.
+                using (new DialogAnswers())
+                {
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                }
+                mainForm.WeldEstData.WeldData.Region[0].Process = 5;
+                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                Assert.Equal("10101111", enabled());
+            }
+            finally
+            {
+                using (new DialogAnswers())
+                {
+                    Close(mainForm);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs the program opens meanwhile, in turn, by pressing the button
+        /// with the given text ("Open|path" first types the path into a file dialog). A dialog
+        /// beyond the list gets No, OK or Cancel, whichever it has, so no test waits for ever.
+        /// </summary>
+        private sealed class DialogAnswers : IDisposable
+        {
+            private readonly Queue<string> answers;
+            private readonly Timer timer = new Timer { Interval = 100 };
+            private Form answered;
+
+            /// <summary>Type name and caption of each dialog answered from the list.</summary>
+            public readonly List<string> Seen = new List<string>();
+
+            public DialogAnswers(params string[] buttons)
+            {
+                answers = new Queue<string>(buttons);
+                timer.Tick += Answer;
+                timer.Start();
+            }
+
+            private void Answer(object sender, EventArgs e)
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && form != answered);
+                if (dialog == null)
+                {
+                    return;
+                }
+                List<Control> controls = All(dialog).ToList();
+                string[] answer = (answers.Count > 0 ? answers.Dequeue() : null)?.Split('|');
+                if (answer == null)
+                {
+                    answer = new[] { new[] { "No", "OK", "Cancel" }.First(text => controls.Any(control => control is Button && control.Text.Replace("&", "") == text)) };
+                }
+                else
+                {
+                    Seen.Add(dialog is frmMessageBox ? "frmMessageBox:" : dialog.Text);
+                }
+                if (answer.Length > 1)
+                {
+                    controls.OfType<ComboBox>().First(box => box.Text.StartsWith("Welding_Estimator_data")).Text = answer[1];
+                }
+                answered = dialog;
+                controls.OfType<Button>().First(button => button.Text.Replace("&", "") == answer[0]).PerformClick();
+            }
+
+            private static IEnumerable<Control> All(Control parent)
+            {
+                foreach (Control child in parent.Controls)
+                {
+                    yield return child;
+                    foreach (Control grandChild in All(child))
+                    {
+                        yield return grandChild;
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+    }
+}
