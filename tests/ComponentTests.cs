@@ -118,11 +118,13 @@ namespace WeldingEstimator.Tests
                 WeldEstDataSet saved = Saved();
                 Assert.Equal(new[] { 1, 1, 2, 2 }, new[] { saved.Component.Count, saved.Joint.Count, saved.Region.Count, saved.Labour.Count });
 
-                // Edit opens the region in the welding inputs.
-                Focus(mainForm, 0, 0, 1);
-                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                // Edit opens the joint in the welding inputs, where its definition is shown.
+                Focus(mainForm, 0, 0);
+                options.lklEditJoint_Click(options.lklEditJoint, EventArgs.Empty);
                 Assert.Equal(2, mainForm.tcMain.SelectedTabPageIndex);
                 Assert.Contains(tree.FocusedNode.GetValue("treeListColumn1").ToString(), mainForm.Text);
+                Click(mainForm.lblJointDefinition);
+                Assert.Equal(1, mainForm.tcWeldingInputs.SelectedTabPageIndex);
                 using (new DialogAnswers())
                 {
                     mainForm.tcMain.SelectedTabPageIndex = 1;
@@ -144,6 +146,10 @@ namespace WeldingEstimator.Tests
                 Assert.Equal(0, tree.Nodes.Count);
                 saved = Saved();
                 Assert.Equal(new[] { 0, 0, 0, 0, 0 }, new[] { saved.Component.Count, saved.Joint.Count, saved.Butt.Count, saved.Region.Count, saved.Labour.Count });
+
+                // With no joint left, there is no joint definition to check before the next add.
+                Menu(mainForm, "tsmNewComponent");
+                Assert.Equal(1, tree.Nodes.Count);
             }
             finally
             {

@@ -396,7 +396,7 @@ namespace Welding_Estimator.Panels
                 // before each run or an earlier failure would stick.
                 Validation = false;
 
-                if ((int)m_frmMain.WeldEstData.WeldData.Joint[m_frmMain.WeldEstData.JointPosition]["KnownCrossSectionalArea"] == 0)
+                if (m_frmMain.WeldEstData.JointPosition != -1 && (int)m_frmMain.WeldEstData.WeldData.Joint[m_frmMain.WeldEstData.JointPosition]["KnownCrossSectionalArea"] == 0)
                 {
                 
                     checkValidation();
