@@ -736,6 +736,8 @@ namespace Welding_Estimator.Panels
                 GetComboBoxSixItem();
             }
             Calculating = false;
+            // The joint type list leaves the joint row in edit; the area is written after it ends.
+            m_frmMain.WeldEstData.WeldData.Joint[m_frmMain.WeldEstData.JointPosition].EndEdit();
             DrawHorzAndVertLegLength();
             RunValidation();
 

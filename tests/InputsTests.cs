@@ -1,0 +1,196 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VELVETRO.WinForms;
+using Welding_Estimator;
+using Xunit;
+
+namespace WeldingEstimator.Tests
+{
+    /// <summary>
+    /// A joint is defined and a region's welding inputs entered on the Welding inputs pages, as a
+    /// user picks, types and leaves each field. The main window is built as Program.Main builds it;
+    /// the data it shares is emptied first and last, so no other test meets these rows.
+    /// </summary>
+    public class InputsTests
+    {
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] arguments)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, arguments);
+            Application.DoEvents();
+        }
+
+        private static void Empty(frmMain mainForm)
+        {
+            WeldEstDataStruct data = mainForm.WeldEstData;
+            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
+            data.WeldData.Clear();
+            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
+            data.CommitChanges();
+            data.WeldData.AcceptChanges();
+            mainForm.TempWeldEstData = data.WeldData.Copy();
+        }
+
+        /// <summary>A new component with one joint and its region, the joint open in Welding inputs.</summary>
+        private static frmMain OpenJoint()
+        {
+            frmMain mainForm = new frmMain();
+            Empty(mainForm);
+            mainForm.Show();
+            Application.DoEvents();
+            ((ToolStripMenuItem)Field(mainForm, "tsmNewComponent")).PerformClick();
+            ((ToolStripMenuItem)Field(mainForm, "tsmNewJoint")).PerformClick();
+            Application.DoEvents();
+            Open(mainForm, 1);
+            return mainForm;
+        }
+
+        /// <summary>Focuses the joint (1) or its region (2) in the tree and edits it.</summary>
+        private static void Open(frmMain mainForm, int level)
+        {
+            DevExpress.XtraTreeList.TreeList tree = mainForm.m_component_details.tlComponents;
+            tree.FocusedNode = level == 1 ? tree.Nodes[0].Nodes[0] : tree.Nodes[0].Nodes[0].Nodes[0];
+            mainForm.m_component_details.TLButton_Click(null, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        private static void Close(frmMain mainForm)
+        {
+            Empty(mainForm);
+            mainForm.Close();
+        }
+
+        /// <summary>Answers the next message box with the given button and gives its text.</summary>
+        private static Func<string> Answer(string button)
+        {
+            string text = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible);
+                Button answer = box == null ? null : box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                if (answer != null)
+                {
+                    timer.Stop();
+                    text = string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text));
+                    answer.PerformClick();
+                }
+            };
+            timer.Start();
+            return () => { timer.Stop(); return text; };
+        }
+
+        /// <summary>A click on the list, then on the entry with the given ID.</summary>
+        private static void Pick(object panel, string combo, string id)
+        {
+            ComboBox box = (ComboBox)Field(panel, combo);
+            box.Focus();
+            box.SelectedIndex = box.Items.Cast<UIDataSet.ComboBoxEntriesRow>().ToList().FindIndex(item => item.ItemGroupID == id);
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into an editor and leaves it, which writes the value to the data.</summary>
+        private static void Type(Control editor, string text)
+        {
+            editor.Focus();
+            editor.Text = text;
+            Application.DoEvents();
+            editor.FindForm().SelectNextControl(editor, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into the joint parameter that has the given label.</summary>
+        private static void Type(object jointDefinition, string label, string text, int panel = 1)
+        {
+            Control parameters = (Control)Field(jointDefinition, "tlpParams" + panel);
+            Type(parameters.Controls.OfType<NumericEdit>().Single(editor => editor.Name.Split('|')[0] == label), text);
+        }
+
+        private static double Shown(Control editor)
+        {
+            return Math.Round(double.Parse(editor.Text), 2);
+        }
+
+        private static void Calculate(object jointDefinition)
+        {
+            Call(jointDefinition, "sbCalculate_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void EachJointTypeIsPickedAndItsAreaCalculatedOrTyped()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
+                object joint = Field(mainForm, "m_Joint_definition");
+                NumericEdit area = (NumericEdit)Field(joint, "neCrossSectionalArea");
+                WeldEstDataSet.JointRow row = mainForm.WeldEstData.WeldData.Joint[0];
+
+                // Butt joint, single sided V: 60°, 10 mm plate, 2 mm root face, 1 mm gap.
+                // 2 x ½ x 8² x tan 30° + 10 x 1 = 46.95 mm².
+                Pick(joint, "cmbX1", "0");
+                Pick(joint, "cmbX2", "18");
+                Type(joint, "Preparation angle", "60");
+                Type(joint, "Total plate thickness", "10");
+                Type(joint, "Root face", "2");
+                Type(joint, "Root gap", "1");
+                Calculate(joint);
+                Assert.Equal(46.95, Shown(area));
+                Assert.Equal(46.95e-6, row.JointArea, 8);
+
+                // With a backing weld: a standard back gouge 6 mm wide adds 6² / 4 = 9 mm².
+                Pick(joint, "cmbX1", "2");
+                Pick(joint, "cmbX2", "18");
+                ((Control)Field(joint, "cmbBackGouging")).Focus();
+                Type((Control)Field(joint, "neBackGougingWidth"), "6");
+                Calculate(joint);
+                Assert.Equal(55.95, Shown(area));
+
+                // Double sided V/V, 20 mm plate, 2 mm root face, no gap, top 9 mm deep: two V's
+                // 9 mm deep at 60°, 2 x 9² x tan 30° = 93.53 mm².
+                Pick(joint, "cmbX1", "1");
+                Pick(joint, "cmbX2", "18");
+                Pick(joint, "cmbX3", "18");
+                Type(joint, "Total plate thickness", "20");
+                Type(joint, "Root gap", "0");
+                Type(joint, "Preparation depth", "9");
+                Type(joint, "Preparation angle", "60", 2);
+                Calculate(joint);
+                Assert.Equal(93.53, Shown(area));
+                Assert.Equal(93.53e-6, row.JointArea, 8);
+
+                // Tee joint fillet weld, flat, 8 mm legs: ½ x 8² = 32 mm².
+                Pick(joint, "cmbJointType", "2");
+                Pick(joint, "cmbX1", "3");
+                Pick(joint, "cmbX2", "8");
+                Type(joint, "Leg length", "8");
+                Calculate(joint);
+                Assert.Equal(2, row.JointType);
+                Assert.Equal(32, Shown(area));
+                Assert.Equal(32e-6, row.JointArea, 10);
+
+                // A known cross-sectional area is used as typed.
+                DevExpress.XtraEditors.RadioGroup mode = (DevExpress.XtraEditors.RadioGroup)Field(joint, "rgJointdefinition");
+                mode.Focus();
+                mode.SelectedIndex = 1;
+                Assert.False(((Control)Field(joint, "sbCalculate")).Enabled);
+                Type(area, "50");
+                mainForm.recalculate();
+                Assert.Equal(1, row.KnownCrossSectionalArea);
+                Assert.Equal(50e-6, row.JointArea, 10);
+                Assert.Equal(50e-6, row.JointVolume, 10);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+    }
+}
