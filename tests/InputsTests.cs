@@ -66,7 +66,7 @@ namespace WeldingEstimator.Tests
             mainForm.Close();
         }
 
-        /// <summary>Answers the next message box with the given button and gives its text.</summary>
+        /// <summary>Answers the next message box with the given button and gives its caption.</summary>
         private static Func<string> Answer(string button)
         {
             string text = null;
@@ -78,7 +78,7 @@ namespace WeldingEstimator.Tests
                 if (answer != null)
                 {
                     timer.Stop();
-                    text = string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text));
+                    text = box.Text;
                     answer.PerformClick();
                 }
             };
@@ -122,26 +122,32 @@ namespace WeldingEstimator.Tests
             Call(jointDefinition, "sbCalculate_Click", null, EventArgs.Empty);
         }
 
+        /// <summary>A single V butt joint, 60°, 10 mm plate, 1 mm gap, with the given root face.</summary>
+        private static object DefineSingleV(frmMain mainForm, string rootFace)
+        {
+            Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
+            object joint = Field(mainForm, "m_Joint_definition");
+            Pick(joint, "cmbX1", "0");
+            Pick(joint, "cmbX2", "18");
+            Type(joint, "Preparation angle", "60");
+            Type(joint, "Total plate thickness", "10");
+            Type(joint, "Root face", rootFace);
+            Type(joint, "Root gap", "1");
+            Calculate(joint);
+            return joint;
+        }
+
         [Fact]
         public void EachJointTypeIsPickedAndItsAreaCalculatedOrTyped()
         {
             frmMain mainForm = OpenJoint();
             try
             {
-                Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
-                object joint = Field(mainForm, "m_Joint_definition");
-                NumericEdit area = (NumericEdit)Field(joint, "neCrossSectionalArea");
-                WeldEstDataSet.JointRow row = mainForm.WeldEstData.WeldData.Joint[0];
-
                 // Butt joint, single sided V: 60°, 10 mm plate, 2 mm root face, 1 mm gap.
                 // 2 x ½ x 8² x tan 30° + 10 x 1 = 46.95 mm².
-                Pick(joint, "cmbX1", "0");
-                Pick(joint, "cmbX2", "18");
-                Type(joint, "Preparation angle", "60");
-                Type(joint, "Total plate thickness", "10");
-                Type(joint, "Root face", "2");
-                Type(joint, "Root gap", "1");
-                Calculate(joint);
+                object joint = DefineSingleV(mainForm, "2");
+                NumericEdit area = (NumericEdit)Field(joint, "neCrossSectionalArea");
+                WeldEstDataSet.JointRow row = mainForm.WeldEstData.WeldData.Joint[0];
                 Assert.Equal(46.95, Shown(area));
                 Assert.Equal(46.95e-6, row.JointArea, 8);
 
@@ -186,6 +192,97 @@ namespace WeldingEstimator.Tests
                 Assert.Equal(1, row.KnownCrossSectionalArea);
                 Assert.Equal(50e-6, row.JointArea, 10);
                 Assert.Equal(50e-6, row.JointVolume, 10);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+    
+        [Fact]
+        public void GeometryTheRulesRefuseIsListedAndKeepsTheUserOnThePage()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                Func<string> message = Answer("OK");
+                object joint = DefineSingleV(mainForm, "12");
+                Assert.Equal("Error", message());
+                System.Data.DataTable errors = (System.Data.DataTable)Field(joint, "dt");
+                Assert.Contains(errors.Rows.Cast<System.Data.DataRow>(), error => error["Parameter"].ToString() == "Root face");
+                Assert.True(((Control)Field(joint, "pnlErrors")).Visible);
+                Assert.Equal(0, mainForm.WeldEstData.WeldData.Joint[0].JointArea);
+
+                message = Answer("OK");
+                mainForm.tcMain.SelectedTabPageIndex = 1;
+                Application.DoEvents();
+                Assert.NotNull(message());
+                Assert.Equal(2, mainForm.tcMain.SelectedTabPageIndex);
+
+                Type(joint, "Root face", "2");
+                Calculate(joint);
+                Assert.Equal(0, errors.Rows.Count);
+                Assert.Equal(46.95e-6, mainForm.WeldEstData.WeldData.Joint[0].JointArea, 8);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void EachWeldingInputChangesTheRegionsCost()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                DefineSingleV(mainForm, "2");
+                Func<string> save = Answer("Yes");
+                mainForm.tcMain.SelectedTabPageIndex = 1;
+                Application.DoEvents();
+                save();
+                Open(mainForm, 2);
+                WeldEstDataSet.RegionRow region = mainForm.WeldEstData.WeldData.Region[0];
+
+                // General: metal inert gas, two passes over the whole joint at a known speed.
+                object general = mainForm.m_General;
+                Pick(general, "cmbWeldingProcess", "2");
+                Assert.True(mainForm.tcWeldingInputs.TabPages[3].PageEnabled);
+                Assert.False(mainForm.tcWeldingInputs.TabPages[4].PageEnabled);
+                Type((Control)Field(general, "neNumPasses"), "2");
+                Type((Control)Field(general, "neJointPercentage"), "100");
+                Type((Control)Field(general, "neTravelSpeed"), "300");
+                mainForm.recalculate();
+                Assert.Equal(46.95e-6, region.CrossSectionArea, 8);
+                double cost = region.RegionCost;
+                Assert.True(cost > 0);
+
+                Action<Label, object, string, string> change = (page, panel, editor, text) =>
+                {
+                    Call(mainForm, "lblGeneral_Click", page, EventArgs.Empty);
+                    Type((Control)Field(panel, editor), text);
+                    mainForm.recalculate();
+                    Assert.True(region.RegionCost > cost, editor);
+                    cost = region.RegionCost;
+                };
+                change(mainForm.lblFillerMaterials, mainForm.m_Filler_Materials, "neCostWire", "1000");
+                change(mainForm.lblGases, mainForm.m_Gases, "neGasFlowRateShielding", "100");
+                change(mainForm.lblLabour, mainForm.m_Labour, "neLabourCost", "500");
+                change(mainForm.lblPlant, mainForm.m_Plant, "nePlantCost", "900000");
+                // A single arc head: voltage level times welding current.
+                Call(mainForm, "lblGeneral_Click", mainForm.lblPower, EventArgs.Empty);
+                Type((Control)Field(mainForm.m_Power, "neVoltageLevel"), "30");
+                change(mainForm.lblPower, mainForm.m_Power, "neWeldingCurrent", "900");
+
+                // Submerged arc: flux instead of gases.
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                Pick(general, "cmbWeldingProcess", "5");
+                Assert.False(mainForm.tcWeldingInputs.TabPages[3].PageEnabled);
+                Assert.True(mainForm.tcWeldingInputs.TabPages[4].PageEnabled);
+                mainForm.recalculate();
+                cost = region.RegionCost;
+                change(mainForm.lblFlux, Field(mainForm, "m_Flux"), "neFluxMassWeldMassRatio", "1");
+                change(mainForm.lblFlux, Field(mainForm, "m_Flux"), "neCost", "5000");
             }
             finally
             {

@@ -98,6 +98,8 @@ namespace Welding_Estimator.Panels
             if (!m_ValidationRules.TryGetValue(ne, out rules))
                 return;
 
+            // A rule broken as the user leaves an editor lists its error before any Calculate.
+            AddErrorColumns();
             PanelNumber = Convert.ToInt32(ne.Name.Split('|')[2]);
             foreach (int rule in rules)
             {
@@ -112,13 +114,7 @@ namespace Welding_Estimator.Panels
         /// </summary>
         private void checkValidation()
         {
-            if (dt.Columns.Count == 0)
-            {
-                dt.Columns.Add("Icon", typeof(Image));
-                dt.Columns.Add("Parameter", typeof(string));
-                dt.Columns.Add("Error", typeof(string));
-                dt.Columns.Add("Controls", typeof(object));
-            }
+            AddErrorColumns();
             dt.Rows.Clear();
             errorProvider1.Clear();
             ResetBackColors();
@@ -181,6 +177,17 @@ namespace Welding_Estimator.Panels
                         c.BringToFront();
                     }
                 }
+            }
+        }
+
+        private void AddErrorColumns()
+        {
+            if (dt.Columns.Count == 0)
+            {
+                dt.Columns.Add("Icon", typeof(Image));
+                dt.Columns.Add("Parameter", typeof(string));
+                dt.Columns.Add("Error", typeof(string));
+                dt.Columns.Add("Controls", typeof(object));
             }
         }
 
