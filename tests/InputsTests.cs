@@ -289,5 +289,57 @@ namespace WeldingEstimator.Tests
                 Close(mainForm);
             }
         }
+    
+        [Fact]
+        public void PlantCostsFollowThePlantPriceAndTheWorkingTimeIsChecked()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                Func<string> save = Answer("Yes");
+                mainForm.tcMain.SelectedTabPageIndex = 1;
+                Application.DoEvents();
+                save();
+                Open(mainForm, 2);
+                Call(mainForm, "lblGeneral_Click", mainForm.lblPlant, EventArgs.Empty);
+                Welding_Estimator.Panels.Plant plant = mainForm.m_Plant;
+                Func<string, Control> editor = name => (Control)Field(plant, name);
+
+                // Manual metal arc: hire and maintenance are its percentages of the plant price,
+                // the running cost the metal inert gas one.
+                Type(editor("nePlantCost"), "10000");
+                DefaultValuesDataSet defaults = mainForm.DefaultValuesData;
+                Assert.Equal((double)defaults.ManualMetalArc[0]["HireCost"] * 100, ((NumericEditBase)editor("neHireCost")).Value, 6);
+                Assert.Equal((double)defaults.ManualMetalArc[0]["MaintainanceCost"] * 100, ((NumericEditBase)editor("neMaintainanceCost")).Value, 6);
+                Assert.Equal((double)defaults.Mig[0]["RunningCost"] * 100, ((NumericEditBase)editor("neRunningCost")).Value, 6);
+
+                // Depreciation and hire exclude each other; hire leaves no maintenance to enter.
+                DevExpress.XtraEditors.CheckEdit depreciation = (DevExpress.XtraEditors.CheckEdit)editor("chkIncludeDepreciationCosts");
+                DevExpress.XtraEditors.CheckEdit hire = (DevExpress.XtraEditors.CheckEdit)editor("chkIncludeHireCost");
+                depreciation.Checked = true;
+                hire.Checked = true;
+                Assert.False(depreciation.Checked);
+                Assert.False(editor("neMaintainanceCost").Enabled);
+                Assert.False(editor("neDepreciationTime").Enabled);
+                depreciation.Checked = true;
+                Assert.False(hire.Checked);
+                Assert.True(editor("neMaintainanceCost").Enabled);
+
+                // A shift over 24 hours, a week over 7 days, a year over 52 weeks are refused.
+                foreach (string[] check in new[] { new[] { "neLengthOfWorkingShift", "25" }, new[] { "neWorkingDaysAWeek", "8" }, new[] { "neWorkingWeeksPerYear", "53" } })
+                {
+                    Func<string> message = Answer("OK");
+                    Type(editor(check[0]), check[1]);
+                    Assert.Equal("Out Of Range", message());
+                }
+                Func<string> none = Answer("OK");
+                Type(editor("neLengthOfWorkingShift"), "8");
+                Assert.Null(none());
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
     }
 }

@@ -103,12 +103,12 @@ namespace Welding_Estimator.Panels
         {
             //General
             m_frmMain = this.TopLevelControl as frmMain;
-			this.nePlantCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "PlantCost");
+			this.nePlantCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "PlantCost", false, DataSourceUpdateMode.OnPropertyChanged);
 			this.neDepreciationTime.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "DepTime");
 			this.neInterestRate.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "InterestRate");
-			this.neHireCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "HireCost");
-			this.neRunningCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "RunningCost");
-			this.neMaintainanceCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Maintenance, "MaintenanceCost");
+			this.neHireCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "HireCost", false, DataSourceUpdateMode.OnPropertyChanged);
+			this.neRunningCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.PlantCost, "RunningCost", false, DataSourceUpdateMode.OnPropertyChanged);
+			this.neMaintainanceCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Maintenance, "MaintenanceCost", false, DataSourceUpdateMode.OnPropertyChanged);
 			this.neLengthOfWorkingShift.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Maintenance, "ShiftLength");
 			this.neShiftsPer24Hrs.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Maintenance, "ShiftsPer24hrs");
 			this.neWorkingDaysAWeek.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Maintenance, "DaysPerWeek");
