@@ -27,13 +27,26 @@ namespace WeldingEstimator.Tests
         private static frmMain Open()
         {
             frmMain mainForm = new frmMain();
-            // The data outlives the window in a test run, and the panels of windows closed
-            // earlier still listen to it; a program has one window.
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.WeldEstData, null);
-            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
+            Forget(mainForm);
             mainForm.Show();
             Application.DoEvents();
             return mainForm;
+        }
+
+        /// <summary>
+        /// The data outlives the window in a test run, and the panels of a closed window would
+        /// still listen to it; a program has one window.
+        /// </summary>
+        private static void Forget(frmMain mainForm)
+        {
+            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.WeldEstData, null);
+            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
+        }
+
+        private static void Shut(frmMain mainForm)
+        {
+            mainForm.Close();
+            Forget(mainForm);
         }
 
         /// <summary>A main window on a new region of its own, its filler materials shown.</summary>
@@ -49,16 +62,18 @@ namespace WeldingEstimator.Tests
             return mainForm;
         }
 
-        /// <summary>Deletes the component the test added, saves nothing else, and closes.</summary>
+        /// <summary>Deletes the component the test added, saved, so closing asks nothing.</summary>
         private static void Close(frmMain mainForm)
         {
-            using (new Dialogs(dialog => Press(dialog, dialog.Text == "Confirm Component Delete" ? "Yes" : "No")) { Repeat = true })
+            WeldEstDataStruct data = mainForm.WeldEstData;
+            data.RemoveComponent(data.WeldData.Component[data.WeldData.Component.Count - 1].ComponentID);
+            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
+            data.CommitChanges();
+            data.WeldData.AcceptChanges();
+            mainForm.TempWeldEstData = data.WeldData.Copy();
+            using (new Dialogs(dialog => Press(dialog, "No")) { Repeat = true })
             {
-                mainForm.tcMain.SelectedTabPageIndex = 1;
-                Application.DoEvents();
-                mainForm.m_component_details.tlComponents.FocusedNode = mainForm.m_component_details.tlComponents.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Last();
-                mainForm.m_Component_details_Options.lklDeleteComponent_Click(null, EventArgs.Empty);
-                mainForm.Close();
+                Shut(mainForm);
             }
         }
 
@@ -153,6 +168,199 @@ namespace WeldingEstimator.Tests
             }
         }
 
+        [Fact]
+        public void LanguageMenuOpensTheDialogAndClosesIt()
+        {
+            frmMain mainForm = Open();
+            try
+            {
+                using (new Dialogs(dialog =>
+                {
+                    Assert.IsType<frmLanguage>(dialog);
+                    Assert.Equal("English", Find<ComboBox>(dialog, "cmbLanguage").Text);
+                    Press(dialog, "OK");
+                }))
+                {
+                    Menu(mainForm, "tsmLanguage");
+                }
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is frmLanguage);
+            }
+            finally
+            {
+                Shut(mainForm);
+            }
+        }
+
+        [Fact]
+        public void CompanyDetailsAreAddedEditedAndKept()
+        {
+            frmMain mainForm = Open();
+            try
+            {
+                using (new Dialogs(dialog =>
+                {
+                    Find<TextBox>(dialog, "txtCompanyName").Text = "Tools Test Works";
+                    Find<TextBox>(dialog, "txtAddress").Text = "1 Test Road";
+                    Press(dialog, "Add");
+                    Find<TextBox>(dialog, "txtWeb").Text = "www.test.example";
+                    Press(dialog, "Save");
+                    Press(dialog, "Close");
+                }))
+                {
+                    Menu(mainForm, "companyDetailsToolStripMenuItem");
+                }
+                CompanyDetailsList kept = new ReturnCompanyList().CompanyDetailsList;
+                Assert.Equal("Tools Test Works", kept[kept.SelectedIndex].CompanyName);
+                Assert.Equal("www.test.example", kept[kept.SelectedIndex].Web);
+            }
+            finally
+            {
+                ReturnCompanyList companies = new ReturnCompanyList();
+                companies.CompanyDetailsList.RemoveAll(company => company.CompanyName == "Tools Test Works");
+                companies.CompanyDetailsList.SelectedIndex = 0;
+                companies.SaveCompanyDetails();
+                Shut(mainForm);
+            }
+        }
+
+        /// <summary>Tools > Default values: types an electricity cost, leaves the field, presses a button.</summary>
+        private static Action<Form> ElectricityCost(string text, string button)
+        {
+            return dialog =>
+            {
+                NumericEdit cost = Find<NumericEdit>(dialog, "neElectricityCostGeneral");
+                cost.Text = text;
+                cost.DataBindings["Value"].WriteValue();
+                Press(dialog, button);
+            };
+        }
+
+        /// <summary>Puts the shipped defaults back in the file and in the data the window holds.</summary>
+        private static void RestoreDefaults(frmMain mainForm, double cost)
+        {
+            using (new Dialogs(ElectricityCost(cost.ToString(CultureInfo.CurrentCulture), "OK")))
+            {
+                Menu(mainForm, "tsmDefaultValues");
+            }
+            File.Copy(Path.Combine(Application.StartupPath, "Default Values", "DefaultValues.original"), DefaultValuesFile, true);
+        }
+
+        [Fact]
+        public void DefaultValuesOkKeepsAChangeThatNewRegionsUse()
+        {
+            frmMain mainForm = OpenRegion();
+            double original = (double)mainForm.DefaultValuesData.General[0]["ElectricityCost"];
+            try
+            {
+                using (new Dialogs(ElectricityCost("0.5", "OK")))
+                {
+                    Menu(mainForm, "tsmDefaultValues");
+                }
+                DefaultValuesDataSet saved = new DefaultValuesDataSet();
+                saved.ReadXml(DefaultValuesFile);
+                Assert.Equal(0.5, (double)saved.General[0]["ElectricityCost"]);
+                using (new Dialogs(dialog => Press(dialog, "Yes")))
+                {
+                    Menu(mainForm, "tsmNewRegion");
+                }
+                Assert.Equal(0.5, mainForm.WeldEstData.WeldData.Region[mainForm.WeldEstData.WeldData.Region.Count - 1].ElecCost);
+
+                // Restore default values asks first; Cancel leaves the defaults as they are.
+                using (new Dialogs(dialog => Press(dialog, "Restore default values"), dialog => Press(dialog, "Cancel"), dialog => Press(dialog, "OK")))
+                {
+                    Menu(mainForm, "tsmDefaultValues");
+                }
+                Assert.Equal(0.5, (double)mainForm.DefaultValuesData.General[0]["ElectricityCost"]);
+            }
+            finally
+            {
+                RestoreDefaults(mainForm, original);
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void DefaultValuesCancelAsksAndSavesOnYesOrPutsTheLoadedValuesBackOnNo()
+        {
+            frmMain mainForm = Open();
+            double original = (double)mainForm.DefaultValuesData.General[0]["ElectricityCost"];
+            try
+            {
+                using (new Dialogs(ElectricityCost("0.7", "Cancel"), dialog => Press(dialog, "No")))
+                {
+                    Menu(mainForm, "tsmDefaultValues");
+                }
+                Assert.Equal(original, (double)mainForm.DefaultValuesData.General[0]["ElectricityCost"]);
+
+                using (new Dialogs(ElectricityCost("0.6", "Cancel"), dialog => Press(dialog, "Yes")))
+                {
+                    Menu(mainForm, "tsmDefaultValues");
+                }
+                DefaultValuesDataSet saved = new DefaultValuesDataSet();
+                saved.ReadXml(DefaultValuesFile);
+                Assert.Equal(0.6, (double)saved.General[0]["ElectricityCost"]);
+                Assert.Equal(0.6, (double)mainForm.DefaultValuesData.General[0]["ElectricityCost"]);
+            }
+            finally
+            {
+                RestoreDefaults(mainForm, original);
+                Shut(mainForm);
+            }
+        }
+
+        [Fact]
+        public void AboutNamesTheProductAndItsVersion()
+        {
+            frmMain mainForm = Open();
+            try
+            {
+                using (new Dialogs(dialog =>
+                {
+                    Assert.Equal("Welding Estimator", Find<Label>(dialog, "lblTitle").Text);
+                    Assert.Equal("About Welding Estimator", dialog.Text);
+                    Assert.StartsWith("Version ", Find<Label>(dialog, "lblVersion").Text);
+                    Press(dialog, "OK");
+                }))
+                {
+                    Menu(mainForm, "tsmAbout");
+                }
+            }
+            finally
+            {
+                Shut(mainForm);
+            }
+        }
+
+        [Fact]
+        public void ActivateProductRefusesInTrialMode()
+        {
+            frmMain mainForm = Open();
+            try
+            {
+                using (new Dialogs(dialog =>
+                {
+                    Assert.Equal("Registration", dialog.Text);
+                    Press(dialog, "OK");
+                }))
+                {
+                    Menu(mainForm, "tsmActivateProduct");
+                }
+                Assert.True(mainForm.TrialLimits.TrialLimit);
+            }
+            finally
+            {
+                Shut(mainForm);
+            }
+        }
+
+        [Fact]
+        public void TheHelpTutorialPageShipsWithTheProgram()
+        {
+            // Help > Help tutorial hands this page to the system's browser; this Mono cannot
+            // hand documents on, so only the page is checked.
+            Assert.Contains("Welding Estimator tutorial", File.ReadAllText(Path.Combine(Application.StartupPath, "HTMLFiles", "Estimator Demo", "Welding Estimator.htm")));
+        }
+
         /// <summary>
         /// Runs each step on the next modal dialog that shows, in order, as a user answers it.
         /// </summary>
@@ -174,7 +382,9 @@ namespace WeldingEstimator.Tests
                     if (dialog != null && this.steps.Count > 0)
                     {
                         answered = dialog;
-                        (Repeat && this.steps.Count == 1 ? this.steps.Peek() : this.steps.Dequeue())(dialog);
+                        Action<Form> step = Repeat && this.steps.Count == 1 ? this.steps.Peek() : this.steps.Dequeue();
+                        // Posted, so a step that opens a further dialog leaves the timer free.
+                        dialog.BeginInvoke((MethodInvoker)(() => step(dialog)));
                     }
                 };
                 timer.Start();
