@@ -11,21 +11,17 @@ namespace Welding_Estimator
     public partial class frmCompany : Form
     {
         private frmMain m_MainForm;
-        // Read once: while ChangeCompanyList is set, each read of frmMain.ReturnCompanyList
-        // reloads the file and would drop the edits not yet saved.
-        private ReturnCompanyList m_CompanyList;
 
         public frmCompany(frmMain mainForm)
         {
             InitializeComponent();
             m_MainForm = mainForm;
-            m_CompanyList = mainForm.ReturnCompanyList;
             LoadCompanies();
         }
 
         private CompanyDetailsList Companies
         {
-            get { return m_CompanyList.CompanyDetailsList; }
+            get { return m_MainForm.ReturnCompanyList.CompanyDetailsList; }
         }
 
         private void LoadCompanies()
@@ -70,7 +66,7 @@ namespace Welding_Estimator
         private void SaveAndReload(int selected)
         {
             Companies.SelectedIndex = selected;
-            m_CompanyList.SaveCompanyDetails();
+            m_MainForm.ReturnCompanyList.SaveCompanyDetails();
             m_MainForm.ChangeCompanyList = true;
             LoadCompanies();
         }
