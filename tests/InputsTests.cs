@@ -60,6 +60,19 @@ namespace WeldingEstimator.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Lets the error marks finish blinking first: Mono's error provider blinks on a timer
+        /// that outlives the window.
+        /// </summary>
+        private static void CloseAfterErrors(frmMain mainForm)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(3); DateTime.Now < end; System.Threading.Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+            Close(mainForm);
+        }
+
         private static void Close(frmMain mainForm)
         {
             Empty(mainForm);
@@ -226,7 +239,7 @@ namespace WeldingEstimator.Tests
             }
             finally
             {
-                Close(mainForm);
+                CloseAfterErrors(mainForm);
             }
         }
 
@@ -339,6 +352,53 @@ namespace WeldingEstimator.Tests
             finally
             {
                 Close(mainForm);
+            }
+        }
+    
+        [Fact]
+        public void TheGeometryRulesNameTheParameterTheyRefuse()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                object joint = DefineSingleV(mainForm, "2");
+                System.Data.DataTable errors = (System.Data.DataTable)Field(joint, "dt");
+                Func<string> refused = () =>
+                {
+                    Func<string> message = Answer("OK");
+                    Calculate(joint);
+                    Assert.Equal("Error", message());
+                    Assert.Equal(0, mainForm.WeldEstData.WeldData.Joint[0].JointArea);
+                    return string.Join(",", errors.Rows.Cast<System.Data.DataRow>().Select(error => error["Parameter"]));
+                };
+
+                // A V opened to 160° or more.
+                Type(joint, "Preparation angle", "170");
+                Assert.Contains("Preparation angle", refused());
+                Type(joint, "Preparation angle", "60");
+
+                // A back gouge wider than twice the plate.
+                Pick(joint, "cmbX1", "2");
+                Pick(joint, "cmbX2", "18");
+                ((Control)Field(joint, "cmbBackGouging")).Focus();
+                Type((Control)Field(joint, "neBackGougingWidth"), "25");
+                Assert.Contains("Width", refused());
+                Type((Control)Field(joint, "neBackGougingWidth"), "6");
+
+                // Double sided: the top preparation and the root face deeper than the plate.
+                Pick(joint, "cmbX1", "1");
+                Pick(joint, "cmbX2", "18");
+                Pick(joint, "cmbX3", "18");
+                Type(joint, "Preparation angle", "60", 2);
+                Type(joint, "Preparation depth", "9.5");
+                Assert.Contains("Preparation depth", refused());
+                Type(joint, "Preparation depth", "5");
+                Calculate(joint);
+                Assert.Equal(0, errors.Rows.Count);
+            }
+            finally
+            {
+                CloseAfterErrors(mainForm);
             }
         }
     }

@@ -300,7 +300,7 @@ namespace Welding_Estimator.Panels
 			// estimate.
 			this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
             
-            neCrossSectionalArea.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Joint, "JointArea");
+            neCrossSectionalArea.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Joint, "JointArea", false, DataSourceUpdateMode.OnPropertyChanged);
 
             neBackGougingWidth.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingWidth");
             neBackGougingHeight.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingHeight");
