@@ -1,0 +1,180 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Welding_Estimator;
+using Xunit;
+
+namespace WeldingEstimator.Tests
+{
+    /// <summary>
+    /// The Comparisons tab: two joints with their costs worked out are picked in its tree, charted
+    /// side by side and printed in the comparisons report. The shared data is emptied first and
+    /// last, so the trial limit of two joints leaves room and closing asks nothing.
+    /// </summary>
+    public class ComparisonsTests
+    {
+        private static frmMain OpenComparisonsWithTwoJoints()
+        {
+            frmMain mainForm = new frmMain();
+            Empty(mainForm);
+            mainForm.Show();
+            Application.DoEvents();
+            mainForm.tcMain.SelectedTabPageIndex = 1;
+            Application.DoEvents();
+            mainForm.m_Component_details_Options.AddComponent();
+            mainForm.m_Component_details_Options.AddJoint();
+            mainForm.m_Component_details_Options.AddJoint();
+            Application.DoEvents();
+
+            // Each region's welding inputs, then its costs worked out as the welding inputs do.
+            WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+            TreeList components = mainForm.m_component_details.tlComponents;
+            for (int joint = 0; joint < 2; joint++)
+            {
+                components.FocusedNode = components.Nodes[0].Nodes[joint].Nodes[0];
+                data.Joint[joint].KnownCrossSectionalArea = 1;
+                data.Joint[joint].JointArea = 30e-6 * (joint + 1);
+                data.Region[joint].KnownTravelSpeedCheck = true;
+                data.Region[joint].TravelSpeed = 300;
+                data.Region[joint].NumPasses = 3;
+                data.Region[joint].JointPercentage = 100;
+                mainForm.recalculate();
+            }
+            // Saved, as File > Save does, so that the start page asks nothing.
+            mainForm.ValidateForms();
+            mainForm.tcMain.SelectedTabPageIndex = 0;
+            mainForm.tcMain.SelectedTabPageIndex = 4;
+            Application.DoEvents();
+            return mainForm;
+        }
+
+        /// <summary>Leaves no rows, saved, so closing asks nothing.</summary>
+        private static void Empty(frmMain mainForm)
+        {
+            WeldEstDataStruct data = mainForm.WeldEstData;
+            data.WeldData.Clear();
+            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
+            data.CommitChanges();
+            data.WeldData.AcceptChanges();
+            mainForm.TempWeldEstData = data.WeldData.Copy();
+        }
+
+        private static void Close(frmMain mainForm)
+        {
+            Empty(mainForm);
+            mainForm.Close();
+        }
+
+        /// <summary>Ctrl+click on a node: it joins the selection, as the tree's mouse handler adds it.</summary>
+        private static void CtrlClick(TreeList tree, TreeListNode node)
+        {
+            typeof(TreeListMultiSelection).GetMethod("Toggle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree.Selection, new object[] { node });
+        }
+
+        /// <summary>Runs the action and answers each message box it opens with OK; gives the captions.</summary>
+        private static string[] Answering(Action action)
+        {
+            var captions = new System.Collections.Generic.List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
+                    if (dialog != null)
+                    {
+                        captions.Add(dialog.Text);
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions.ToArray();
+        }
+
+        private static double[] Values(string[] report, string caption)
+        {
+            string[] words = report.First(line => line.Trim().StartsWith(caption)).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return words.Skip(words.Length - 2).Select(double.Parse).ToArray();
+        }
+
+        [Fact]
+        public void TwoJointsAreChartedAndPrintedSideBySideWithTheirTotals()
+        {
+            frmMain mainForm = OpenComparisonsWithTwoJoints();
+            string export = Path.GetTempFileName();
+            try
+            {
+                TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
+                tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                CtrlClick(tree, tree.Nodes[0].Nodes[1]);
+                // The first click opens the report options, the second (or Show report) builds it.
+                mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
+                mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
+
+                // The chart: the eight costs of each joint, in selection order (manual metal arc:
+                // electrodes, labour and plant).
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                C1.Win.C1Chart.ChartDataSeriesCollection series = mainForm.m_Comparisons.c1ChartComparisons.ChartGroups[0].ChartData.SeriesList;
+                Assert.Equal(8, series.Count);
+                double[] totals = new double[2];
+                for (int joint = 0; joint < 2; joint++)
+                {
+                    Assert.Equal(Math.Round(data.ElectrodeFiller[joint].ElectrodesCost, 2), (double)series[2].Y[joint]);
+                    Assert.Equal(Math.Round(data.Labour[joint].LabourCost, 2), (double)series[5].Y[joint]);
+                    Assert.Equal(Math.Round(data.PlantCost[joint].CalculatedPlantCost, 2), (double)series[6].Y[joint]);
+                    totals[joint] = Enumerable.Range(0, 8).Sum(i => (double)series[i].Y[joint]);
+                }
+                Assert.True((double)series[2].Y[1] > (double)series[2].Y[0]);
+
+                // The report on the print preview page: one column per joint, the same numbers.
+                Assert.Equal(2, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
+                mainForm.m_Comparisons.printingControl1.pcResults.PrintingSystem.ExportToText(export);
+                string[] report = File.ReadAllLines(export);
+                string first = data.Joint[0].JointName.Trim(), second = data.Joint[1].JointName.Trim();
+                Assert.Contains(report, line => line.Contains(first) && line.IndexOf(second) > line.IndexOf(first));
+                Assert.Equal(new[] { (double)series[2].Y[0], (double)series[2].Y[1] }, Values(report, "Electrodes cost"));
+                Assert.Equal(new[] { (double)series[5].Y[0], (double)series[5].Y[1] }, Values(report, "Labour cost"));
+                double[] reportTotals = Values(report, "Total cost");
+                Assert.Equal(totals[0], reportTotals[0], 2);
+                Assert.Equal(totals[1], reportTotals[1], 2);
+            }
+            finally
+            {
+                File.Delete(export);
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void OnlyJointsAreCompared()
+        {
+            frmMain mainForm = OpenComparisonsWithTwoJoints();
+            try
+            {
+                // A component beside a joint is refused, for the chart and for the report.
+                TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
+                tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                CtrlClick(tree, tree.Nodes[0]);
+                Assert.Equal(new[] { "Selection error" }, Answering(() => mainForm.m_Comparisons_Options.lklViewComparions_Click(null, EventArgs.Empty)));
+                Assert.False(mainForm.m_Comparisons.c1ChartComparisons.Visible);
+                Assert.Equal(new[] { "Selection error" }, Answering(() => mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty)));
+                Assert.Equal(0, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
+
+                // The joint alone is charted.
+                CtrlClick(tree, tree.Nodes[0]);
+                Assert.Empty(Answering(() => mainForm.m_Comparisons_Options.lklViewComparions_Click(null, EventArgs.Empty)));
+                Assert.True(mainForm.m_Comparisons.c1ChartComparisons.Visible);
+                Assert.Equal(Math.Round(mainForm.WeldEstData.WeldData.Labour[0].LabourCost, 2), (double)mainForm.m_Comparisons.c1ChartComparisons.ChartGroups[0].ChartData.SeriesList[5].Y[0]);
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+    }
+}
