@@ -156,12 +156,14 @@ namespace WeldingEstimator.Tests
             frmMain mainForm = OpenComparisonsWithTwoJoints();
             try
             {
-                // A component beside a joint is refused, for the chart and for the report.
+                // Before a joint is picked the component has the focus: it is refused.
                 TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
-                tree.FocusedNode = tree.Nodes[0].Nodes[0];
-                CtrlClick(tree, tree.Nodes[0]);
                 Assert.Equal(new[] { "Selection error" }, Answering(() => mainForm.m_Comparisons_Options.lklViewComparions_Click(null, EventArgs.Empty)));
                 Assert.False(mainForm.m_Comparisons.c1ChartComparisons.Visible);
+
+                // A component beside a joint is refused, for the report too.
+                tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                CtrlClick(tree, tree.Nodes[0]);
                 Assert.Equal(new[] { "Selection error" }, Answering(() => mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty)));
                 Assert.Equal(0, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
 

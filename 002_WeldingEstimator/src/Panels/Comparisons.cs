@@ -37,6 +37,11 @@ namespace Welding_Estimator.Panels
             tlComparisonsSelection.ClearNodes();
             new TreeListOperations(ref tlComparisonsSelection, m_frmMain.WeldEstData, m_frmMain).FillTreeListComparisons();
             tlComparisonsSelection.ExpandAll();
+            // As a filled tree list does, the first node takes the focus (and the selection).
+            if (tlComparisonsSelection.Nodes.Count > 0)
+            {
+                tlComparisonsSelection.FocusedNode = tlComparisonsSelection.Nodes[0];
+            }
         }
 
         /// <summary>
