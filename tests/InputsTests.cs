@@ -339,15 +339,15 @@ namespace WeldingEstimator.Tests
                 Assert.True(editor("neMaintainanceCost").Enabled);
 
                 // A shift over 24 hours, a week over 7 days, a year over 52 weeks are refused.
-                foreach (string[] check in new[] { new[] { "neLengthOfWorkingShift", "25" }, new[] { "neWorkingDaysAWeek", "8" }, new[] { "neWorkingWeeksPerYear", "53" } })
+                foreach (string[] check in new[] { new[] { "neLengthOfWorkingShift", "25", "8" }, new[] { "neWorkingDaysAWeek", "8", "5" }, new[] { "neWorkingWeeksPerYear", "53", "46" } })
                 {
                     Func<string> message = Answer("OK");
                     Type(editor(check[0]), check[1]);
                     Assert.Equal("Out Of Range", message());
+                    message = Answer("OK");
+                    Type(editor(check[0]), check[2]);
+                    Assert.Null(message());
                 }
-                Func<string> none = Answer("OK");
-                Type(editor("neLengthOfWorkingShift"), "8");
-                Assert.Null(none());
             }
             finally
             {
