@@ -158,6 +158,30 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void EditingASecondRegionShowsItsOwnInputs()
+        {
+            frmMain mainForm = OpenEmpty();
+            try
+            {
+                Component_details_Options options = mainForm.m_Component_details_Options;
+                Menu(mainForm, "tsmNewComponent");
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                Menu(mainForm, "tsmNewRegion");
+                Focus(mainForm, 0, 0, 1);
+                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                Assert.Equal(1, mainForm.WeldEstData.RegionPosition);
+                Assert.Equal(mainForm.WeldEstData.WeldData.Region[1].RegionName, mainForm.m_General.txtRegion.Text);
+            }
+            finally
+            {
+                using (new DialogAnswers("No", "No"))
+                {
+                    Close(mainForm);
+                }
+            }
+        }
+
+        [Fact]
         public void AJointsLastRegionIsNotDeleted()
         {
             frmMain mainForm = OpenEmpty();

@@ -14,5 +14,17 @@ namespace Welding_Estimator
 
         }
 
+        /// <summary>
+        /// Gives a panel and every control in it the data's shared binding context, so their
+        /// bindings follow its current rows. Under Mono a child keeps the context it first read
+        /// from its parent, so setting the panel's alone would leave the children behind.
+        /// </summary>
+        public static void ShareBindingContext(Control panel, BindingContext context)
+        {
+            panel.BindingContext = context;
+            foreach (Control child in panel.Controls)
+                ShareBindingContext(child, context);
+        }
+
     }
 }

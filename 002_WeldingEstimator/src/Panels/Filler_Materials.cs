@@ -35,7 +35,7 @@ namespace Welding_Estimator.Panels
         {
             m_frmMain = this.TopLevelControl as frmMain;
             FillerLoading = true;
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             BindFillerData();
             FillCombos();
             m_Loaded = true;

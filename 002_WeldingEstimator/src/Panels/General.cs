@@ -67,7 +67,7 @@ namespace Welding_Estimator.Panels
         public void LoadProperties()
         {
             m_frmMain = this.TopLevelControl as frmMain;
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             BindDataGeneral();
             FillCombos();
             SetComboSelection();

@@ -21,7 +21,7 @@ namespace Welding_Estimator.Panels
         private void Labour_Load(object sender, EventArgs e)
         {
             m_frmMain = this.TopLevelControl as frmMain;
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             neLabourCost.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Labour, "Cost");
             neDutyCycle.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Labour, "DutyCycle");
             neOperatorsPerPoint.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Labour, "OperatorsPerPoint");

@@ -21,7 +21,7 @@ namespace Welding_Estimator.Panels
         private void Power_Load(object sender, EventArgs e)
         {
             m_frmMain = this.TopLevelControl as frmMain;
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             WeldEstDataSet.RegionDataTable region = m_frmMain.WeldEstData.WeldData.Region;
             neOpEfficiency.DataBindings.Add("Value", region, "OpEfficiency");
             neElecCost.DataBindings.Add("Value", region, "ElecCost");
