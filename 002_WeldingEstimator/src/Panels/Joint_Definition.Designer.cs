@@ -119,6 +119,7 @@ namespace Welding_Estimator.Panels
             this.npMainJointDefinition.IsExpanded = true;
             this.npMainJointDefinition.Location = new System.Drawing.Point(0, 0);
             this.npMainJointDefinition.Name = "npMainJointDefinition";
+            this.npMainJointDefinition.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npMainJointDefinition.OriginalFooterVisible = false;
             this.npMainJointDefinition.OriginalHeight = 0;
             this.npMainJointDefinition.Size = new System.Drawing.Size(855, 866);
@@ -135,6 +136,7 @@ namespace Welding_Estimator.Panels
             this.npCrossSectionalArea.IsExpanded = true;
             this.npCrossSectionalArea.Location = new System.Drawing.Point(16, 8);
             this.npCrossSectionalArea.Name = "npCrossSectionalArea";
+            this.npCrossSectionalArea.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npCrossSectionalArea.OriginalFooterVisible = false;
             this.npCrossSectionalArea.OriginalHeight = 0;
             this.npCrossSectionalArea.Size = new System.Drawing.Size(825, 62);
@@ -167,6 +169,7 @@ namespace Welding_Estimator.Panels
             this.npKnownCrossSectionalArea.IsExpanded = true;
             this.npKnownCrossSectionalArea.Location = new System.Drawing.Point(16, 76);
             this.npKnownCrossSectionalArea.Name = "npKnownCrossSectionalArea";
+            this.npKnownCrossSectionalArea.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npKnownCrossSectionalArea.OriginalFooterVisible = false;
             this.npKnownCrossSectionalArea.OriginalHeight = 0;
             this.npKnownCrossSectionalArea.Size = new System.Drawing.Size(540, 58);
@@ -223,6 +226,7 @@ namespace Welding_Estimator.Panels
             this.npJointTypes.IsExpanded = true;
             this.npJointTypes.Location = new System.Drawing.Point(16, 140);
             this.npJointTypes.Name = "npJointTypes";
+            this.npJointTypes.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npJointTypes.OriginalFooterVisible = false;
             this.npJointTypes.OriginalHeight = 0;
             this.npJointTypes.Size = new System.Drawing.Size(540, 176);
@@ -347,6 +351,7 @@ namespace Welding_Estimator.Panels
             this.npImages.IsExpanded = true;
             this.npImages.Location = new System.Drawing.Point(566, 76);
             this.npImages.Name = "npImages";
+            this.npImages.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npImages.OriginalFooterVisible = false;
             this.npImages.OriginalHeight = 0;
             this.npImages.Size = new System.Drawing.Size(275, 410);
@@ -412,6 +417,7 @@ namespace Welding_Estimator.Panels
             this.npParametres.IsExpanded = true;
             this.npParametres.Location = new System.Drawing.Point(16, 322);
             this.npParametres.Name = "npParametres";
+            this.npParametres.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npParametres.OriginalFooterVisible = false;
             this.npParametres.OriginalHeight = 0;
             this.npParametres.Size = new System.Drawing.Size(540, 300);
@@ -906,6 +912,7 @@ namespace Welding_Estimator.Panels
             this.npCalculation.IsExpanded = true;
             this.npCalculation.Location = new System.Drawing.Point(16, 648);
             this.npCalculation.Name = "npCalculation";
+            this.npCalculation.Style.ContainerStyle.BackColor = System.Drawing.Color.FromArgb(142, 179, 231);
             this.npCalculation.OriginalFooterVisible = false;
             this.npCalculation.OriginalHeight = 0;
             this.npCalculation.Size = new System.Drawing.Size(540, 52);
