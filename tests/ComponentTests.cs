@@ -9,6 +9,7 @@ using DevExpress.XtraTreeList;
 using Welding_Estimator;
 using Welding_Estimator.Panels;
 using Xunit;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -22,38 +23,6 @@ namespace WeldingEstimator.Tests
     {
         private static readonly string DataFolder =
             Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Welding Estimator");
-
-        private static frmMain OpenEmpty()
-        {
-            frmMain mainForm = new frmMain();
-            Empty(mainForm);
-            mainForm.Show();
-            Application.DoEvents();
-            return mainForm;
-        }
-
-        /// <summary>Leaves no rows, saved, so closing asks nothing and the trial limit is far.</summary>
-        private static void Empty(frmMain mainForm)
-        {
-            WeldEstDataStruct data = mainForm.WeldEstData;
-            // The data outlives the window here, and the panels of windows closed earlier in this
-            // run still listen to it; a program has one window, made after this.
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
-            data.WeldData.Clear();
-            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
-            data.CommitChanges();
-            data.WeldData.AcceptChanges();
-            mainForm.TempWeldEstData = data.WeldData.Copy();
-        }
-
-        private static void Close(frmMain mainForm)
-        {
-            Empty(mainForm);
-            if (!mainForm.IsDisposed)
-            {
-                mainForm.Close();
-            }
-        }
 
         private static void Menu(frmMain mainForm, string item)
         {

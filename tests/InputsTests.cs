@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using VELVETRO.WinForms;
 using Welding_Estimator;
 using Xunit;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -26,24 +27,10 @@ namespace WeldingEstimator.Tests
             Application.DoEvents();
         }
 
-        private static void Empty(frmMain mainForm)
-        {
-            WeldEstDataStruct data = mainForm.WeldEstData;
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
-            data.WeldData.Clear();
-            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
-            data.CommitChanges();
-            data.WeldData.AcceptChanges();
-            mainForm.TempWeldEstData = data.WeldData.Copy();
-        }
-
         /// <summary>A new component with one joint and its region, the joint open in Welding inputs.</summary>
         private static frmMain OpenJoint()
         {
-            frmMain mainForm = new frmMain();
-            Empty(mainForm);
-            mainForm.Show();
-            Application.DoEvents();
+            frmMain mainForm = OpenEmpty();
             ((ToolStripMenuItem)Field(mainForm, "tsmNewComponent")).PerformClick();
             ((ToolStripMenuItem)Field(mainForm, "tsmNewJoint")).PerformClick();
             Application.DoEvents();
@@ -71,12 +58,6 @@ namespace WeldingEstimator.Tests
                 Application.DoEvents();
             }
             Close(mainForm);
-        }
-
-        private static void Close(frmMain mainForm)
-        {
-            Empty(mainForm);
-            mainForm.Close();
         }
 
         /// <summary>Answers the next message box with the given button and gives its caption.</summary>

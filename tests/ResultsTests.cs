@@ -7,6 +7,7 @@ using Welding_Estimator.Panels;
 using Welding_Estimator.Properties;
 using Welding_Estimator.Reports;
 using Xunit;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -115,10 +116,7 @@ namespace WeldingEstimator.Tests
         // cycle; 15 l/min of shielding gas make 100 litres.
         private static frmMain OpenJoint(int process)
         {
-            frmMain mainForm = new frmMain();
-            Empty(mainForm);
-            mainForm.Show();
-            Application.DoEvents();
+            frmMain mainForm = OpenEmpty();
             mainForm.tcMain.SelectedTabPageIndex = 1;
             Application.DoEvents();
             mainForm.m_Component_details_Options.AddComponent();
@@ -158,23 +156,6 @@ namespace WeldingEstimator.Tests
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static void Empty(frmMain mainForm)
-        {
-            WeldEstDataStruct data = mainForm.WeldEstData;
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
-            data.WeldData.Clear();
-            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
-            data.CommitChanges();
-            data.WeldData.AcceptChanges();
-            mainForm.TempWeldEstData = data.WeldData.Copy();
-        }
-
-        private static void Close(frmMain mainForm)
-        {
-            Empty(mainForm);
-            mainForm.Close();
         }
 
         [Fact]
