@@ -9,6 +9,7 @@ using DevExpress.XtraTreeList;
 using Welding_Estimator;
 using Welding_Estimator.Panels;
 using Xunit;
+using static WeldingEstimator.Tests.InputsTests;
 using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
@@ -136,10 +137,92 @@ namespace WeldingEstimator.Tests
                 Menu(mainForm, "tsmNewComponent");
                 options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
                 Menu(mainForm, "tsmNewRegion");
-                Focus(mainForm, 0, 0, 1);
-                options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                Focus(mainForm, 0);
+                options.lklAddJoint_Click(options.lklAddJoint, EventArgs.Empty);
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                // Back on the component details, the changes saved, a joint or region is edited.
+                Action<int[]> edit = path =>
+                {
+                    using (new DialogAnswers("Yes"))
+                    {
+                        mainForm.tcMain.SelectedTabPageIndex = 1;
+                        Application.DoEvents();
+                    }
+                    Focus(mainForm, path);
+                    if (path.Length == 3)
+                    {
+                        options.lklEditRegion_Click(options.lklEditRegion, EventArgs.Empty);
+                    }
+                    else
+                    {
+                        options.lklEditJoint_Click(options.lklEditJoint, EventArgs.Empty);
+                    }
+                };
+                Action<Label, object, string, string> type = (page, panel, editor, text) =>
+                {
+                    Call(mainForm, "lblGeneral_Click", page, EventArgs.Empty);
+                    InputsTests.Type((Control)Field(panel, editor), text);
+                };
+                Action<string> process = id =>
+                {
+                    Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                    Pick(mainForm.m_General, "cmbWeldingProcess", id);
+                };
+
+                // Region 1's labour and plant, typed on their pages.
+                edit(new[] { 0, 0, 0 });
+                type(mainForm.lblLabour, mainForm.m_Labour, "neLabourCost", "30");
+                type(mainForm.lblPlant, mainForm.m_Plant, "nePlantCost", "30000");
+                Func<object[]> firstRegion = () => new object[] { data.Labour[0].Cost, data.Labour[0].DutyCycle, data.PlantCost[0].PlantCost, data.PlantCost[0].HireCost, data.PlantCost[0].RunningCost, data.ShieldingGas[0].FlowRate, data.ShieldingGas[0].Cost, data.Flux[0].FluxMass, data.Flux[0].FluxCost };
+                object[] typed = firstRegion();
+                Assert.Equal(new object[] { 30.0, 30000.0 }, new[] { typed[0], typed[2] });
+
+                // Region 2: its own gas, flux and plant, and at once the defaults of the process picked.
+                edit(new[] { 0, 0, 1 });
                 Assert.Equal(1, mainForm.WeldEstData.RegionPosition);
-                Assert.Equal(mainForm.WeldEstData.WeldData.Region[1].RegionName, mainForm.m_General.txtRegion.Text);
+                Assert.Equal(data.Region[1].RegionName, mainForm.m_General.txtRegion.Text);
+                process("2");
+                Assert.Equal(new[] { (double)mainForm.DefaultValuesData.Mig[0]["DutyTimeManual"], (double)mainForm.DefaultValuesData.Mig[0]["PlantCostManual"] }, new[] { data.Labour[1].DutyCycle, data.PlantCost[1].PlantCost });
+                Call(mainForm, "lblGeneral_Click", mainForm.lblLabour, EventArgs.Empty);
+                Assert.Equal(data.Labour[1].DutyCycle, ((VELVETRO.WinForms.NumericEditBase)Field(mainForm.m_Labour, "neDutyCycle")).Value);
+                // A filler picked shows its defaults, which the next edit on the page keeps.
+                type(mainForm.lblFillerMaterials, mainForm.m_Filler_Materials, "neCostWire", "1000");
+                Pick(mainForm.m_Filler_Materials, "cmbWireType", "2");
+                type(mainForm.lblFillerMaterials, mainForm.m_Filler_Materials, "neWireDensity", "8000");
+                Assert.NotEqual(1000.0, data.WireFiller[1].Cost);
+                Assert.Equal(data.WireFiller[1].Cost, ((VELVETRO.WinForms.NumericEditBase)Field(mainForm.m_Filler_Materials, "neCostWire")).Value);
+                type(mainForm.lblGases, mainForm.m_Gases, "neGasFlowRateShielding", "15");
+                type(mainForm.lblGases, mainForm.m_Gases, "neCostShielding", "12");
+                process("5");
+                type(mainForm.lblFlux, Field(mainForm, "m_Flux"), "neFluxMassWeldMassRatio", "1.2");
+                type(mainForm.lblFlux, Field(mainForm, "m_Flux"), "neCost", "3");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblPlant, EventArgs.Empty);
+                Assert.Equal(data.PlantCost[1].HireCost, ((VELVETRO.WinForms.NumericEditBase)Field(mainForm.m_Plant, "neHireCost")).Value);
+                type(mainForm.lblPlant, mainForm.m_Plant, "nePlantCost", "12345");
+                Assert.Equal(12.0, data.ShieldingGas[1].Cost);
+                Assert.True(data.ShieldingGas[1].FlowRate > 0);
+                Assert.Equal(new[] { 1.2, 3.0, 12345.0 }, new[] { data.Flux[1].FluxMass, data.Flux[1].FluxCost, data.PlantCost[1].PlantCost });
+
+                // Region 1 again keeps its own figures.
+                process("4");
+                edit(new[] { 0, 0, 0 });
+                Assert.Equal(typed, firstRegion());
+
+                // Each joint's definition is its own: a single V on joint 1, a fillet on joint 2.
+                edit(new[] { 0, 0 });
+                DefineSingleV(mainForm, "2");
+                edit(new[] { 0, 1 });
+                object joint = Field(mainForm, "m_Joint_definition");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
+                Assert.Equal(0.0, ((VELVETRO.WinForms.NumericEditBase)Field(joint, "neCrossSectionalArea")).Value);
+                Pick(joint, "cmbJointType", "2");
+                Pick(joint, "cmbX1", "3");
+                Pick(joint, "cmbX2", "8");
+                InputsTests.Type(joint, "Leg length", "8");
+                Call(joint, "sbCalculate_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { 0, 2 }, new[] { data.Joint[0].JointType, data.Joint[1].JointType });
+                Assert.Equal(new[] { 46.95, 32 }, new[] { Math.Round(data.Joint[0].JointArea * 1e6, 2), Math.Round(data.Joint[1].JointArea * 1e6, 2) });
+                Assert.Equal(new[] { 10.0, 0.0 }, new[] { data.Butt[0].TotalPlateThickness, data.Butt[1].TotalPlateThickness });
             }
             finally
             {

@@ -16,12 +16,12 @@ namespace WeldingEstimator.Tests
     /// </summary>
     public class InputsTests
     {
-        private static object Field(object owner, string name)
+        internal static object Field(object owner, string name)
         {
             return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        private static void Call(object owner, string name, params object[] arguments)
+        internal static void Call(object owner, string name, params object[] arguments)
         {
             owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, arguments);
             Application.DoEvents();
@@ -39,7 +39,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>Focuses the joint (1) or its region (2) in the tree and edits it.</summary>
-        private static void Open(frmMain mainForm, int level)
+        internal static void Open(frmMain mainForm, int level)
         {
             DevExpress.XtraTreeList.TreeList tree = mainForm.m_component_details.tlComponents;
             tree.FocusedNode = level == 1 ? tree.Nodes[0].Nodes[0] : tree.Nodes[0].Nodes[0].Nodes[0];
@@ -81,7 +81,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>A click on the list, then on the entry with the given ID.</summary>
-        private static void Pick(object panel, string combo, string id)
+        internal static void Pick(object panel, string combo, string id)
         {
             ComboBox box = (ComboBox)Field(panel, combo);
             box.Focus();
@@ -90,7 +90,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>Types into an editor and leaves it, which writes the value to the data.</summary>
-        private static void Type(Control editor, string text)
+        internal static void Type(Control editor, string text)
         {
             editor.Focus();
             editor.Text = text;
@@ -100,7 +100,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>Types into the joint parameter that has the given label.</summary>
-        private static void Type(object jointDefinition, string label, string text, int panel = 1)
+        internal static void Type(object jointDefinition, string label, string text, int panel = 1)
         {
             Control parameters = (Control)Field(jointDefinition, "tlpParams" + panel);
             Type(parameters.Controls.OfType<NumericEdit>().Single(editor => editor.Name.Split('|')[0] == label), text);
@@ -117,7 +117,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>A single V butt joint, 60°, 10 mm plate, 1 mm gap, with the given root face.</summary>
-        private static object DefineSingleV(frmMain mainForm, string rootFace)
+        internal static object DefineSingleV(frmMain mainForm, string rootFace)
         {
             Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
             object joint = Field(mainForm, "m_Joint_definition");

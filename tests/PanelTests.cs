@@ -82,6 +82,7 @@ namespace WeldingEstimator.Tests
 
                 Assert.True(mainForm.m_General.isValid);
                 Assert.Equal(6, region.AverageTravelSpeed);
+                Assert.Equal(6, ((VELVETRO.WinForms.NumericEditBase)typeof(Welding_Estimator.Panels.General).GetField("neAverageTravelSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(mainForm.m_General)).Value);
                 Assert.Equal(2, data.TravelSpeed.Select("RegionID=" + region.RegionID).Length);
             }
             finally

@@ -26,5 +26,14 @@ namespace Welding_Estimator
                 ShareBindingContext(child, context);
         }
 
+        /// <summary>
+        /// Shows in the editors bound to a table the figures just written straight to its rows:
+        /// under Mono their bindings don't follow such a write.
+        /// </summary>
+        public static void ShowWrittenFigures(BindingContext context, System.Data.DataTable table)
+        {
+            ((CurrencyManager)context[table]).Refresh();
+        }
+
     }
 }

@@ -244,6 +244,7 @@ namespace Welding_Estimator.Panels
                     filler["Cost"] = defaults["Cost"];
                 }
             }
+            UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, filler.Table);
         }
 
         private DataTable FillerTable(ComboBox cmbType)

@@ -87,7 +87,7 @@ namespace Welding_Estimator.Panels
 
 			// The shared binding context must be set before binding so these controls follow the
 			// estimate's current position.
-			this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+			UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
 
 			BindFluxData();
 

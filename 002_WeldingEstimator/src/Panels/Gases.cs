@@ -98,11 +98,11 @@ namespace Welding_Estimator.Panels
             this.GasesLoading = true;
 
 
-            this.BindDataGases();
-
-            // This is set after the bindings are added so they resolve against the shared context
+            // This is set before the bindings are added so they resolve against the shared context
             // and follow its current region row.
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
+
+            this.BindDataGases();
 
             this.FillCombos();
 

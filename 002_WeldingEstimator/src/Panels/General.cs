@@ -20,7 +20,7 @@ namespace Welding_Estimator.Panels
 
         private frmMain m_frmMain;
         private bool m_IsLoading;
-        private bool m_SelectFromComboBox;
+        private WeldEstDataSet.RegionRow m_SelectFromComboBox;
         private bool m_Loading;
 
         /// <summary>False while a travel speed in the grid is not a positive number.</summary>
@@ -57,10 +57,34 @@ namespace Welding_Estimator.Panels
         /// Set when the user picks a process or a degree of mechanisation, so that the cost panels
         /// load the defaults for it.
         /// </summary>
+        /// <summary>
+        /// Set when the user picks a process or a degree of mechanisation: the Labour and Plant
+        /// pages then load its defaults into the region it was picked for, and into no other.
+        /// </summary>
         public bool SelectFromComboBox
         {
-            get { return m_SelectFromComboBox; }
-            set { m_SelectFromComboBox = value; }
+            get { return m_SelectFromComboBox != null && m_SelectFromComboBox == SelectedRegion(); }
+            set { m_SelectFromComboBox = value ? SelectedRegion() : null; }
+        }
+
+        private WeldEstDataSet.RegionRow SelectedRegion()
+        {
+            int position = m_frmMain == null ? -1 : m_frmMain.WeldEstData.RegionPosition;
+            return position == -1 ? null : m_frmMain.WeldEstData.WeldData.Region[position];
+        }
+
+        /// <summary>
+        /// Loads the defaults of the process just picked into the region at once; a Plant page
+        /// not shown yet loads its part when it is.
+        /// </summary>
+        private void SetProcessDefaults()
+        {
+            SelectFromComboBox = true;
+            m_frmMain.m_Labour.SetValues();
+            if (m_frmMain.m_Plant.Created)
+            {
+                m_frmMain.m_Plant.SetValues();
+            }
         }
 
         /// <summary>Runs once all panels are hosted.</summary>
@@ -138,7 +162,7 @@ namespace Welding_Estimator.Panels
                     return;
                 }
                 m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition].Process = Convert.ToInt32(process.ItemGroupID);
-                SelectFromComboBox = true;
+                SetProcessDefaults();
                 SetProcessName();
             }
             else
@@ -157,7 +181,7 @@ namespace Welding_Estimator.Panels
                 return;
             }
             m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition].DegreeOfMechanisation = Convert.ToInt32(mechanisation.ItemGroupID);
-            SelectFromComboBox = true;
+            SetProcessDefaults();
             m_frmMain.m_Filler_Materials.ChangeToProcessRule();
         }
 
@@ -325,6 +349,7 @@ namespace Welding_Estimator.Panels
             if (!region.AverageTravelSpeed.Equals(total / speeds.Count))
             {
                 region.AverageTravelSpeed = total / speeds.Count;
+                UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, region.Table);
             }
         }
     }

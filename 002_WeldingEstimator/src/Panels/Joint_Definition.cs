@@ -298,13 +298,14 @@ namespace Welding_Estimator.Panels
 			// The binding context must be shared with the main form's data before any binding is
 			// added, so this control's bindings follow the same current record as the rest of the
 			// estimate.
-			this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+			UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             
             neCrossSectionalArea.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Joint, "JointArea", false, DataSourceUpdateMode.OnPropertyChanged);
 
             neBackGougingWidth.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingWidth");
             neBackGougingHeight.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingHeight");
-            cmbBackGouging.DataBindings.Add("SelectedIndex", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingType");
+            // Written as it changes, so the method picked by default is kept when the row is written.
+            cmbBackGouging.DataBindings.Add("SelectedIndex", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingType", false, DataSourceUpdateMode.OnPropertyChanged);
 
             // Index 0 of the radio group means joint type mode and index 1 means known
             // cross-sectional area mode, mirroring the KnownCrossSectionalArea column that
@@ -415,6 +416,7 @@ namespace Welding_Estimator.Panels
                     {
                         pnlErrors.Visible = false;
                         m_frmMain.recalculate();
+                        UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, m_frmMain.WeldEstData.WeldData.Joint);
                     }
                 }
                 else

@@ -91,6 +91,7 @@ namespace Welding_Estimator.Panels
             }
             m_frmMain.WeldEstData.WeldData.Labour[position].Cost = (double)defaults.Rows[0]["LabourCost"];
             m_frmMain.WeldEstData.WeldData.Labour[position].DutyCycle = (double)defaults.Rows[0][dutyTime];
+            UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, m_frmMain.WeldEstData.WeldData.Labour);
         }
 
         /// <summary>Sets the currency of the labour cost.</summary>

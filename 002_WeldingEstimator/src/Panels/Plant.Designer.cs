@@ -120,7 +120,7 @@ namespace Welding_Estimator.Panels
         private void Plant_Load(object sender, System.EventArgs e)
         {
             m_frmMain = this.TopLevelControl as frmMain;
-            this.BindingContext = m_frmMain.WeldEstData.WeldEstBindingContext;
+            UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
             this.BindDataPlant();
             // Bind currency units
             this.bindCurrencyUnits();
@@ -259,11 +259,12 @@ namespace Welding_Estimator.Panels
 
         private void SetPercentValues()
         {
-            int m_intWeldingProcessValue = System.Convert.ToInt32(((UIDataSet.
-                        ComboBoxEntriesRow)m_frmMain.m_General.cmbWeldingProcess.SelectedItem).ItemGroupID);
+            // The price shown is the open region's, also when the General page still shows the
+            // process of the region open before.
+            WeldEstDataSet.RegionRow region = m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition];
+            int m_intWeldingProcessValue = region.Process;
 
-            int m_intDegreeOfMechanisationValue = System.Convert.ToInt32(((UIDataSet.
-                    ComboBoxEntriesRow)m_frmMain.m_General.cmbDegreeOfMechanisation.SelectedItem).ItemGroupID);
+            int m_intDegreeOfMechanisationValue = region.DegreeOfMechanisation;
 
             if (this.nePlantCost.Text == "")
             {
