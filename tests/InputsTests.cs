@@ -153,19 +153,6 @@ namespace WeldingEstimator.Tests
                 Calculate(joint);
                 Assert.Equal(55.95, Shown(area));
 
-                // Double sided V/V, 20 mm plate, 2 mm root face, no gap, top 9 mm deep: two V's
-                // 9 mm deep at 60°, 2 x 9² x tan 30° = 93.53 mm².
-                Pick(joint, "cmbX1", "1");
-                Pick(joint, "cmbX2", "18");
-                Pick(joint, "cmbX3", "18");
-                Type(joint, "Total plate thickness", "20");
-                Type(joint, "Root gap", "0");
-                Type(joint, "Preparation depth", "9");
-                Type(joint, "Preparation angle", "60", 2);
-                Calculate(joint);
-                Assert.Equal(93.53, Shown(area));
-                Assert.Equal(93.53e-6, row.JointArea, 8);
-
                 // Tee joint fillet weld, flat, 8 mm legs: ½ x 8² = 32 mm².
                 Pick(joint, "cmbJointType", "2");
                 Pick(joint, "cmbX1", "3");
@@ -193,6 +180,47 @@ namespace WeldingEstimator.Tests
             }
         }
     
+        [Fact]
+        public void DoubleSidedButtJointsAreCalculatedWithThePreparationsTheCombosShow()
+        {
+            frmMain mainForm = OpenJoint();
+            try
+            {
+                Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
+                object joint = Field(mainForm, "m_Joint_definition");
+                WeldEstDataSet.ButtRow butt = mainForm.WeldEstData.WeldData.Butt[0];
+                Pick(joint, "cmbX1", "1");
+
+                // Single V on top, which the bottom shows too: 12 mm plate, 1.5 mm root face,
+                // 2 mm gap, top 6 mm deep, both 60°: (6² + 4.5²) x tan 30° + 12 x 2 = 56.48 mm².
+                Pick(joint, "cmbX2", "18");
+                Type(joint, "Preparation angle", "60");
+                Type(joint, "Total plate thickness", "12");
+                Type(joint, "Root face", "1.5");
+                Type(joint, "Root gap", "2");
+                Type(joint, "Preparation depth", "6");
+                Type(joint, "Preparation angle", "60", 2);
+                Calculate(joint);
+                Assert.Equal(new[] { 18, 18 }, new[] { butt.TopPreparation, butt.BottomPreparation });
+                Assert.Equal(56.48, Math.Round(mainForm.WeldEstData.WeldData.Joint[0].JointArea * 1e6, 2));
+
+                // Asymmetric V on top and, as shown, below: top sides 20° and 40°, bottom 25° each:
+                // 6²/2 x (tan 20° + tan 40°) + 6 x 2 + 4.5² x tan 25° + 4.5 x 2 + 1.5 x 2 = 55.10 mm².
+                Pick(joint, "cmbX2", "11");
+                Type(joint, "Left preparation angle", "20");
+                Type(joint, "Right preparation angle", "40");
+                Type(joint, "Left preparation angle", "25", 2);
+                Type(joint, "Right preparation angle", "25", 2);
+                Calculate(joint);
+                Assert.Equal(new[] { 11, 11 }, new[] { butt.TopPreparation, butt.BottomPreparation });
+                Assert.Equal(55.10, Math.Round(mainForm.WeldEstData.WeldData.Joint[0].JointArea * 1e6, 2));
+            }
+            finally
+            {
+                Close(mainForm);
+            }
+        }
+
         [Fact]
         public void GeometryTheRulesRefuseIsListedAndKeepsTheUserOnThePage()
         {

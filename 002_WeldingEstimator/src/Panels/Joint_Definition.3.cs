@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -736,6 +738,24 @@ namespace Welding_Estimator.Panels
                 GetComboBoxSixItem();
             }
             Calculating = false;
+            // What the combos show is what is calculated: each shown combo writes its choice to the
+            // joint's rows, all in one edit, so that no write puts back a choice not written yet.
+            List<DataRow> rows = new List<DataRow>();
+            foreach (ComboBox combo in Array.FindAll(new ComboBox[] { cmbX1, cmbX2, cmbX3, cmbX6, cmbTopReinforce, cmbBottomReinforce, cmbBackGouging }, shown => shown.Visible))
+            {
+                UIDataSet.ComboBoxEntriesRow item = combo.SelectedItem as UIDataSet.ComboBoxEntriesRow;
+                foreach (Binding binding in combo.DataBindings)
+                {
+                    if (binding.PropertyName == "Tag" && item != null && item.ItemGroupID != "x")
+                    {
+                        combo.Tag = item.ItemGroupID;
+                    }
+                    rows.Add(((DataRowView)binding.BindingManagerBase.Current).Row);
+                    rows[rows.Count - 1].BeginEdit();
+                    binding.WriteValue();
+                }
+            }
+            rows.ForEach(row => row.EndEdit());
             // The joint type list leaves the joint row in edit; the area is written after it ends.
             m_frmMain.WeldEstData.WeldData.Joint[m_frmMain.WeldEstData.JointPosition].EndEdit();
             DrawHorzAndVertLegLength();

@@ -102,6 +102,9 @@ namespace Welding_Estimator.Panels
             // 
             // npMainJointDefinition
             // 
+            // Scrolls when the parameters, the calculation and the errors stacked below them grow
+            // past the page, as with reinforcement shown.
+            this.npMainJointDefinition.AutoScroll = true;
             this.npMainJointDefinition.BackColor = System.Drawing.Color.Transparent;
             this.npMainJointDefinition.CollapseButton = false;
             this.npMainJointDefinition.ContextMenuButton = false;
