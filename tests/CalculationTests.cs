@@ -70,7 +70,7 @@ namespace WeldingEstimator.Tests
             labour["Cost"] = 0.75;
             labour["OperatorsPerPoint"] = 2.0;
             DataRow maintenance = RegionRow(ds.Maintenance);
-            maintenance["YearlyMaintenance"] = 3680.0;
+            maintenance["MaintenanceCost"] = 3680.0;
             maintenance["ShiftLength"] = 8;
             maintenance["ShiftsPer24hrs"] = 2.0;
             maintenance["DaysPerWeek"] = 5.0;

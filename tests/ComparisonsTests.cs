@@ -17,7 +17,7 @@ namespace WeldingEstimator.Tests
     /// </summary>
     public class ComparisonsTests
     {
-        private static frmMain OpenComparisonsWithTwoJoints()
+        private static frmMain OpenComparisonsWithTwoJoints(int process = 0)
         {
             frmMain mainForm = new frmMain();
             Empty(mainForm);
@@ -38,6 +38,8 @@ namespace WeldingEstimator.Tests
                 components.FocusedNode = components.Nodes[0].Nodes[joint].Nodes[0];
                 data.Joint[joint].KnownCrossSectionalArea = 1;
                 data.Joint[joint].JointArea = 30e-6 * (joint + 1);
+                data.Region[joint].Process = process;
+                data.ShieldingGas[joint]["FlowRate"] = 12.0 * (joint + 1);
                 data.Region[joint].KnownTravelSpeedCheck = true;
                 data.Region[joint].TravelSpeed = 300;
                 data.Region[joint].NumPasses = 3;
@@ -102,19 +104,35 @@ namespace WeldingEstimator.Tests
             return words.Skip(words.Length - 2).Select(double.Parse).ToArray();
         }
 
+        /// <summary>Both joints picked and their comparisons report printed; gives its lines.</summary>
+        private static string[] PrintBothJoints(frmMain mainForm)
+        {
+            TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
+            tree.FocusedNode = tree.Nodes[0].Nodes[0];
+            CtrlClick(tree, tree.Nodes[0].Nodes[1]);
+            // The first click opens the report options, the second (or Show report) builds it.
+            mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
+            mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
+            Assert.Equal(2, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
+            string export = Path.GetTempFileName();
+            try
+            {
+                mainForm.m_Comparisons.printingControl1.pcResults.PrintingSystem.ExportToText(export);
+                return File.ReadAllLines(export);
+            }
+            finally
+            {
+                File.Delete(export);
+            }
+        }
+
         [Fact]
         public void TwoJointsAreChartedAndPrintedSideBySideWithTheirTotals()
         {
             frmMain mainForm = OpenComparisonsWithTwoJoints();
-            string export = Path.GetTempFileName();
             try
             {
-                TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
-                tree.FocusedNode = tree.Nodes[0].Nodes[0];
-                CtrlClick(tree, tree.Nodes[0].Nodes[1]);
-                // The first click opens the report options, the second (or Show report) builds it.
-                mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
-                mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
+                string[] report = PrintBothJoints(mainForm);
 
                 // The chart: the eight costs of each joint, in selection order (manual metal arc:
                 // electrodes, labour and plant).
@@ -132,9 +150,6 @@ namespace WeldingEstimator.Tests
                 Assert.True((double)series[2].Y[1] > (double)series[2].Y[0]);
 
                 // The report on the print preview page: one column per joint, the same numbers.
-                Assert.Equal(2, mainForm.m_Comparisons.tcComparions.SelectedTabPageIndex);
-                mainForm.m_Comparisons.printingControl1.pcResults.PrintingSystem.ExportToText(export);
-                string[] report = File.ReadAllLines(export);
                 string first = data.Joint[0].JointName.Trim(), second = data.Joint[1].JointName.Trim();
                 Assert.Contains(report, line => line.Contains(first) && line.IndexOf(second) > line.IndexOf(first));
                 Assert.Equal(new[] { (double)series[2].Y[0], (double)series[2].Y[1] }, Values(report, "Electrodes cost"));
@@ -145,7 +160,21 @@ namespace WeldingEstimator.Tests
             }
             finally
             {
-                File.Delete(export);
+                Close(mainForm);
+            }
+        }
+
+        [Fact]
+        public void TheReportGivesEachJointsShieldingGasUsedInCubicMetresAsItsResults()
+        {
+            // Metal inert gas, 3 passes at 300 mm/min: 10 minutes of arc a metre, at 12 and 24 l/min.
+            frmMain mainForm = OpenComparisonsWithTwoJoints(2);
+            try
+            {
+                Assert.Equal(new[] { 0.12, 0.24 }, Values(PrintBothJoints(mainForm), "Gas used (Shielding)"));
+            }
+            finally
+            {
                 Close(mainForm);
             }
         }

@@ -357,6 +357,23 @@ namespace WeldingEstimator.Tests
                     Type(editor(check[0]), check[2]);
                     Assert.Null(message());
                 }
+
+                // A yearly maintenance is costed for its share of the working year that a metre
+                // takes: 2 passes at 300 mm/min, over the duty cycle.
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                Type((Control)Field(mainForm.m_General, "neNumPasses"), "2");
+                Type((Control)Field(mainForm.m_General, "neTravelSpeed"), "300");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblPlant, EventArgs.Empty);
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                Type(editor("neMaintainanceCost"), "0");
+                mainForm.recalculate();
+                double cost = data.PlantCost[0].CalculatedPlantCost;
+                Type(editor("neMaintainanceCost"), "2000");
+                mainForm.recalculate();
+                WeldEstDataSet.MaintenanceRow year = data.Maintenance[0];
+                double hoursAMetre = 2 * 1000 / (300 * 60.0) / (data.Labour[0].DutyCycle / 100);
+                Assert.Equal(2000.0, year.MaintenanceCost);
+                Assert.Equal(cost + 2000 * hoursAMetre / (year.ShiftLength * year.ShiftsPer24hrs * year.DaysPerWeek * year.WeeksPerYear), data.PlantCost[0].CalculatedPlantCost, 6);
             }
             finally
             {

@@ -96,6 +96,11 @@ namespace WeldingEstimator.Tests
                 Assert.False(results.neConsumablesUsedPerElectrodeMetre.Visible);
                 Assert.True(results.neConsumablesUsedPerWireMetre.Visible);
                 Assert.True(results.neConsumablesUsedPerFluxMetre.Visible);
+                // Its wire rows show their figures inside their panel, where the user sees them.
+                foreach (Control figure in new Control[] { results.neConsumablesUsedPerWireMetre, results.neConsumablesCostPerWireMetre })
+                {
+                    Assert.True(figure.Parent.RectangleToScreen(figure.Bounds).Contains(figure.PointToScreen(System.Drawing.Point.Empty)));
+                }
                 Assert.False(results.neGasesUsedPerMetreShielding.Visible);
             }
             finally
@@ -299,7 +304,8 @@ namespace WeldingEstimator.Tests
                 Assert.Equal(6.67 + joint[0], results.neArcTimeMinsMetre.Value, 2);
                 Assert.Equal(results.neArcTimeMinsMetre.Value + results.neIndirectTimeMinsMetre.Value, results.neTotalTime.Value, 2);
                 Assert.Equal(0.1 + joint[2], results.neGasesUsedPerMetreShielding.Value, 3);
-                Assert.Equal((double)mainForm.WeldEstData.WeldData.Component[0].ComponentCost, results.neTotalWeldingCostPerMetre.Value, 2);
+                // The total adds the chart's bars, each to the penny.
+                Assert.Equal((double)mainForm.WeldEstData.WeldData.Component[0].ComponentCost, results.neTotalWeldingCostPerMetre.Value, 0.01);
                 Assert.True(results.neTotalWeldingCostPerMetre.Value > joint[3]);
             }
             finally

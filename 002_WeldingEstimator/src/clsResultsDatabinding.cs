@@ -1102,10 +1102,10 @@ namespace Welding_Estimator
                                         }
                                         else
                                         {
-                                            // Unit-converted values are added for every region.
-                                            // This can count the same figure as one of the
-                                            // calculated branches below.
-                                            if (CellName.Contains("Units"))
+                                            // Unit-converted values are added for every region;
+                                            // the comparisons work out these figures in the
+                                            // branches below instead.
+                                            if (CellName.Contains("Units") && !comparisons)
                                             {
                                                 HolderTotal = HolderTotal + Convert.ToDouble(GetUnits(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(RegionID)][CellTag].ToString(), CellName));
                                             }
@@ -1137,25 +1137,26 @@ namespace Welding_Estimator
                                                     HolderTotal = HolderTotal + m_resultCalculations.TotalTimeForOneRegion(getPosition(RegionID));
                                                 }
                                             }
+                                            // Gas used is worked out in litres and shown in cubic metres.
                                             else if (CellTag == "BackingGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.BackingGasPerMeterUsedForOneRegion(getPosition(RegionID));
+                                                    HolderTotal = HolderTotal + m_resultCalculations.BackingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
                                                 }
                                             }
                                             else if (CellTag == "ShieldingGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.SheildingGasPerMeterUsedForOneRegion(getPosition(RegionID));
+                                                    HolderTotal = HolderTotal + m_resultCalculations.SheildingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
                                                 }
                                             }
                                             else if (CellTag == "PlasmaGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.PlasmaGasPerMeterUsedForOneRegion(getPosition(RegionID));
+                                                    HolderTotal = HolderTotal + m_resultCalculations.PlasmaGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
                                                 }
                                             }
                                             else if (CellTag == "NoOfRods")

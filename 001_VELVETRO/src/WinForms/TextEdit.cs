@@ -18,6 +18,17 @@ namespace VELVETRO.WinForms
 		}
 
 		/// <summary>
+		/// Under Mono a text box makes its window as its visibility changes, even where its parent
+		/// has none yet; that window then stays outside the parent and never shows. Until the
+		/// parent has a window the change is kept quiet: the window is made with the parent's.
+		/// </summary>
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			if (Parent == null || Parent.IsHandleCreated)
+				base.OnVisibleChanged(e);
+		}
+
+		/// <summary>
 		/// False makes the text read-only.
 		/// </summary>
 		public bool CanEdit

@@ -314,14 +314,14 @@ namespace Welding_Estimator.Base_Classes
                 double HoursPerYear = this.HoursPerYear;
                 // The tolerance test treats near-zero yearly maintenance as none, which avoids
                 // producing a tiny meaningless hourly rate.
-                if ((Math.Abs((double)m_WeldEstDataSet.Maintenance[m_Position].YearlyMaintenance) - 0) < 0.000001 ||
+                if ((Math.Abs((double)m_WeldEstDataSet.Maintenance[m_Position].MaintenanceCost) - 0) < 0.000001 ||
                                 HoursPerYear == 0)
                 {
                     retValDbl = 0;
                 }
                 else
                 {
-                    retValDbl = (double)m_WeldEstDataSet.Maintenance[m_Position].YearlyMaintenance / (double)HoursPerYear;
+                    retValDbl = (double)m_WeldEstDataSet.Maintenance[m_Position].MaintenanceCost / (double)HoursPerYear;
                 }
 
                 return retValDbl;
@@ -335,8 +335,6 @@ namespace Welding_Estimator.Base_Classes
                 double retValDbl = 0;
 
                 retValDbl = HourlyMaintenanceCost * WeldingTimeOneMeter;
-                // This property getter writes MaintenanceCost as a side effect.
-                m_WeldEstDataSet.Maintenance[m_Position].MaintenanceCost = retValDbl;
 
                 return retValDbl;
             }
