@@ -169,6 +169,30 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void SavingTheUnitsOrTheCurrencyKeepsTheOtherSettings()
+        {
+            Settings settings = Settings.Default;
+            try
+            {
+                // As Tools > Units > OK saves the schema, and the next start reads the settings.
+                settings.UnitSchema = "Imperial";
+                settings.Save();
+                settings.Reload();
+                Assert.Equal(new object[] { "Imperial", "Pounds", 1.0, 1.27, 1.17 }, new object[] { settings.UnitSchema, settings.CurrentCurrency, settings.Pounds, settings.Dollars, settings.Euros });
+
+                // The other way round: Tools > Currency > OK.
+                settings.CurrentCurrency = "Euros";
+                settings.Save();
+                settings.Reload();
+                Assert.Equal(new object[] { "Imperial", "Euros" }, new object[] { settings.UnitSchema, settings.CurrentCurrency });
+            }
+            finally
+            {
+                settings.Reset();
+            }
+        }
+
+        [Fact]
         public void LanguageMenuOpensTheDialogAndClosesIt()
         {
             frmMain mainForm = Open();

@@ -545,6 +545,9 @@ namespace Welding_Estimator
 		
 		private void Default_values_Load(object sender, EventArgs e)
 		{
+			// Reading the defaults makes the file under the startup folder from the original
+			// where it is not there yet, as on a first start with no region.
+			DefaultValuesDataSet defaults = MainForm.DefaultValuesData;
 			// Seeds the per-user working copies from the files shipped under the startup folder,
 			// copying each only when it is missing so later edits are never overwritten. File.Copy
 			// throws if a shipped source file is absent.

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors (DevExpress suite): each editor is the nearest
-// Windows Forms control; look-and-feel, appearance and tool tip settings only store what they get.
+// Windows Forms control; look-and-feel, appearance and tool tip settings only store what they get,
+// but for a panel's appearance image.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -22,6 +23,15 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>With Options.UseImage, the appearance image is tiled behind the panel's controls.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (appearance.Options.UseImage && appearance.Image != null)
+                using (TextureBrush image = new TextureBrush(appearance.Image))
+                    e.Graphics.FillRectangle(image, ClientRectangle);
+        }
     }
 
     public class SimpleButton : Button

@@ -77,12 +77,21 @@ namespace PureComponents.NicePanel
             set { footerVisible = value; PerformLayout(); Invalidate(); }
         }
 
-        /// <summary>Docked children fill the room between the caption and footer strips.</summary>
+        /// <summary>
+        /// Docked children fill the room between the caption and footer strips. Without docked
+        /// children the room is the whole panel, as the designer placed them: Mono lays out a child
+        /// anchored neither top nor bottom in a room that starts lower than the panel too high.
+        /// </summary>
         public override Rectangle DisplayRectangle
         {
             get
             {
                 Rectangle area = base.DisplayRectangle;
+                bool docked = false;
+                foreach (Control child in Controls)
+                    docked |= child.Dock != DockStyle.None;
+                if (!docked)
+                    return area;
                 int top = HeaderVisible ? StripHeight(Style.HeaderStyle) : 0;
                 int bottom = FooterVisible ? StripHeight(Style.FooterStyle) : 0;
                 return new Rectangle(area.X, area.Y + top, area.Width, System.Math.Max(0, area.Height - top - bottom));
