@@ -173,7 +173,8 @@ namespace WeldingEstimator.Tests
                 edit(new[] { 0, 0, 0 });
                 type(mainForm.lblLabour, mainForm.m_Labour, "neLabourCost", "30");
                 type(mainForm.lblPlant, mainForm.m_Plant, "nePlantCost", "30000");
-                Func<object[]> firstRegion = () => new object[] { data.Labour[0].Cost, data.Labour[0].DutyCycle, data.PlantCost[0].PlantCost, data.PlantCost[0].HireCost, data.PlantCost[0].RunningCost, data.ShieldingGas[0].FlowRate, data.ShieldingGas[0].Cost, data.Flux[0].FluxMass, data.Flux[0].FluxCost };
+                type(mainForm.lblPlant, mainForm.m_Plant, "neMaintainanceCost", "2000");
+                Func<object[]> firstRegion = () => new object[] { data.Labour[0].Cost, data.Labour[0].DutyCycle, data.PlantCost[0].PlantCost, data.PlantCost[0].HireCost, data.PlantCost[0].RunningCost, data.Maintenance[0].MaintenanceCost, data.ShieldingGas[0].FlowRate, data.ShieldingGas[0].Cost, data.Flux[0].FluxMass, data.Flux[0].FluxCost };
                 object[] typed = firstRegion();
                 Assert.Equal(new object[] { 30.0, 30000.0 }, new[] { typed[0], typed[2] });
 

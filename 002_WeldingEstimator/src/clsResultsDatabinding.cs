@@ -1137,26 +1137,27 @@ namespace Welding_Estimator
                                                     HolderTotal = HolderTotal + m_resultCalculations.TotalTimeForOneRegion(getPosition(RegionID));
                                                 }
                                             }
-                                            // Gas used is worked out in litres and shown in cubic metres.
+                                            // Gas used is worked out in litres and shown in the
+                                            // volume unit of the unit scheme, from cubic metres.
                                             else if (CellTag == "BackingGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.BackingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
+                                                    HolderTotal = HolderTotal + Convert.ToDouble(GetUnits((m_resultCalculations.BackingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000).ToString(), CellName));
                                                 }
                                             }
                                             else if (CellTag == "ShieldingGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.SheildingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
+                                                    HolderTotal = HolderTotal + Convert.ToDouble(GetUnits((m_resultCalculations.SheildingGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000).ToString(), CellName));
                                                 }
                                             }
                                             else if (CellTag == "PlasmaGasCostPerMetre")
                                             {
                                                 if (comparisons)
                                                 {
-                                                    HolderTotal = HolderTotal + m_resultCalculations.PlasmaGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000;
+                                                    HolderTotal = HolderTotal + Convert.ToDouble(GetUnits((m_resultCalculations.PlasmaGasPerMeterUsedForOneRegion(getPosition(RegionID)) / 1000).ToString(), CellName));
                                                 }
                                             }
                                             else if (CellTag == "NoOfRods")

@@ -249,6 +249,7 @@ namespace Welding_Estimator.Panels
                         }
                         break;
                 }
+                this.SetPercentValues();
                 m_frmMain.m_General.SelectFromComboBox = false;
             }
         }
@@ -259,12 +260,11 @@ namespace Welding_Estimator.Panels
 
         private void SetPercentValues()
         {
-            // The price shown is the open region's, also when the General page still shows the
-            // process of the region open before.
-            WeldEstDataSet.RegionRow region = m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition];
-            int m_intWeldingProcessValue = region.Process;
+            int m_intWeldingProcessValue = System.Convert.ToInt32(((UIDataSet.
+                        ComboBoxEntriesRow)m_frmMain.m_General.cmbWeldingProcess.SelectedItem).ItemGroupID);
 
-            int m_intDegreeOfMechanisationValue = region.DegreeOfMechanisation;
+            int m_intDegreeOfMechanisationValue = System.Convert.ToInt32(((UIDataSet.
+                    ComboBoxEntriesRow)m_frmMain.m_General.cmbDegreeOfMechanisation.SelectedItem).ItemGroupID);
 
             if (this.nePlantCost.Text == "")
             {
@@ -327,7 +327,12 @@ namespace Welding_Estimator.Panels
 
         private void nePlantCost_TextChanged(object sender, System.EventArgs e)
         {
-            this.SetPercentValues();
+            // A price typed is spread over hire, running and maintenance; the price shown as
+            // another region is opened leaves that region's figures as they are.
+            if (nePlantCost.Focused)
+            {
+                this.SetPercentValues();
+            }
         }
 
         private void neLengthOfWorkingShift_Leave(object sender, System.EventArgs e)
