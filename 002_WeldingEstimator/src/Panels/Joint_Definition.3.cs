@@ -750,12 +750,13 @@ namespace Welding_Estimator.Panels
                     {
                         combo.Tag = item.ItemGroupID;
                     }
-                    rows.Add(((DataRowView)binding.BindingManagerBase.Current).Row);
-                    rows[rows.Count - 1].BeginEdit();
+                    DataRow row = ((DataRowView)binding.BindingManagerBase.Current).Row;
+                    row.BeginEdit();
+                    rows.Add(row);
                     binding.WriteValue();
                 }
             }
-            rows.ForEach(row => row.EndEdit());
+            rows.ForEach(edited => edited.EndEdit());
             // The joint type list leaves the joint row in edit; the area is written after it ends.
             m_frmMain.WeldEstData.WeldData.Joint[m_frmMain.WeldEstData.JointPosition].EndEdit();
             DrawHorzAndVertLegLength();
