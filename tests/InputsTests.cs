@@ -38,11 +38,11 @@ namespace WeldingEstimator.Tests
             return mainForm;
         }
 
-        /// <summary>Focuses the joint (1) or its region (2) in the tree and edits it.</summary>
-        internal static void Open(frmMain mainForm, int level)
+        /// <summary>Focuses a joint (1) or its first region (2) in the tree and edits it.</summary>
+        internal static void Open(frmMain mainForm, int level, int joint = 0)
         {
             DevExpress.XtraTreeList.TreeList tree = mainForm.m_component_details.tlComponents;
-            tree.FocusedNode = level == 1 ? tree.Nodes[0].Nodes[0] : tree.Nodes[0].Nodes[0].Nodes[0];
+            tree.FocusedNode = level == 1 ? tree.Nodes[0].Nodes[joint] : tree.Nodes[0].Nodes[joint].Nodes[0];
             mainForm.m_component_details.TLButton_Click(null, EventArgs.Empty);
             Application.DoEvents();
         }
@@ -214,6 +214,44 @@ namespace WeldingEstimator.Tests
                 Calculate(joint);
                 Assert.Equal(new[] { 11, 11 }, new[] { butt.TopPreparation, butt.BottomPreparation });
                 Assert.Equal(55.10, Math.Round(mainForm.WeldEstData.WeldData.Joint[0].JointArea * 1e6, 2));
+
+                // A second joint, single sided V. Each joint opened again, from the component
+                // details, shows its own choices, and Calculate gives its own area and keeps its rows.
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                Func<string> saved = Answer("Yes");
+                ((ToolStripMenuItem)Field(mainForm, "tsmNewJoint")).PerformClick();
+                saved();
+                Open(mainForm, 1, 1);
+                DefineSingleV(mainForm, "2");
+                Func<int, string, bool, double> reopen = (index, choices, bottom) =>
+                {
+                    Func<string> save = Answer("Yes");
+                    mainForm.tcMain.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    save();
+                    Open(mainForm, 1, index);
+                    Call(mainForm, "lblGeneral_Click", mainForm.lblJointDefinition, EventArgs.Empty);
+                    string[] rows = Array.ConvertAll(new System.Data.DataTable[] { data.Joint, data.Butt, data.Fillet }, table => table.Rows[index].ItemArray.Aggregate("", (all, value) => all + value + ";"));
+                    Assert.Equal(choices, string.Join(",", new[] { "cmbJointType", "cmbX1", "cmbX2", "cmbX3" }.Select(name => (ComboBox)Field(joint, name)).Where(combo => combo.Visible).Select(combo => ((UIDataSet.ComboBoxEntriesRow)combo.SelectedItem).ItemGroupID)));
+                    Assert.Equal(bottom, ((Control)Field(joint, "gbParams2")).Visible);
+                    Calculate(joint);
+                    Assert.Equal(rows.Skip(1), new System.Data.DataTable[] { data.Butt, data.Fillet }.Select(table => table.Rows[index].ItemArray.Aggregate("", (all, value) => all + value + ";")));
+                    return Math.Round(data.Joint[index].JointArea * 1e6, 2);
+                };
+                Assert.Equal(55.10, reopen(0, "0,1,11,11", true));
+                Assert.Equal(46.95, reopen(1, "0,0,18", false));
+                Assert.Equal(55.10, reopen(0, "0,1,11,11", true));
+
+                // Made a tee fillet weld, the first joint keeps its butt row; the butt joint opened
+                // after it and the fillet opened again each show their own type.
+                Pick(joint, "cmbJointType", "2");
+                Pick(joint, "cmbX1", "3");
+                Pick(joint, "cmbX2", "8");
+                Type(joint, "Leg length", "8");
+                Calculate(joint);
+                Assert.Equal(new[] { 11, 11 }, new[] { butt.TopPreparation, butt.BottomPreparation });
+                Assert.Equal(46.95, reopen(1, "0,0,18", false));
+                Assert.Equal(32, reopen(0, "2,3,8", false));
             }
             finally
             {

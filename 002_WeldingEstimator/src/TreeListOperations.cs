@@ -340,9 +340,10 @@ namespace Welding_Estimator
             }
             if (m_treeList.FocusedNode.Level == 2)
             {
-                m_weldDataStruct.RegionPosition = (int)m_treeList.FocusedNode.Tag;
                 m_weldDataStruct.JointPosition = (int)m_treeList.FocusedNode.ParentNode.Tag;
                 m_weldDataStruct.ComponentPosition = (int)m_treeList.FocusedNode.ParentNode.ParentNode.Tag;
+                // Set last: the panels told of the region change read the joint's position.
+                m_weldDataStruct.RegionPosition = (int)m_treeList.FocusedNode.Tag;
             }
 
             // Runs after all positions are set, so it sees one consistent selection.

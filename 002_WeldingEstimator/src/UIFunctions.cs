@@ -35,5 +35,23 @@ namespace Welding_Estimator
             ((CurrencyManager)context[table]).Refresh();
         }
 
+        /// <summary>
+        /// Removes the controls' bindings. Under Mono a removed binding still writes its control's
+        /// value into its row as the control is left, and its row's value into the control as the
+        /// row changes, so each is first set to do neither.
+        /// </summary>
+        public static void ClearBindings(params Control[] controls)
+        {
+            foreach (Control control in controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    binding.ControlUpdateMode = ControlUpdateMode.Never;
+                }
+                control.DataBindings.Clear();
+            }
+        }
+
     }
 }

@@ -120,7 +120,7 @@ namespace Welding_Estimator.Panels
                                     // this row is skipped.
                                     try
                                     {
-                                        cmbTopReinforce.DataBindings.Clear();
+                                        UIFunctions.ClearBindings(cmbTopReinforce);
                                         cmbTopReinforce.DataBindings.Add("Tag", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
                                     }
                                     catch
@@ -129,7 +129,7 @@ namespace Welding_Estimator.Panels
                                     m_frmMain.UIData.SelectComboItem(cmbTopReinforce.Tag.ToString(), ref cmbTopReinforce);
                                     break;
                                 case "TopReinforcementPercent":
-                                    neReinforcementTopJointAreaPercent.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementTopJointAreaPercent);
                                     try
                                     {
                                         neReinforcementTopJointAreaPercent.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
@@ -139,7 +139,7 @@ namespace Welding_Estimator.Panels
                                     }
                                     break;
                                 case "TopReinforcementWidth":
-                                    neReinforcementTopJointAreaWidth.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementTopJointAreaWidth);
                                     try
                                     {
                                         neReinforcementTopJointAreaWidth.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
@@ -149,7 +149,7 @@ namespace Welding_Estimator.Panels
                                     }
                                     break;
                                 case "TopReinforcementHeight":
-                                    neReinforcementTopJointAreaHeight.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementTopJointAreaHeight);
                                     try
                                     {
                                         neReinforcementTopJointAreaHeight.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
@@ -164,7 +164,7 @@ namespace Welding_Estimator.Panels
                                     cmbBottomReinforce.DropDownStyle = ComboBoxStyle.DropDownList;
                                     try
                                     {
-                                        cmbBottomReinforce.DataBindings.Clear();
+                                        UIFunctions.ClearBindings(cmbBottomReinforce);
                                         cmbBottomReinforce.DataBindings.Add("Tag", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
                                     }
                                     catch
@@ -173,7 +173,7 @@ namespace Welding_Estimator.Panels
                                     m_frmMain.UIData.SelectComboItem(cmbBottomReinforce.Tag.ToString(), ref cmbBottomReinforce);
                                     break;
                                 case "BottomReinforcementPercent":
-                                    neReinforcementBottomJointAreaPercent.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementBottomJointAreaPercent);
                                     try
                                     {
                                         neReinforcementBottomJointAreaPercent.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
@@ -183,7 +183,7 @@ namespace Welding_Estimator.Panels
                                     }
                                     break;
                                 case "BottomReinforcementWidth":
-                                    neReinforcementBottomJointAreaWidth.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementBottomJointAreaWidth);
                                     try
                                     {
                                         neReinforcementBottomJointAreaWidth.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);
@@ -193,7 +193,7 @@ namespace Welding_Estimator.Panels
                                     }
                                     break;
                                 case "BottomReinforcementHeight":
-                                    neReinforcementBottomJointAreaHeight.DataBindings.Clear();
+                                    UIFunctions.ClearBindings(neReinforcementBottomJointAreaHeight);
                                     try
                                     {
                                         neReinforcementBottomJointAreaHeight.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Tables[MyItem.DataSource], MyItem.DataMember);

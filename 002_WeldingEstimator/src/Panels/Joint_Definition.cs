@@ -357,13 +357,21 @@ namespace Welding_Estimator.Panels
             isloading = false;
 
             ShowPanelsClean();
+            // The group boxes take their size as they are first shown, so they are stacked again.
+            GroupBoxLayout();
 
             
         }
 
 		void WeldEstData_SelectedRegionChanged(object sender, EventArgs e)
 		{
+			// The region is the last position set, and the Tags follow the joint's rows only once
+			// the BindingContext is moved to it. The group boxes are shown for the joint as after
+			// a combo change.
+			m_frmMain.WeldEstData.UpdateBC();
+			HidePanelsClean();
 			SetComboSelection();
+			ShowPanelsClean();
 		}
 
 		void UIData_UnitSchemaChanged(object sender, EventArgs e)
@@ -438,12 +446,7 @@ namespace Welding_Estimator.Panels
         /// </summary>
         private void SetComboBindings()
         {
-            cmbX1.DataBindings.Clear();
-            cmbX2.DataBindings.Clear();
-            cmbX3.DataBindings.Clear();
-            cmbX6.DataBindings.Clear();
-            cmbTopReinforce.DataBindings.Clear();
-            cmbBottomReinforce.DataBindings.Clear();
+            UIFunctions.ClearBindings(cmbX1, cmbX2, cmbX3, cmbX6, cmbTopReinforce, cmbBottomReinforce);
 
             int intJointType;
             try
@@ -564,17 +567,21 @@ namespace Welding_Estimator.Panels
             ClearControls();
             m_frmMain.UIData.SelectComboItem(cmbJointType.Tag.ToString(), ref cmbJointType);
             SetComboBindings();
+            // Each FillCmbX changes a DataSource, and the selection handlers then overwrite the Tags
+            // of that level and the levels below, so the bound values are saved here and each is put
+            // back before its item is selected.
+            string[] TagControlValues = { cmbX1.Tag.ToString(), cmbX2.Tag.ToString(), cmbX3.Tag.ToString(), cmbX6.Tag.ToString() };
             FillCmbX1();
+            cmbX1.Tag = TagControlValues[0];
             m_frmMain.UIData.SelectComboItem(cmbX1.Tag.ToString(), ref cmbX1);
             FillCmbX2();
+            cmbX2.Tag = TagControlValues[1];
             m_frmMain.UIData.SelectComboItem(cmbX2.Tag.ToString(), ref cmbX2);
             FillCmbX3();
+            cmbX3.Tag = TagControlValues[2];
             m_frmMain.UIData.SelectComboItem(cmbX3.Tag.ToString(), ref cmbX3);
-            // FillCmbX6 changes the DataSource, which can overwrite Tag through the selection
-            // handler, so the bound value is saved here and put back before the item is selected.
-            string TagControlValue = cmbX6.Tag.ToString();
             FillCmbX6();
-            cmbX6.Tag = TagControlValue;
+            cmbX6.Tag = TagControlValues[3];
             m_frmMain.UIData.SelectComboItem(cmbX6.Tag.ToString(), ref cmbX6);
             LayoutScreen();
 
