@@ -7,6 +7,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Welding_Estimator;
 using Xunit;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -54,23 +55,6 @@ namespace WeldingEstimator.Tests
             return mainForm;
         }
 
-        /// <summary>Leaves no rows, saved, so closing asks nothing.</summary>
-        private static void Empty(frmMain mainForm)
-        {
-            WeldEstDataStruct data = mainForm.WeldEstData;
-            data.WeldData.Clear();
-            data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
-            data.CommitChanges();
-            data.WeldData.AcceptChanges();
-            mainForm.TempWeldEstData = data.WeldData.Copy();
-        }
-
-        private static void Close(frmMain mainForm)
-        {
-            Empty(mainForm);
-            mainForm.Close();
-        }
-
         /// <summary>Ctrl+click on a node: it joins the selection, as the tree's mouse handler adds it.</summary>
         private static void CtrlClick(TreeList tree, TreeListNode node)
         {
@@ -109,7 +93,10 @@ namespace WeldingEstimator.Tests
         {
             TreeList tree = mainForm.m_Comparisons.tlComparisonsSelection;
             tree.FocusedNode = tree.Nodes[0].Nodes[0];
-            CtrlClick(tree, tree.Nodes[0].Nodes[1]);
+            if (!tree.Selection.Contains(tree.Nodes[0].Nodes[1]))
+            {
+                CtrlClick(tree, tree.Nodes[0].Nodes[1]);
+            }
             // The first click opens the report options, the second (or Show report) builds it.
             mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
             mainForm.m_Comparisons_Options.lklPrintPreviewComparisons_Click(null, EventArgs.Empty);
@@ -165,16 +152,46 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
-        public void TheReportGivesEachJointsShieldingGasUsedInCubicMetresAsItsResults()
+        public void TheReportGivesEachJointsGasWireAndFluxUsedAsItsResultsInTheUnitScheme()
         {
             // Metal inert gas, 3 passes at 300 mm/min: 10 minutes of arc a metre, at 12 and 24 l/min.
             frmMain mainForm = OpenComparisonsWithTwoJoints(2);
+            Func<string, double[][]> metricAndImperial = caption =>
+            {
+                mainForm.UIData.UnitSchema = "Metric";
+                double[] metric = Values(PrintBothJoints(mainForm), caption);
+                mainForm.UIData.UnitSchema = "Imperial";
+                return new[] { metric, Values(PrintBothJoints(mainForm), caption) };
+            };
             try
             {
-                Assert.Equal(new[] { 0.12, 0.24 }, Values(PrintBothJoints(mainForm), "Gas used (Shielding)"));
+                Assert.Equal(new[] { new[] { 0.12, 0.24 }, new[] { 4.24, 8.48 } }, metricAndImperial("Gas used (Shielding)"));
+
+                // Kilograms of wire, and of flux at half the wire's mass for submerged arc, are
+                // given in pounds in Imperial.
+                WeldEstDataSet data = mainForm.WeldEstData.WeldData;
+                TreeList components = mainForm.m_component_details.tlComponents;
+                for (int joint = 0; joint < 2; joint++)
+                {
+                    components.FocusedNode = components.Nodes[0].Nodes[joint].Nodes[0];
+                    data.Region[joint].Process = 5;
+                    data.Flux[joint].FluxMass = 0.5;
+                    mainForm.recalculate();
+                }
+                double[][] wire = metricAndImperial("Amount of wire used"), flux = metricAndImperial("Amount of flux used");
+                Assert.True(wire[0][0] > 0);
+                for (int joint = 0; joint < 2; joint++)
+                {
+                    Assert.InRange(flux[0][joint], wire[0][joint] / 2 - 0.0051, wire[0][joint] / 2 + 0.0051);
+                }
+                foreach (double[][] shown in new[] { wire, flux })
+                {
+                    Assert.Equal(shown[0].Select(kilograms => Math.Round(kilograms / 0.45359237, 2)), shown[1]);
+                }
             }
             finally
             {
+                mainForm.UIData.UnitSchema = "Metric";
                 Close(mainForm);
             }
         }

@@ -169,8 +169,13 @@ namespace WeldingEstimator.Tests
                     Pick(mainForm.m_General, "cmbWeldingProcess", id);
                 };
 
-                // Region 1's labour and plant, typed on their pages.
+                // Region 1's process, picked before the Plant page was ever shown, loads its plant
+                // defaults at once; then its labour and plant are typed on their pages.
                 edit(new[] { 0, 0, 0 });
+                Assert.False(mainForm.m_Plant.Created);
+                process("2");
+                double price = (double)mainForm.DefaultValuesData.Mig[0]["PlantCostManual"];
+                Assert.Equal(new[] { price, (double)mainForm.DefaultValuesData.Mig[0]["HireCost"] / 100 * price }, new[] { data.PlantCost[0].PlantCost, data.PlantCost[0].HireCost });
                 type(mainForm.lblLabour, mainForm.m_Labour, "neLabourCost", "30");
                 type(mainForm.lblPlant, mainForm.m_Plant, "nePlantCost", "30000");
                 type(mainForm.lblPlant, mainForm.m_Plant, "neMaintainanceCost", "2000");

@@ -61,7 +61,7 @@ namespace WeldingEstimator.Tests
         }
 
         /// <summary>Answers the next message box with the given button and gives its caption.</summary>
-        private static Func<string> Answer(string button)
+        internal static Func<string> Answer(string button)
         {
             string text = null;
             Timer timer = new Timer { Interval = 50 };

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Welding_Estimator;
 using Xunit;
+using static WeldingEstimator.Tests.InputsTests;
 
 namespace WeldingEstimator.Tests
 {
@@ -84,6 +85,32 @@ namespace WeldingEstimator.Tests
                 Assert.Equal(6, region.AverageTravelSpeed);
                 Assert.Equal(6, ((VELVETRO.WinForms.NumericEditBase)typeof(Welding_Estimator.Panels.General).GetField("neAverageTravelSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(mainForm.m_General)).Value);
                 Assert.Equal(2, data.TravelSpeed.Select("RegionID=" + region.RegionID).Length);
+
+                // On the General page, a speed the grid takes is stored with the average, so Next
+                // keeps it; a wrong one is refused there with the message, and the page stays.
+                Open(mainForm, 2);
+                mainForm.m_General.rgKnownTravelSpeed.SelectedIndex = 1;
+                DataGridView grid = (DataGridView)Field(mainForm.m_General, "fgTravelSpeed");
+                Action<string> edit = text =>
+                {
+                    grid.Focus();
+                    grid.CurrentCell = grid[0, 1];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                    grid.EndEdit();
+                    Application.DoEvents();
+                };
+                edit("10");
+                Call(mainForm, "btnMoveRight_Click", mainForm.btnMoveRight, EventArgs.Empty);
+                Assert.Equal(7, region.AverageTravelSpeed);
+                Assert.Equal(10.0, data.TravelSpeed.Select("RegionID=" + region.RegionID)[1]["TravelSpeed"]);
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                edit("abc");
+                Func<string> message = Answer("OK");
+                Call(mainForm, "btnMoveRight_Click", mainForm.btnMoveRight, EventArgs.Empty);
+                Assert.Equal("Travel speeds", message());
+                Assert.Equal(0, mainForm.tcWeldingInputs.SelectedTabPageIndex);
+                Assert.Equal(7, region.AverageTravelSpeed);
             }
             finally
             {

@@ -26,6 +26,7 @@ namespace WeldingEstimator.Tests
             // The data outlives the window here, and the panels of windows closed earlier in this
             // run still listen to it; a program has one window, made after this.
             typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
+            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
             data.WeldData.Clear();
             data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
             data.CommitChanges();

@@ -1203,10 +1203,11 @@ namespace Welding_Estimator
                                                     m_resultCalculations.ConsumablesUsedPerMeter(out calc, out type, getPosition(RegionID));
 
                                                     // Wire weight also counts the wire part of
-                                                    // flux-and-wire processes.
+                                                    // flux-and-wire processes. It is shown in the
+                                                    // unit Results shows it in.
                                                     if (type == "Wire" || type == "FluxAndWire")
                                                     {
-                                                        HolderTotal = HolderTotal + calc;
+                                                        HolderTotal = HolderTotal + Convert.ToDouble(GetUnits(calc.ToString(), "ResultsUnitsConsumablesUsedPerWireMetre"));
                                                     }
                                                 }
                                             }
@@ -1219,9 +1220,10 @@ namespace Welding_Estimator
 
                                                     m_resultCalculations.ConsumablesUsedPerMeter(out calc, out type, getPosition(RegionID));
 
+                                                    // The flux used, as Results gives it and in its unit.
                                                     if (type == "FluxAndWire")
                                                     {
-                                                        HolderTotal = HolderTotal + calc;
+                                                        HolderTotal = HolderTotal + Convert.ToDouble(GetUnits(m_resultCalculations.GetFluxConsumablesUsedPerMeter(getPosition(RegionID)).ToString(), "ResultsUnitsConsumablesUsedPerFluxMetre"));
                                                     }
                                                 }
                                             }

@@ -38,6 +38,16 @@ namespace Welding_Estimator.Panels
             InitializeComponent();
             m_TravelSpeeds.Columns.Add("Travel speed", typeof(string));
             fgTravelSpeed.DataSource = m_TravelSpeeds;
+            // A speed is checked and stored as the grid takes it, so it is kept however the page
+            // is left; Back, Next and the nav labels then tell of a wrong one.
+            m_TravelSpeeds.ColumnChanged += TravelSpeedsEdited;
+            m_TravelSpeeds.RowChanged += TravelSpeedsEdited;
+            m_TravelSpeeds.RowDeleted += TravelSpeedsEdited;
+        }
+
+        private void TravelSpeedsEdited(object sender, EventArgs e)
+        {
+            ValidateFlexGrid(false);
         }
 
         public string ProcessName
@@ -53,10 +63,6 @@ namespace Welding_Estimator.Panels
             set { m_IsLoading = value; }
         }
 
-        /// <summary>
-        /// Set when the user picks a process or a degree of mechanisation, so that the cost panels
-        /// load the defaults for it.
-        /// </summary>
         /// <summary>
         /// Set when the user picks a process or a degree of mechanisation: the Labour and Plant
         /// pages then load its defaults into the region it was picked for, and into no other.
@@ -74,17 +80,14 @@ namespace Welding_Estimator.Panels
         }
 
         /// <summary>
-        /// Loads the defaults of the process just picked into the region at once; a Plant page
-        /// not shown yet loads its part when it is.
+        /// Loads the labour and plant defaults of the process just picked into the region at once,
+        /// whether or not their pages have been shown.
         /// </summary>
         private void SetProcessDefaults()
         {
             SelectFromComboBox = true;
             m_frmMain.m_Labour.SetValues();
-            if (m_frmMain.m_Plant.Created)
-            {
-                m_frmMain.m_Plant.SetValues();
-            }
+            m_frmMain.m_Plant.SetValues();
         }
 
         /// <summary>Runs once all panels are hosted.</summary>
@@ -243,12 +246,16 @@ namespace Welding_Estimator.Panels
             {
                 return;
             }
-            m_GridRegionID = m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition].RegionID;
-            foreach (DataRow row in m_frmMain.WeldEstData.WeldData.TravelSpeed.Select("RegionID=" + m_GridRegionID.ToString()))
+            int regionID = m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition].RegionID;
+            foreach (DataRow row in m_frmMain.WeldEstData.WeldData.TravelSpeed.Select("RegionID=" + regionID.ToString()))
             {
                 m_TravelSpeeds.Rows.Add(row["TravelSpeed"].ToString());
             }
             m_TravelSpeeds.AcceptChanges();
+            // Set once the stored speeds are shown, so that showing them stores nothing; they are
+            // the region's own, so nothing wrong is left waiting to be told.
+            m_GridRegionID = regionID;
+            isValid = true;
             bool average = !knownDepositionRate && rgKnownTravelSpeed.SelectedIndex > 0;
             fgTravelSpeed.Enabled = average;
             neAverageTravelSpeed.Enabled = average;
@@ -266,6 +273,12 @@ namespace Welding_Estimator.Panels
         /// A single known speed is stored as the region's only travel speed row.
         /// </summary>
         public void ValidateFlexGrid()
+        {
+            ValidateFlexGrid(true);
+        }
+
+        /// <summary>Tells the user of a wrong speed only when asked to.</summary>
+        private void ValidateFlexGrid(bool tell)
         {
             isValid = true;
             m_frmMain = this.TopLevelControl as frmMain;
@@ -290,7 +303,10 @@ namespace Welding_Estimator.Panels
                 }
                 return;
             }
-            fgTravelSpeed.EndEdit();
+            if (tell)
+            {
+                fgTravelSpeed.EndEdit();
+            }
             foreach (DataRow row in m_TravelSpeeds.Rows)
             {
                 double speed;
@@ -311,9 +327,12 @@ namespace Welding_Estimator.Panels
             if (!isValid || speeds.Count == 0)
             {
                 isValid = false;
-                MessageBox.Show("Each travel speed must be a number greater than 0.", "Travel speeds",
-                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                fgTravelSpeed.Focus();
+                if (tell)
+                {
+                    MessageBox.Show("Each travel speed must be a number greater than 0.", "Travel speeds",
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    fgTravelSpeed.Focus();
+                }
                 return;
             }
             StoreTravelSpeeds(region, speeds);

@@ -250,8 +250,33 @@ namespace Welding_Estimator.Panels
                         break;
                 }
                 this.SetPercentValues();
+                this.WriteValues();
                 m_frmMain.m_General.SelectFromComboBox = false;
             }
+        }
+
+        /// <summary>
+        /// Writes the figures SetValues put in the editors into the open region's rows: the page
+        /// binds its editors only once it is first shown, and under Mono a binding writes no value
+        /// set from code, such as those typed only on validation.
+        /// </summary>
+        private void WriteValues()
+        {
+            int position = m_frmMain.WeldEstData.RegionPosition;
+            WeldEstDataSet.PlantCostRow plant = m_frmMain.WeldEstData.WeldData.PlantCost[position];
+            WeldEstDataSet.MaintenanceRow maintenance = m_frmMain.WeldEstData.WeldData.Maintenance[position];
+            plant.PlantCost = nePlantCost.Value;
+            plant.DepTime = System.Convert.ToInt32(neDepreciationTime.Value);
+            plant.InterestRate = neInterestRate.Value;
+            plant.HireCost = neHireCost.Value;
+            plant.RunningCost = neRunningCost.Value;
+            maintenance.MaintenanceCost = neMaintainanceCost.Value;
+            maintenance.ShiftLength = System.Convert.ToInt32(neLengthOfWorkingShift.Value);
+            maintenance.ShiftsPer24hrs = neShiftsPer24Hrs.Value;
+            maintenance.DaysPerWeek = neWorkingDaysAWeek.Value;
+            maintenance.WeeksPerYear = neWorkingWeeksPerYear.Value;
+            UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, plant.Table);
+            UIFunctions.ShowWrittenFigures(m_frmMain.WeldEstData.WeldEstBindingContext, maintenance.Table);
         }
 
         private void nePlantCost_Validated(object sender, System.EventArgs e)
