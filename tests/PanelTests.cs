@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Welding_Estimator;
 using Xunit;
 using static WeldingEstimator.Tests.InputsTests;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -114,9 +115,8 @@ namespace WeldingEstimator.Tests
             }
             finally
             {
-                // Saved first, so that closing asks nothing.
-                mainForm.ValidateForms();
-                mainForm.Close();
+                // Its welding input pages, once shown, would still listen to the data.
+                Close(mainForm);
             }
         }
     }

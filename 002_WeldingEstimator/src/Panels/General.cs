@@ -303,6 +303,11 @@ namespace Welding_Estimator.Panels
                 }
                 return;
             }
+            // A joint's General page disables the travel speeds: its grid is not checked there.
+            if (!fgTravelSpeed.Enabled)
+            {
+                return;
+            }
             if (tell)
             {
                 fgTravelSpeed.EndEdit();
