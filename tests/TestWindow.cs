@@ -23,15 +23,22 @@ namespace WeldingEstimator.Tests
         public static void Empty(frmMain mainForm)
         {
             WeldEstDataStruct data = mainForm.WeldEstData;
-            // The data outlives the window here, and the panels of windows closed earlier in this
-            // run still listen to it; a program has one window, made after this.
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(data, null);
-            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
+            Forget(mainForm);
             data.WeldData.Clear();
             data.RegionPosition = data.JointPosition = data.ComponentPosition = -1;
             data.CommitChanges();
             data.WeldData.AcceptChanges();
             mainForm.TempWeldEstData = data.WeldData.Copy();
+        }
+
+        /// <summary>
+        /// The data outlives the window in a test run, and the panels of windows closed earlier
+        /// still listen to it; a program has one window, made after this.
+        /// </summary>
+        public static void Forget(frmMain mainForm)
+        {
+            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.WeldEstData, null);
+            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
         }
 
         public static void Close(frmMain mainForm)

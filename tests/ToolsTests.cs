@@ -9,6 +9,7 @@ using VELVETRO.WinForms;
 using Welding_Estimator;
 using Welding_Estimator.Properties;
 using Xunit;
+using static WeldingEstimator.Tests.TestWindow;
 
 namespace WeldingEstimator.Tests
 {
@@ -31,16 +32,6 @@ namespace WeldingEstimator.Tests
             mainForm.Show();
             Application.DoEvents();
             return mainForm;
-        }
-
-        /// <summary>
-        /// The data outlives the window in a test run, and the panels of a closed window would
-        /// still listen to it; a program has one window.
-        /// </summary>
-        private static void Forget(frmMain mainForm)
-        {
-            typeof(WeldEstDataStruct).GetField("SelectedRegionChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.WeldEstData, null);
-            typeof(UIDataStruct).GetField("UnitSchemaChanged", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm.UIData, null);
         }
 
         private static void Shut(frmMain mainForm)

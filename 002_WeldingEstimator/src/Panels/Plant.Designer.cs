@@ -257,8 +257,8 @@ namespace Welding_Estimator.Panels
 
         /// <summary>
         /// Writes the figures SetValues put in the editors into the open region's rows: the page
-        /// binds its editors only once it is first shown, and under Mono a binding writes no value
-        /// set from code, such as those typed only on validation.
+        /// binds its editors only once it is first shown, and under Mono a binding that writes on
+        /// validation writes no value set from code.
         /// </summary>
         private void WriteValues()
         {
