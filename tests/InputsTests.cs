@@ -234,6 +234,10 @@ namespace WeldingEstimator.Tests
                     string[] rows = Array.ConvertAll(new System.Data.DataTable[] { data.Joint, data.Butt, data.Fillet }, table => table.Rows[index].ItemArray.Aggregate("", (all, value) => all + value + ";"));
                     Assert.Equal(choices, string.Join(",", new[] { "cmbJointType", "cmbX1", "cmbX2", "cmbX3" }.Select(name => (ComboBox)Field(joint, name)).Where(combo => combo.Visible).Select(combo => ((UIDataSet.ComboBoxEntriesRow)combo.SelectedItem).ItemGroupID)));
                     Assert.Equal(bottom, ((Control)Field(joint, "gbParams2")).Visible);
+                    Control[] boxes = new[] { "gbParams1", "gbParams2", "gbParams3", "gbParams4", "gbGouging", "gbReinforcement" }.Select(name => (Control)Field(joint, name)).Where(box => box.Visible).OrderBy(box => box.Top).ToArray();
+                    Assert.All(boxes.Skip(1).Zip(boxes, (box, above) => box.Top - above.Bottom), gap => Assert.Equal(15, gap));
+                    Assert.All(boxes.Where(box => box.Name.StartsWith("gbParams")), box => Assert.InRange(box.Height - ((Control)Field(joint, "tlpParams" + box.Name.Substring(8))).Bottom, 0, 20));
+                    Assert.Equal(boxes.Last().Bottom + 20, ((Control)Field(joint, "npParametres")).Height);
                     Calculate(joint);
                     Assert.Equal(rows.Skip(1), new System.Data.DataTable[] { data.Butt, data.Fillet }.Select(table => table.Rows[index].ItemArray.Aggregate("", (all, value) => all + value + ";")));
                     return Math.Round(data.Joint[index].JointArea * 1e6, 2);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Welding_Estimator;
 using Xunit;
@@ -62,7 +63,7 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
-        public void AveragedTravelSpeedsOfTheRegionAreCheckedAndTheirAverageStored()
+        public void TheRegionsTravelSpeedsAreCheckedAndStoredWithTheirAverage()
         {
             frmMain mainForm = OpenWithOneJoint();
             try
@@ -112,6 +113,17 @@ namespace WeldingEstimator.Tests
                 Assert.Equal("Travel speeds", message());
                 Assert.Equal(0, mainForm.tcWeldingInputs.SelectedTabPageIndex);
                 Assert.Equal(7, region.AverageTravelSpeed);
+
+                // A single known speed is stored as the region's one speed row, and as the
+                // average, as it is typed; a joint's General page then stores nothing into it.
+                mainForm.m_General.rgKnownTravelSpeed.SelectedIndex = 0;
+                Type((Control)Field(mainForm.m_General, "neTravelSpeed"), "190");
+                Func<object[]> stored = () => data.TravelSpeed.Select("RegionID=" + region.RegionID).Select(row => row["TravelSpeed"]).Append(region.AverageTravelSpeed).ToArray();
+                Assert.Equal(new object[] { 190.0, 190.0 }, stored());
+                region.TravelSpeed = 200;
+                Open(mainForm, 1);
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                Assert.Equal(new object[] { 190.0, 190.0 }, stored());
             }
             finally
             {

@@ -43,6 +43,8 @@ namespace Welding_Estimator.Panels
             m_TravelSpeeds.ColumnChanged += TravelSpeedsEdited;
             m_TravelSpeeds.RowChanged += TravelSpeedsEdited;
             m_TravelSpeeds.RowDeleted += TravelSpeedsEdited;
+            // A single known speed likewise, once its box has written it to the region.
+            neTravelSpeed.Validated += TravelSpeedsEdited;
         }
 
         private void TravelSpeedsEdited(object sender, EventArgs e)
@@ -291,6 +293,11 @@ namespace Welding_Estimator.Panels
             {
                 return;
             }
+            // A joint's General page disables the travel speeds: nothing is checked or stored there.
+            if (!(m_AverageGrid ? (Control)fgTravelSpeed : neTravelSpeed).Enabled)
+            {
+                return;
+            }
             List<double> speeds = new List<double>();
             if (!m_AverageGrid)
             {
@@ -301,11 +308,6 @@ namespace Welding_Estimator.Panels
                     speeds.Add(region.TravelSpeed);
                     StoreTravelSpeeds(region, speeds);
                 }
-                return;
-            }
-            // A joint's General page disables the travel speeds: its grid is not checked there.
-            if (!fgTravelSpeed.Enabled)
-            {
                 return;
             }
             if (tell)

@@ -327,6 +327,7 @@ namespace Welding_Estimator.Panels
 
         private void ClearControls()
         {
+            ParkErrorWindows();
             tlpParams1.Controls.Clear();
             tlpParams2.Controls.Clear();
             tlpParams3.Controls.Clear();
@@ -534,6 +535,9 @@ namespace Welding_Estimator.Panels
             else { gbGouging.Visible = false; }
             if (GShowPanel6) { gbReinforcement.Visible = true; }
             else { gbReinforcement.Visible = false; }
+            // The group boxes take their size for the new parameters as they are shown, so they
+            // are stacked again.
+            GroupBoxLayout();
         }
 
 

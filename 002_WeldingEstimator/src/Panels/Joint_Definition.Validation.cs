@@ -180,6 +180,25 @@ namespace Welding_Estimator.Panels
             }
         }
 
+        /// <summary>
+        /// The icon windows of the editors cleared are put in the corner of their group box: under
+        /// Mono the box counts even a hidden child in its size, and a window cannot be taken out
+        /// while its blink timer may still draw on it.
+        /// </summary>
+        private void ParkErrorWindows()
+        {
+            foreach (GroupBox box in new GroupBox[] { gbParams1, gbParams2, gbParams3, gbParams4 })
+            {
+                foreach (Control c in box.Controls)
+                {
+                    if (c.GetType().DeclaringType == typeof(ErrorProvider))
+                    {
+                        c.Location = Point.Empty;
+                    }
+                }
+            }
+        }
+
         private void AddErrorColumns()
         {
             if (dt.Columns.Count == 0)

@@ -357,8 +357,6 @@ namespace Welding_Estimator.Panels
             isloading = false;
 
             ShowPanelsClean();
-            // The group boxes take their size as they are first shown, so they are stacked again.
-            GroupBoxLayout();
 
             
         }
