@@ -369,13 +369,16 @@ namespace WeldingEstimator.Tests
                 Welding_Estimator.Panels.Plant plant = mainForm.m_Plant;
                 Func<string, Control> editor = name => (Control)Field(plant, name);
 
-                // Manual metal arc: hire and maintenance are its percentages of the plant price,
-                // the running cost the metal inert gas one.
+                // Manual metal arc, then flux cored as picked: hire, maintenance and running cost
+                // are the process's own percentages of the plant price.
                 Type(editor("nePlantCost"), "10000");
                 DefaultValuesDataSet defaults = mainForm.DefaultValuesData;
-                Assert.Equal((double)defaults.ManualMetalArc[0]["HireCost"] * 100, ((NumericEditBase)editor("neHireCost")).Value, 6);
-                Assert.Equal((double)defaults.ManualMetalArc[0]["MaintainanceCost"] * 100, ((NumericEditBase)editor("neMaintainanceCost")).Value, 6);
-                Assert.Equal((double)defaults.Mig[0]["RunningCost"] * 100, ((NumericEditBase)editor("neRunningCost")).Value, 6);
+                Func<double[]> percentages = () => new[] { "neHireCost", "neMaintainanceCost", "neRunningCost" }.Select(name => Math.Round(((NumericEditBase)editor(name)).Value / ((NumericEditBase)editor("nePlantCost")).Value * 100, 6)).ToArray();
+                Assert.Equal(new[] { defaults.ManualMetalArc[0]["HireCost"], defaults.ManualMetalArc[0]["MaintainanceCost"], defaults.ManualMetalArc[0]["RunningCost"] }, percentages().Cast<object>());
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                Pick(mainForm.m_General, "cmbWeldingProcess", "4");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblPlant, EventArgs.Empty);
+                Assert.Equal(new[] { defaults.FluxCored[0]["HireCost"], defaults.FluxCored[0]["MaintainenceCost"], defaults.FluxCored[0]["RunningCost"] }, percentages().Cast<object>());
 
                 // Depreciation and hire exclude each other; hire leaves no maintenance to enter.
                 DevExpress.XtraEditors.CheckEdit depreciation = (DevExpress.XtraEditors.CheckEdit)editor("chkIncludeDepreciationCosts");

@@ -302,9 +302,9 @@ namespace Welding_Estimator.Panels
                     this.neHireCost.Value =
                         ((double)m_frmMain.DefaultValuesData.FluxCored[0]["HireCost"] / 100) * m_NewValue;
                     this.neMaintainanceCost.Value =
-                        ((double)m_frmMain.DefaultValuesData.ManualMetalArc[0]["MaintainanceCost"] / 100) * m_NewValue;
+                        ((double)m_frmMain.DefaultValuesData.FluxCored[0]["MaintainenceCost"] / 100) * m_NewValue;
                     this.neRunningCost.Value =
-                        ((double)m_frmMain.DefaultValuesData.Mig[0]["RunningCost"] / 100) * m_NewValue;
+                        ((double)m_frmMain.DefaultValuesData.FluxCored[0]["RunningCost"] / 100) * m_NewValue;
                     break;
                 case (int)Definitions.WeldingProcess.ManualMetalArc:
                     this.neMaintainanceCost.Value =
@@ -312,7 +312,7 @@ namespace Welding_Estimator.Panels
                     this.neHireCost.Value =
                         ((double)m_frmMain.DefaultValuesData.ManualMetalArc[0]["HireCost"] / 100) * m_NewValue;
                     this.neRunningCost.Value =
-                        ((double)m_frmMain.DefaultValuesData.Mig[0]["RunningCost"] / 100) * m_NewValue;
+                        ((double)m_frmMain.DefaultValuesData.ManualMetalArc[0]["RunningCost"] / 100) * m_NewValue;
                     break;
                 case (int)Definitions.WeldingProcess.MetalInertGas:
                     this.neMaintainanceCost.Value =
