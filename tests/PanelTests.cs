@@ -124,6 +124,16 @@ namespace WeldingEstimator.Tests
                 Open(mainForm, 1);
                 Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
                 Assert.Equal(new object[] { 190.0, 190.0 }, stored());
+
+                // A box that still holds the focus is stored as a nav label or Save leaves it.
+                Open(mainForm, 2);
+                Action<Control, string> typeOnly = (box, text) => { box.Focus(); box.Text = text; Application.DoEvents(); };
+                typeOnly((Control)Field(mainForm.m_General, "neTravelSpeed"), "210");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblLabour, EventArgs.Empty);
+                Assert.Equal(new object[] { 210.0, 210.0, 210.0 }, stored().Append(region.TravelSpeed).ToArray());
+                typeOnly((Control)Field(mainForm.m_Labour, "neLabourCost"), "30");
+                Call(mainForm, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(30.0, data.Labour.Select("RegionID=" + region.RegionID)[0]["Cost"]);
             }
             finally
             {

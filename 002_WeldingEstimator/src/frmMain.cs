@@ -5,6 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1Chart;
 using C1.Win.C1Command;
@@ -1080,6 +1081,8 @@ namespace Welding_Estimator
         {
             if (sender != m_General)
             {
+                // A nav label takes no focus, so the box that has it is left first, as Back and Next do.
+                tcWeldingInputs.Focus();
                 m_General.ValidateFlexGrid();
             }
             else
@@ -1181,6 +1184,27 @@ namespace Welding_Estimator
             WeldEstData.WeldData.AcceptChanges();
             TempWeldEstData = WeldEstData.WeldData.Copy();
         }
+        /// <summary>
+        /// Stores the box that holds the focus, as leaving it does, and keeps the focus there.
+        /// Mono's ContainerControl.Validate writes nothing, so the box's Validating, and Validated
+        /// unless that is cancelled, are raised here.
+        /// </summary>
+        public new bool Validate()
+        {
+            Control box = this;
+            while (box is ContainerControl && ((ContainerControl)box).ActiveControl != null)
+            {
+                box = ((ContainerControl)box).ActiveControl;
+            }
+            CancelEventArgs validating = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { validating });
+            if (!validating.Cancel)
+            {
+                typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            }
+            return !validating.Cancel;
+        }
+
         /// <summary>
         /// Created to stop overflows
         /// </summary>

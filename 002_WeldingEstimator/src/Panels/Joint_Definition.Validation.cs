@@ -159,9 +159,11 @@ namespace Welding_Estimator.Panels
         }
 
         /// <summary>
-        /// Under Mono the ErrorProvider puts its icon window into the parent of the control it marks;
-        /// in a parameter grid that window would take a cell and shift the label, editor and unit
-        /// rows, so it goes to the group box around the grid instead.
+        /// Under Mono the ErrorProvider puts its icon window into the parent of the control it marks,
+        /// just after that control; in a parameter grid that window would take a cell and shift the
+        /// label, editor and unit rows, so it goes to the group box around the grid instead. There
+        /// it is put beside its editor, in the box's coordinates, and again as the editor moves,
+        /// after Mono has placed it in the grid's.
         /// </summary>
         private void MoveErrorWindowsOutOfGrids()
         {
@@ -172,18 +174,26 @@ namespace Welding_Estimator.Panels
                     Control c = tlp.Controls[i];
                     if (c.GetType().DeclaringType == typeof(ErrorProvider))
                     {
+                        Control editor = tlp.Controls[i - 1];
+                        EventHandler place = delegate
+                        {
+                            c.Location = new Point(tlp.Left + editor.Right, tlp.Top + editor.Top + (editor.Height - c.Height) / 2);
+                        };
                         tlp.Controls.Remove(c);
                         tlp.Parent.Controls.Add(c);
                         c.BringToFront();
+                        place(editor, EventArgs.Empty);
+                        editor.LocationChanged += place;
+                        editor.SizeChanged += place;
                     }
                 }
             }
         }
 
         /// <summary>
-        /// The icon windows of the editors cleared are put in the corner of their group box: under
-        /// Mono the box counts even a hidden child in its size, and a window cannot be taken out
-        /// while its blink timer may still draw on it.
+        /// The icon windows of the editors cleared are hidden, as those editors keep their errors,
+        /// and put in the corner of their group box: under Mono the box counts even a hidden child
+        /// in its size, and a window cannot be taken out while its blink timer may still draw on it.
         /// </summary>
         private void ParkErrorWindows()
         {
@@ -193,6 +203,7 @@ namespace Welding_Estimator.Panels
                 {
                     if (c.GetType().DeclaringType == typeof(ErrorProvider))
                     {
+                        c.Visible = false;
                         c.Location = Point.Empty;
                     }
                 }
