@@ -89,14 +89,19 @@ namespace WeldingEstimator.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Types into an editor and leaves it, which writes the value to the data.</summary>
-        internal static void Type(Control editor, string text)
+        /// <summary>
+        /// Types into an editor and, unless told not to, leaves it, which writes the value to the data.
+        /// </summary>
+        internal static void Type(Control editor, string text, bool leave = true)
         {
             editor.Focus();
             editor.Text = text;
             Application.DoEvents();
-            editor.FindForm().SelectNextControl(editor, true, true, true, true);
-            Application.DoEvents();
+            if (leave)
+            {
+                editor.FindForm().SelectNextControl(editor, true, true, true, true);
+                Application.DoEvents();
+            }
         }
 
         /// <summary>Types into the joint parameter that has the given label.</summary>

@@ -127,11 +127,10 @@ namespace WeldingEstimator.Tests
 
                 // A box that still holds the focus is stored as a nav label or Save leaves it.
                 Open(mainForm, 2);
-                Action<Control, string> typeOnly = (box, text) => { box.Focus(); box.Text = text; Application.DoEvents(); };
-                typeOnly((Control)Field(mainForm.m_General, "neTravelSpeed"), "210");
+                Type((Control)Field(mainForm.m_General, "neTravelSpeed"), "210", false);
                 Call(mainForm, "lblGeneral_Click", mainForm.lblLabour, EventArgs.Empty);
                 Assert.Equal(new object[] { 210.0, 210.0, 210.0 }, stored().Append(region.TravelSpeed).ToArray());
-                typeOnly((Control)Field(mainForm.m_Labour, "neLabourCost"), "30");
+                Type((Control)Field(mainForm.m_Labour, "neLabourCost"), "30", false);
                 Call(mainForm, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(30.0, data.Labour.Select("RegionID=" + region.RegionID)[0]["Cost"]);
             }
