@@ -93,12 +93,16 @@ namespace WeldingEstimator.Tests
                 Open(mainForm, 2);
                 mainForm.m_General.rgKnownTravelSpeed.SelectedIndex = 1;
                 DataGridView grid = (DataGridView)Field(mainForm.m_General, "fgTravelSpeed");
-                Action<string> edit = text =>
+                Action<int, string> type = (row, text) =>
                 {
                     grid.Focus();
-                    grid.CurrentCell = grid[0, 1];
+                    grid.CurrentCell = grid[0, row];
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = text;
+                };
+                Action<string> edit = text =>
+                {
+                    type(1, text);
                     grid.EndEdit();
                     Application.DoEvents();
                 };
@@ -106,13 +110,18 @@ namespace WeldingEstimator.Tests
                 Call(mainForm, "btnMoveRight_Click", mainForm.btnMoveRight, EventArgs.Empty);
                 Assert.Equal(7, region.AverageTravelSpeed);
                 Assert.Equal(10.0, data.TravelSpeed.Select("RegionID=" + region.RegionID)[1]["TravelSpeed"]);
+                // So is a speed typed into the grid's new row, its cell left open, as a nav label leaves the page.
+                Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                type(grid.NewRowIndex, "16");
+                Call(mainForm, "lblGeneral_Click", mainForm.lblLabour, EventArgs.Empty);
+                Assert.Equal(10, region.AverageTravelSpeed);
                 Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
                 edit("abc");
                 Func<string> message = Answer("OK");
                 Call(mainForm, "btnMoveRight_Click", mainForm.btnMoveRight, EventArgs.Empty);
                 Assert.Equal("Travel speeds", message());
                 Assert.Equal(0, mainForm.tcWeldingInputs.SelectedTabPageIndex);
-                Assert.Equal(7, region.AverageTravelSpeed);
+                Assert.Equal(10, region.AverageTravelSpeed);
 
                 // A single known speed is stored as the region's one speed row, and as the
                 // average, as it is typed; a joint's General page then stores nothing into it.

@@ -1,9 +1,11 @@
 // Stand-in for the ComponentOne C1FlexGrid grid (C1.Win.C1FlexGrid), which no registry serves here.
 // A read-only DataGridView shows the bound DataTable. Rows and Cols count as FlexGrid does: row 0
 // is the fixed header row, so grid row r is row r-1 of the table's view, and column c is table
-// column c.
+// column c. The grid holds a copy of the view's rows and writes each edit back at once, a row typed
+// into the new row included, as FlexGrid does; Mono's own binding keeps such a row pending.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
@@ -59,12 +61,88 @@ namespace C1.Win.C1FlexGrid
             get { return base.Rows; }
         }
 
-        internal DataView View
+        private object dataSource;
+
+        // True while an edit is written to the view, whose rows the grid already shows.
+        private bool writing;
+
+        internal DataView View { get; private set; }
+
+        /// <summary>The DataTable or DataView shown.</summary>
+        public new object DataSource
         {
-            get
+            get { return dataSource; }
+            set
             {
-                DataTable table = DataSource as DataTable;
-                return table != null ? table.DefaultView : DataSource as DataView;
+                if (value == dataSource)
+                    return;
+                if (View != null)
+                    View.ListChanged -= ViewChanged;
+                dataSource = value;
+                DataTable table = value as DataTable;
+                View = table != null ? table.DefaultView : value as DataView;
+                if (View != null)
+                    View.ListChanged += ViewChanged;
+                Fill(true);
+            }
+        }
+
+        private void ViewChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!writing)
+                Fill(e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted);
+        }
+
+        /// <summary>Shows the view's rows, dropping an edit left open; the columns too when asked.</summary>
+        private void Fill(bool columns)
+        {
+            if (IsCurrentCellInEditMode)
+                CancelEdit();
+            base.Rows.Clear();
+            if (columns)
+                Columns.Clear();
+            for (int i = 0; columns && View != null && i < View.Table.Columns.Count; i++)
+            {
+                DataColumn column = View.Table.Columns[i];
+                Columns.Add(new DataGridViewTextBoxColumn { Name = column.ColumnName, HeaderText = column.Caption, ValueType = column.DataType });
+            }
+            for (int i = 0; View != null && i < View.Count; i++)
+                base.Rows.Add(View[i].Row.ItemArray);
+            if (base.Rows.Count > (AllowUserToAddRows ? 1 : 0))
+                CurrentCell = base.Rows[0].Cells[0];
+        }
+
+        /// <summary>Writes a value the user entered to its row, adding a row typed into the new row.</summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            if (e.Cancel || View == null || !IsCurrentCellInEditMode)
+                return;
+            Write(() =>
+            {
+                DataRowView row = e.RowIndex < View.Count ? View[e.RowIndex] : View.AddNew();
+                row[e.ColumnIndex] = e.FormattedValue ?? DBNull.Value;
+                row.EndEdit();
+            });
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            base.OnUserDeletingRow(e);
+            if (!e.Cancel && View != null && e.Row.Index < View.Count)
+                Write(() => View[e.Row.Index].Delete());
+        }
+
+        private void Write(Action write)
+        {
+            writing = true;
+            try
+            {
+                write();
+            }
+            finally
+            {
+                writing = false;
             }
         }
 
