@@ -101,14 +101,14 @@ namespace C1.Win.C1FlexGrid
             base.Rows.Clear();
             if (columns)
                 Columns.Clear();
-            for (int i = 0; columns && View != null && i < View.Table.Columns.Count; i++)
-            {
-                DataColumn column = View.Table.Columns[i];
-                Columns.Add(new DataGridViewTextBoxColumn { Name = column.ColumnName, HeaderText = column.Caption, ValueType = column.DataType });
-            }
-            for (int i = 0; View != null && i < View.Count; i++)
-                base.Rows.Add(View[i].Row.ItemArray);
-            if (base.Rows.Count > (AllowUserToAddRows ? 1 : 0))
+            if (View == null)
+                return;
+            if (columns)
+                foreach (DataColumn column in View.Table.Columns)
+                    Columns.Add(new DataGridViewTextBoxColumn { Name = column.ColumnName, HeaderText = column.Caption, ValueType = column.DataType });
+            foreach (DataRowView row in View)
+                base.Rows.Add(row.Row.ItemArray);
+            if (View.Count > 0)
                 CurrentCell = base.Rows[0].Cells[0];
         }
 
