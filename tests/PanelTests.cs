@@ -116,18 +116,26 @@ namespace WeldingEstimator.Tests
                 Call(mainForm, "lblGeneral_Click", mainForm.lblLabour, EventArgs.Empty);
                 Assert.Equal(10, region.AverageTravelSpeed);
                 Call(mainForm, "lblGeneral_Click", mainForm.lblGeneral, EventArgs.Empty);
+                // A row the Delete key deletes goes from the stored speeds and their average.
+                Func<object[]> stored = () => data.TravelSpeed.Select("RegionID=" + region.RegionID).Select(row => row["TravelSpeed"]).Append(region.AverageTravelSpeed).ToArray();
+                grid.CurrentCell = grid[0, 0];
+                Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(new object[] { 10.0, 16.0, 13.0 }, stored());
                 edit("abc");
                 Func<string> message = Answer("OK");
                 Call(mainForm, "btnMoveRight_Click", mainForm.btnMoveRight, EventArgs.Empty);
                 Assert.Equal("Travel speeds", message());
                 Assert.Equal(0, mainForm.tcWeldingInputs.SelectedTabPageIndex);
-                Assert.Equal(10, region.AverageTravelSpeed);
+                Assert.Equal(13, region.AverageTravelSpeed);
+                // A speed still being typed is stored by Save, as a box is.
+                type(1, "20");
+                Call(mainForm, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { 10.0, 20.0, 15.0 }, stored());
 
                 // A single known speed is stored as the region's one speed row, and as the
                 // average, as it is typed; a joint's General page then stores nothing into it.
                 mainForm.m_General.rgKnownTravelSpeed.SelectedIndex = 0;
                 Type((Control)Field(mainForm.m_General, "neTravelSpeed"), "190");
-                Func<object[]> stored = () => data.TravelSpeed.Select("RegionID=" + region.RegionID).Select(row => row["TravelSpeed"]).Append(region.AverageTravelSpeed).ToArray();
                 Assert.Equal(new object[] { 190.0, 190.0 }, stored());
                 region.TravelSpeed = 200;
                 Open(mainForm, 1);

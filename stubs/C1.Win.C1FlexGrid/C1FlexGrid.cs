@@ -2,7 +2,8 @@
 // A read-only DataGridView shows the bound DataTable. Rows and Cols count as FlexGrid does: row 0
 // is the fixed header row, so grid row r is row r-1 of the table's view, and column c is table
 // column c. The grid holds a copy of the view's rows and writes each edit back at once, a row typed
-// into the new row included, as FlexGrid does; Mono's own binding keeps such a row pending.
+// into the new row and a row deleted with the Delete key included, as FlexGrid does; Mono's own
+// binding keeps such a row pending.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -126,11 +127,48 @@ namespace C1.Win.C1FlexGrid
             });
         }
 
-        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        /// <summary>
+        /// The Delete key deletes the current row from the view, which fills the grid again: Mono's
+        /// raises no UserDeletingRow, and the row it removes itself can leave the top row scrolled
+        /// out of reach.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            base.OnUserDeletingRow(e);
-            if (!e.Cancel && View != null && e.Row.Index < View.Count)
-                Write(() => View[e.Row.Index].Delete());
+            if (e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || View == null || CurrentRow == null || CurrentRow.IsNewRow)
+                return base.ProcessDataGridViewKey(e);
+            View[CurrentRow.Index].Delete();
+            return true;
+        }
+
+        // Mono's grid ends an edit as it is left, before the focus has moved: it removes its editor
+        // while the editor holds the focus, and the panel hands the focus on, away from the control
+        // being given it. The edit ends instead as the editor loses the focus, or as the window
+        // validates the editor while the panel still holds it, the focus then staying in the grid.
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!IsCurrentCellInEditMode)
+                base.OnLeave(e);
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.LostFocus -= EditorLeft;
+            e.Control.LostFocus += EditorLeft;
+            e.Control.Validating -= EditorValidating;
+            e.Control.Validating += EditorValidating;
+        }
+
+        private void EditorLeft(object sender, EventArgs e)
+        {
+            EndEdit(DataGridViewDataErrorContexts.LeaveControl);
+        }
+
+        private void EditorValidating(object sender, CancelEventArgs e)
+        {
+            ContainerControl panel = ((Control)sender).GetContainerControl() as ContainerControl;
+            if (panel != null && panel.ActiveControl == sender)
+                EndEdit();
         }
 
         private void Write(Action write)
