@@ -119,12 +119,17 @@ namespace C1.Win.C1FlexGrid
             base.OnCellValidating(e);
             if (e.Cancel || View == null || !IsCurrentCellInEditMode)
                 return;
-            Write(() =>
+            writing = true;
+            try
             {
                 DataRowView row = e.RowIndex < View.Count ? View[e.RowIndex] : View.AddNew();
                 row[e.ColumnIndex] = e.FormattedValue ?? DBNull.Value;
                 row.EndEdit();
-            });
+            }
+            finally
+            {
+                writing = false;
+            }
         }
 
         /// <summary>
@@ -169,19 +174,6 @@ namespace C1.Win.C1FlexGrid
             ContainerControl panel = ((Control)sender).GetContainerControl() as ContainerControl;
             if (panel != null && panel.ActiveControl == sender)
                 EndEdit();
-        }
-
-        private void Write(Action write)
-        {
-            writing = true;
-            try
-            {
-                write();
-            }
-            finally
-            {
-                writing = false;
-            }
         }
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
