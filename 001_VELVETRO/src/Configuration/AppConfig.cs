@@ -27,7 +27,7 @@ namespace VELVETRO.Configuration
 			{
 				string ppValue = ConfigurationSettings.AppSettings[parameterName];
 				if (ppValue != null)
-					res = Convert.ToInt16(ppValue);
+					res = Convert.ToInt32(ppValue);
 			}
 			catch(Exception ex)
 			{
