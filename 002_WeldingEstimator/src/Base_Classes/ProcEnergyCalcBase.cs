@@ -280,7 +280,7 @@ namespace Welding_Estimator.Base_Classes
                     }
                     else
                     {
-                        retValDbl = ((double)m_WeldEstDataSet.Region.Rows[m_Position]["RegionDensity"] / (double)m_WeldEstDataSet.Region.Rows[m_Position]["DepositionRate"])*
+                        retValDbl = ((double)m_WeldEstDataSet.Region.Rows[m_Position]["DepositionRate"] / (double)m_WeldEstDataSet.Region.Rows[m_Position]["RegionDensity"])*
                                     ((double)m_WeldEstDataSet.Labour.Rows[m_Position]["DutyCycle"] / 100);
                     }
                 }
