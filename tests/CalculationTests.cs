@@ -166,6 +166,21 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void ConvexAndConcaveFilletsAddAndTakeTheCapSegment()
+        {
+            JointRow(ds.Fillet)["LegThroat"] = (int)EstimatorOptions.JointOptions.LegLength;
+            JointRow(ds.Fillet)["LegLength"] = 10.0;
+
+            // The cap is a 45° arc on the 14.14 hypotenuse: radius 18.48, segment r² / 2 x (pi / 4 - sin 45°) = 13.37.
+            double radius = Math.Sqrt(200) / 2 / Math.Sin(Math.PI / 8);
+            double segment = radius * radius / 2 * (Math.PI / 4 - Math.Sin(Math.PI / 4));
+            JointRow(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Convex;
+            Assert.Equal(50 + segment, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
+            JointRow(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Concave;
+            Assert.Equal(50 - segment, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
+        }
+
+        [Fact]
         public void FilletAreaComesFromTheThroat()
         {
             JointRow(ds.Fillet)["LegThroat"] = (int)DatabaseLinks.Value.ThroatSpecified;

@@ -221,7 +221,7 @@ namespace Welding_Estimator.Base_Classes
             // h is the hypotenuse across two equal legs. For example, leg 10 gives h = 14.14.
             double h = Math.Sqrt(2 * LegLength * LegLength);
             double phi = h / 2 / Math.Sin(ToRadians(22.5));
-            double theta = 0.125 * (Math.PI * phi * phi) - h * phi / 2;
+            double theta = 0.125 * (Math.PI * phi * phi) - h * phi * Math.Cos(ToRadians(22.5)) / 2;
             // A convex fillet adds the cap segment to the right triangle; the concave version
             // subtracts it.
             double value = LegLength * LegLength / 2 + theta;
@@ -232,7 +232,7 @@ namespace Welding_Estimator.Base_Classes
 		{
             double h = Math.Sqrt(2 * LegLength * LegLength);
             double phi = h / 2 / Math.Sin(ToRadians(22.5));
-            double theta = 0.125 * (Math.PI * phi * phi) - h * phi / 2;
+            double theta = 0.125 * (Math.PI * phi * phi) - h * phi * Math.Cos(ToRadians(22.5)) / 2;
             double value = LegLength * LegLength / 2 - theta;
 			return value;
 		}
