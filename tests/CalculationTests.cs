@@ -166,6 +166,25 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void ButtTopAndBottomReinforcementAddsBothSides()
+        {
+            DataRow butt = SetSingleVButt();
+            butt["TopReinforcementType"] = (int)ReinforceType.Percent;
+            butt["TopReinforcementPercent"] = 10.0;
+            butt["BottomReinforcementType"] = (int)ReinforceType.Percent;
+            butt["BottomReinforcementPercent"] = 10.0;
+            Func<ButtJointReinforcement, double> added = side =>
+            {
+                butt["Reinforcement"] = (int)side;
+                return JointAreaMm2((int)EstimatorOptions.JointType.ButtJoint) - SingleVAreaMm2;
+            };
+
+            // A single-sided joint's bottom side is based on its root gap area in both cases.
+            Assert.True(added(ButtJointReinforcement.BottomReinforcement) > 0);
+            Assert.Equal(added(ButtJointReinforcement.TopReinforcement) + added(ButtJointReinforcement.BottomReinforcement), added(ButtJointReinforcement.TopAndBottomReinforcement), 9);
+        }
+
+        [Fact]
         public void ConvexAndConcaveFilletsAddAndTakeTheCapSegment()
         {
             JointRow(ds.Fillet)["LegThroat"] = (int)EstimatorOptions.JointOptions.LegLength;

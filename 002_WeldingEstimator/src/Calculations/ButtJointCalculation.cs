@@ -461,11 +461,9 @@ namespace Welding_Estimator.Calculations
                     }
                     else 
                     {
-                        // In the combined case, a joint that is not double-sided has a bottom base
-                        // of zero, not RootArea as in the bottom-only case. A percentage bottom
-                        // reinforcement therefore adds nothing, or only the negative gouge term
-                        // for a backing weld.
-                        bottomSideArea = 0;
+                        // As in the bottom-only case, a joint that is not double-sided uses the
+                        // root gap area as its bottom base.
+                        bottomSideArea = result.RootArea;
                     }
 
                     if ((int)m_WeldEstDataSet.Butt.Rows[m_Position]["BottomReinforcementType"] == (int)ReinforceType.Percent)
@@ -474,8 +472,8 @@ namespace Welding_Estimator.Calculations
                         reinforcementPercent = (double)m_WeldEstDataSet.Butt.Rows[m_Position]["BottomReinforcementPercent"];
                         if ((int)m_WeldEstDataSet.Butt.Rows[m_Position]["Type"] == (int)WeldingType.BackingWeld)
                         {
-                            // With a bottomSideArea of zero, the gouge area makes this base
-                            // negative for backing welds.
+                            // The gouge area is taken off the root area here as well, as in the
+                            // bottom-only case.
                             topAndBottomArea = tempArea + reinforcementCalculations.CalculateReinforcePercent(bottomSideArea - BackGouging(), reinforcementPercent);
                         }
                         else 
