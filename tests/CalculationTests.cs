@@ -239,6 +239,26 @@ namespace WeldingEstimator.Tests
         }
 
         [Fact]
+        public void FullPenetrationCornerButtTopReinforcementIsAShareOfTheTopSide()
+        {
+            DataRow corner = JointRow(ds.CornerButt);
+            corner["Type"] = (int)StandardTablesData.CornerButtJointType.FullPenetration;
+            corner["TopPreparation"] = (int)StandardTablesData.CornerButtPreparation.Bevel;
+            corner["BottomPreparation"] = (int)StandardTablesData.CornerButtPreparation.Bevel;
+            corner["TotalPlateThickness"] = 12.0;
+            corner["LeftTotalRootFace"] = 2.0;
+            corner["LeftPreparationAngle"] = 45.0;
+            corner["LeftPreparationDepth"] = 6.0;
+            corner["RightPreparationAngle"] = 45.0;
+            corner["Reinforcement"] = (int)StandardTablesData.ReinforcementOption.yes;
+            corner["TopReinforcementType"] = (int)StandardTablesData.ReinforcementType.Percentage;
+            corner["TopReinforcementPercent"] = 50.0;
+
+            // Top bevel 6² / 2 = 18, bottom bevel 4² / 2 = 8, and half of the top side: 35.
+            Assert.Equal(35.0, JointAreaMm2((int)EstimatorOptions.JointType.CornerJointButt), 9);
+        }
+
+        [Fact]
         public void SingleBevelTeeButtArea()
         {
             DataRow tee = JointRow(ds.TeeButt);

@@ -136,14 +136,10 @@ namespace Welding_Estimator.Calculations
                 if ((int)m_WeldEstDataSet.CornerButt.Rows[m_Position]["TopReinforcementType"] == (int)StandardTablesData.ReinforcementType.Percentage)
                 {
                     reinfPercent = (double)m_WeldEstDataSet.CornerButt.Rows[m_Position]["TopReinforcementPercent"];
-                    // For full penetration joints the percentage is applied to the bottom side
-                    // area; for every other type it is applied to the top side area. A 10 percent
-                    // setting on a BottomArea of 40 adds whatever CalculateReinforcePercent
+                    // For every joint type the percentage is applied to the top side area. A 10
+                    // percent setting on a TopArea of 40 adds whatever CalculateReinforcePercent
                     // returns for (40, 10).
-                    if ((int)m_WeldEstDataSet.CornerButt.Rows[m_Position]["Type"] == (int)StandardTablesData.CornerButtJointType.FullPenetration)
-                        totalArea += reinforcement.CalculateReinforcePercent(results.BottomArea, reinfPercent);
-                    else
-                        totalArea += reinforcement.CalculateReinforcePercent(results.TopArea, reinfPercent);
+                    totalArea += reinforcement.CalculateReinforcePercent(results.TopArea, reinfPercent);
                 }
                 else if ((int)m_WeldEstDataSet.CornerButt.Rows[m_Position]["TopReinforcementType"] == (int)StandardTablesData.ReinforcementType.AreaWidthHeight)
                 {
