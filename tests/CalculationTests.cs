@@ -280,8 +280,8 @@ namespace WeldingEstimator.Tests
         [Theory]
         [InlineData(0, 2, 2.0 + 56.25)]              // MMA: 50000 / 5026.5 = 9.9, 10 electrodes x 0.2
         [InlineData(1, 0, 3.0 + 4.5 + 0.9 + 56.25)]  // plasma, automatic: wire 0.4 / 0.8 x 6, shielding, plasma gas
-        [InlineData(2, 2, 3.0 + 0.6 + 4.5 + 56.25)]  // MIG: wire, backing, shielding
-        [InlineData(3, 2, 4.0 + 0.6 + 4.5 + 56.25)]  // TIG by hand: 50000 / 3141.6 = 15.9, 16 rods x 0.25, backing, shielding
+        [InlineData(2, 2, 3.0 + 4.5 + 56.25)]        // MIG: wire, shielding; backing gas is off
+        [InlineData(3, 2, 4.0 + 4.5 + 56.25)]        // TIG by hand: 50000 / 3141.6 = 15.9, 16 rods x 0.25, shielding
         [InlineData(4, 2, 3.0 + 4.5 + 56.25)]        // flux-cored: wire, shielding
         [InlineData(5, 1, 1.2 + 3.0 + 56.25)]        // submerged arc: flux 0.5 kg wire x 1.2 x 2, wire
         public void RegionCostByProcess(int process, int mechanisation, double expectedCost)

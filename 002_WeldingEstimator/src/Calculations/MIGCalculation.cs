@@ -36,8 +36,9 @@ namespace Welding_Estimator.Calculations
 
         public override double GasCost()
         {
-            // Backing gas is added whatever BackingGasCheck says, unlike the plasma process.
-            return BackingGasCost() + ShieldingGasCost();
+            // Backing gas is only added when BackingGasCheck is set, as for the plasma process.
+            double backingGas = (bool)(m_WeldEstDataSet.Region.Rows[m_Position]["BackingGasCheck"]) ? BackingGasCost() : 0;
+            return backingGas + ShieldingGasCost();
         }
         public override double FluxCost()
         {

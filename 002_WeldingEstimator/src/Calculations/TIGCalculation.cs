@@ -69,7 +69,8 @@ namespace Welding_Estimator.Calculations
         /// </summary>
         public override double GasCost()
         {
-           return BackingGasCost() + ShieldingGasCost();
+           double backingGas = (bool)(m_WeldEstDataSet.Region.Rows[m_Position]["BackingGasCheck"]) ? BackingGasCost() : 0;
+           return backingGas + ShieldingGasCost();
         }
 
 
