@@ -269,8 +269,6 @@ namespace Welding_Estimator.Panels
                                 "|" + rowPosition.ToString() + "|" +
                                 MyItem.Panel);
                             ComboBox mycomboBox = new ComboBox();
-                            // The combo box and check box made here are never passed to
-                            // AddControl. Only their labels are added.
                             mycomboBox.DataSource = m_frmMain.UIData.ComboEntries(MyItem.FieldName);
                             mycomboBox.DisplayMember = "ComboText";
                             mycomboBox.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -281,7 +279,7 @@ namespace Welding_Estimator.Panels
                             catch
                             {
                             }
-                            AddLabel(MyItem.Label, MyItem.Panel, MyItem.Label +
+                            AddControl(mycomboBox, MyItem.Panel, MyItem.Label +
                                 "|" + rowPosition.ToString() + "|" +
                                 MyItem.Panel);
                             break;
@@ -327,6 +325,9 @@ namespace Welding_Estimator.Panels
                             catch
                             {
                             }
+                            AddControl(mycheckBox, MyItem.Panel, MyItem.Label +
+                                "|" + rowPosition.ToString() + "|" +
+                                MyItem.Panel);
                             break;
                         case "RadioButton":
                             AddLabel(MyItem.Label, MyItem.Panel, MyItem.Label +
