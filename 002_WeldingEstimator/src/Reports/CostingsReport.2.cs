@@ -437,7 +437,10 @@ namespace Welding_Estimator.Reports
 									lb.Font = tbl2.Font;
 									// MeasureString returns widths in screen pixels. ToInt32 then
 									// rounds half to even, so 12.5 becomes 12.
-									System.Drawing.SizeF stringize = lb.CreateGraphics().MeasureString(cell.Text, tbl2.Font);
+									System.Drawing.Graphics g = lb.CreateGraphics();
+									System.Drawing.SizeF stringize = g.MeasureString(cell.Text, tbl2.Font);
+									g.Dispose();
+									lb.Dispose();
 
 									int Width = System.Convert.ToInt32(stringize.Width);
 									if (Width > RowWidth[gmc])
@@ -471,7 +474,10 @@ namespace Welding_Estimator.Reports
 										
 											System.Windows.Forms.Label lb = new System.Windows.Forms.Label();
 											lb.Font = tbl2.Font;
-											System.Drawing.SizeF stringize = lb.CreateGraphics().MeasureString(cell.Text, tbl2.Font);
+											System.Drawing.Graphics g = lb.CreateGraphics();
+											System.Drawing.SizeF stringize = g.MeasureString(cell.Text, tbl2.Font);
+											g.Dispose();
+											lb.Dispose();
 											
 											int Width = System.Convert.ToInt32(stringize.Width);
 											if (Width > RowWidth[n])
