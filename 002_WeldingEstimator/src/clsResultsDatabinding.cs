@@ -398,8 +398,8 @@ namespace Welding_Estimator
                         if (table.Tag.ToString() != "")
                         {
                             // The array is allocated once, sized by joint count, when the first
-                            // joint is reached. i counts joints, not regions.
-                            if (i == 0)
+                            // region is reached. i counts joints, not regions.
+                            if (ret.Length == 0)
                             {
                                 ret = new String[jrArray.Length, table.Rows.Count];
                                 if (checkBool)
@@ -545,7 +545,7 @@ namespace Welding_Estimator
                                             // not already in the list. For example, two regions
                                             // both using "A" and one using "B" give "A  |  B  |
                                             // ".
-                                            ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(regionIDs[y])][CellTag].ToString(), CellName);
+                                            ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(regionIDs[y])][CellTag].ToString(), CellName, Process[y]);
 
                                             // A cell that holds only "name  |  " is reset to the
                                             // bare name. AddCells later trims the trailing
@@ -781,8 +781,12 @@ namespace Welding_Estimator
 
             if (MakeTotal)
             {
-                // Even with no regions this line runs. It needs ret to have been allocated, which
-                // only happens once a region with a tagged table is seen.
+                // Even with no regions this line runs. A single cell is allocated first if no
+                // region with a tagged table was seen.
+                if (ret.Length == 0)
+                {
+                    ret = new String[1, 1];
+                }
                 ret[0, 0] = HolderTotal.ToString();
             }
 
@@ -858,7 +862,7 @@ namespace Welding_Estimator
                                     HolderTotal = 0;
                                 }
                                 // if table holds results from the calculations - eg time taken, weight of wire etc.
-                                if (CellTag == "OutPutResults")
+                                else if (CellTag == "OutPutResults")
                                 {
                                     // Calculated outputs are only shown for the "Costing" table.
                                     // Other tables print "-".
@@ -871,7 +875,7 @@ namespace Welding_Estimator
                                         ret[i, z] = "-";
                                     }
                                 }
-                                else
+                                else if (ret[i, z] == null)
                                 {
                                     ret[i, z] = "-";
                                 }
@@ -1249,7 +1253,7 @@ namespace Welding_Estimator
                                                 CellName == "WireDiameter" ||
                                                 CellName == "RodDiameter")
                                         {
-                                            ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(RegionID)][CellTag].ToString(), CellName);
+                                            ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(RegionID)][CellTag].ToString(), CellName, Process);
                                         }
                                         else if (CellTag == "TravelSpeed")
                                         {
@@ -1476,7 +1480,7 @@ namespace Welding_Estimator
                                             CellName == "WireDiameter" ||
                                             CellName == "RodDiameter")
                                     {
-                                        ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(r.RegionID)][CellTag].ToString(), CellName);
+                                        ret[i, z] = GetTypeNames(m_WeldEstDataStruct.WeldData.Tables[table.Tag.ToString()].Rows[getPosition(r.RegionID)][CellTag].ToString(), CellName, Process);
                                     }
                                     else if (CellTag == "TravelSpeed")
                                     {
@@ -1914,8 +1918,9 @@ namespace Welding_Estimator
         /// </summary>
         /// <param name="Index">The index.</param>
         /// <param name="CellName">Name of the cell.</param>
+        /// <param name="Process">The process of the region the value belongs to.</param>
         /// <returns></returns>
-        private String GetTypeNames(String Index, String CellName)
+        private String GetTypeNames(String Index, String CellName, int Process)
         {
             String ret = string.Empty;
 
@@ -1952,9 +1957,8 @@ namespace Welding_Estimator
                 case "MechanisationType":
                     {
                         #region Degree_OF_Mechanisation
-                        // The process is taken from the region currently selected on the main
-                        // form, not from the region whose value is being shown.
-                        int SelectedProcess = (int)m_MainFrame.WeldEstData.WeldData.Region[m_MainFrame.WeldEstData.RegionPosition]["Process"];
+                        // The process is taken from the region whose value is being shown.
+                        int SelectedProcess = Process;
                         int txtProcess = Convert.ToInt32(SelectedProcess);
 
                         // This cut down on the need for a whole lot of if and or statements
