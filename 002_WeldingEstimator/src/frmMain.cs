@@ -201,7 +201,7 @@ namespace Welding_Estimator
 
         /// <summary>
         /// Overwrites the user's DefaultValues.xml with the original, then reads it into the
-        /// existing data set.
+        /// existing data set, emptied first so that the rows are not read in twice.
         /// </summary>
         public void RestoreDefaultValues()
         {
@@ -210,6 +210,7 @@ namespace Welding_Estimator
                 m_DefaultValuesData = new DefaultValuesDataSet();
             }
             File.Copy(Application.StartupPath + "\\Default Values\\DefaultValues.original", Application.StartupPath + "\\Default Values\\DefaultValues.xml", true);
+            m_DefaultValuesData.Clear();
             GetDefaultValues();
         }
         #endregion Default values
@@ -586,6 +587,11 @@ namespace Welding_Estimator
                 if (DS2.Tables[i].TableName == "Region")
                 {
                     Console.WriteLine("region");
+                }
+                if (DS2.Tables[i].Rows.Count != DS1.Tables[i].Rows.Count)
+                {
+                    m_Changed = true;
+                    break;
                 }
                 //check for differences on the root levels
                 for (int j = 0; j < DS2.Tables[i].Rows.Count; j++)
