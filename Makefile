@@ -1,7 +1,7 @@
 # Welding Estimator: build everything, run the tests, start the program.
 SHELL := /bin/bash
 TESTDIR := tests/bin/Debug/net48
-EXE := 002_WeldingEstimator/bin/Debug/net48/WeldingEstimator.exe
+EXE := WeldingEstimator/bin/Debug/net48/WeldingEstimator.exe
 
 .PHONY: build test run
 build:
