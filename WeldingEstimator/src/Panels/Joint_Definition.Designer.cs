@@ -2,7 +2,7 @@ namespace Welding_Estimator.Panels
 {
     partial class Joint_Definition
     {
-        // The controls are declared in Joint_Definition.cs and Dispose stands in Joint_Definition.6.cs.
+        // The controls are declared in Joint_Definition.cs and Dispose stands in Joint_Definition.RegionsGrid.cs.
 
         private void InitializeComponent()
         {
