@@ -1958,18 +1958,15 @@ namespace Welding_Estimator
                     {
                         #region Degree_OF_Mechanisation
                         // The process is taken from the region whose value is being shown.
-                        int SelectedProcess = Process;
-                        int txtProcess = Convert.ToInt32(SelectedProcess);
-
                         // This cut down on the need for a whole lot of if and or statements
                         int i = Convert.ToInt32(Index);
                         String compName = "General.cmbDegreeOfMechanisation";
-                        switch (txtProcess)
+                        switch ((EstimatorOptions.ProcessTypes)Process)
                         {
-                            case 1://mig
-                            case 2://tig
-                            case 3://log
-                            case 4://plasma
+                            case EstimatorOptions.ProcessTypes.PlasmaArc:
+                            case EstimatorOptions.ProcessTypes.MIG:
+                            case EstimatorOptions.ProcessTypes.TIG:
+                            case EstimatorOptions.ProcessTypes.FluxCored:
                                 {
                                     for (EstimatorOptions.DegreeOfMechanisation m_MechanisationType = EstimatorOptions.DegreeOfMechanisation.FullyAutomatic; m_MechanisationType <= EstimatorOptions.DegreeOfMechanisation.Manual; m_MechanisationType++)
                                     {
@@ -1986,12 +1983,12 @@ namespace Welding_Estimator
                                 }
                             // The two processes not listed above have a fixed mechanisation label
                             // and do not use the combo.
-                            case 0:
+                            case EstimatorOptions.ProcessTypes.ManualMetalArc:
                                 {
                                     ret = "Manual";
                                 }
                                 break;
-                            case 5:
+                            case EstimatorOptions.ProcessTypes.SubmergedArc:
                                 {
                                     ret = "Mechanised";
                                 }
