@@ -111,17 +111,20 @@ namespace Welding_Estimator.Panels
             foreach (int position in SelectedRegionPositions())
             {
                 WeldEstDataSet.RegionRow region = m_frmMain.WeldEstData.WeldData.Region[position];
-                int process = region.Process;
-                int degreeOfMechanisation = region.DegreeOfMechanisation;
+                EstimatorOptions.ProcessTypes process = (EstimatorOptions.ProcessTypes)region.Process;
+                EstimatorOptions.DegreeOfMechanisation degreeOfMechanisation = (EstimatorOptions.DegreeOfMechanisation)region.DegreeOfMechanisation;
+                bool plasmaArc = process == EstimatorOptions.ProcessTypes.PlasmaArc, mig = process == EstimatorOptions.ProcessTypes.MIG;
+                bool tig = process == EstimatorOptions.ProcessTypes.TIG, fluxCored = process == EstimatorOptions.ProcessTypes.FluxCored;
+                bool submergedArc = process == EstimatorOptions.ProcessTypes.SubmergedArc;
 
-                electrode |= process == 0;
-                wire |= process == 2 || process == 4 || process == 5 ||
-                        ((process == 1 || process == 3) && (degreeOfMechanisation == 0 || degreeOfMechanisation == 1));
-                rod |= (process == 1 || process == 3) && degreeOfMechanisation == 2;
-                flux |= process == 5;
-                shielding |= process == 1 || process == 2 || process == 3 || (process == 4 && region.ShieldingGasCheck);
-                backing |= (process == 1 || process == 2 || process == 3) && region.BackingGasCheck;
-                plasma |= process == 1;
+                electrode |= process == EstimatorOptions.ProcessTypes.ManualMetalArc;
+                wire |= mig || fluxCored || submergedArc ||
+                        ((plasmaArc || tig) && (degreeOfMechanisation == EstimatorOptions.DegreeOfMechanisation.FullyAutomatic || degreeOfMechanisation == EstimatorOptions.DegreeOfMechanisation.Mechanised));
+                rod |= (plasmaArc || tig) && degreeOfMechanisation == EstimatorOptions.DegreeOfMechanisation.Manual;
+                flux |= submergedArc;
+                shielding |= plasmaArc || mig || tig || (fluxCored && region.ShieldingGasCheck);
+                backing |= (plasmaArc || mig || tig) && region.BackingGasCheck;
+                plasma |= plasmaArc;
             }
 
             // View results: consumables in Panel1, gases in Panel2 below it.
