@@ -57,7 +57,7 @@ namespace Welding_Estimator
                             // backing gas only when its check is set. Each lookup takes only the
                             // first matching row, so a region with no row in that table throws
                             // IndexOutOfRange.
-                            if (Process == 1)
+                            if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc)
                             {
                                 if (bBackingGas)
                                 {
@@ -78,7 +78,7 @@ namespace Welding_Estimator
                             // Processes 2 and 3 add shielding gas and optional backing gas, with
                             // no plasma gas. A region with process 1 matches neither this branch
                             // nor the metal-arc one, so nothing is counted twice.
-                            if (Process == 2 || Process == 3) // TIG
+                            if (Process == (int)EstimatorOptions.ProcessTypes.MIG || Process == (int)EstimatorOptions.ProcessTypes.TIG)
                             {
                                 if (bBackingGas)
                                 {
@@ -92,7 +92,7 @@ namespace Welding_Estimator
                             }
                             // For process 4, shielding gas is counted only when its check is set,
                             // and backing gas is never counted.
-                            if (Process == 4) // METAL-ARC
+                            if (Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                             {
                                 if (bShieldingGas)
                                 {
@@ -122,13 +122,13 @@ namespace Welding_Estimator
                             // and 3 it is counted only at mechanisation 0 or 1; at 2 those
                             // processes are counted as rods in case 3 instead. Any other process
                             // adds nothing.
-                            if (rrow1.Process == 5 || rrow1.Process == 2 || rrow1.Process == 4)
+                            if (rrow1.Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc || rrow1.Process == (int)EstimatorOptions.ProcessTypes.MIG || rrow1.Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                             {
                                 value += Convert.ToDouble(wfRow[0].WireFillerCost);
                             }
-                            else if (rrow1.Process == 1 || rrow1.Process == 3)
+                            else if (rrow1.Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || rrow1.Process == (int)EstimatorOptions.ProcessTypes.TIG)
                             {
-                                if (rrow1.DegreeOfMechanisation == 0 || rrow1.DegreeOfMechanisation == 1) // Manual or Semi-Automatic
+                                if (rrow1.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.FullyAutomatic || rrow1.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.Mechanised)
                                     value += Convert.ToDouble(wfRow[0].WireFillerCost);
                             }
                         }
@@ -147,7 +147,7 @@ namespace Welding_Estimator
                             // reads it.
                             WeldEstDataSet.ElectrodeFillerRow[] elefRow;
                             elefRow = (WeldEstDataSet.ElectrodeFillerRow[])m_frmMain.WeldEstData.WeldData.ElectrodeFiller.Select("RegionID=" + rrow2.RegionID.ToString());
-                            if (rrow2.Process == 0) // MMA
+                            if (rrow2.Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc)
                             {
                                 value += Convert.ToDouble(elefRow[0].ElectrodesCost);
                             }
@@ -168,9 +168,9 @@ namespace Welding_Estimator
                             // This is the complement of the wire rule: processes 1 and 3 count
                             // rods only at mechanisation 2. For example, a process 3 region at
                             // level 2 adds RodsCost, and at level 1 it adds WireFillerCost.
-                            if (rrow3.Process == 1 || rrow3.Process == 3)
+                            if (rrow3.Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || rrow3.Process == (int)EstimatorOptions.ProcessTypes.TIG)
                             {
-                                if (rrow3.DegreeOfMechanisation == 2) // Automatic
+                                if (rrow3.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.Manual)
                                     value += Convert.ToDouble(rodfRow[0].RodsCost);
                             }
                         }
@@ -189,7 +189,7 @@ namespace Welding_Estimator
                             // 0 even if it has a flux row.
                             WeldEstDataSet.FluxRow[] fRow;
                             fRow = (WeldEstDataSet.FluxRow[])m_frmMain.WeldEstData.WeldData.Flux.Select("RegionID=" + rrow4.RegionID.ToString());
-                            if (rrow4.Process == 5) // Submerged-Arc
+                            if (rrow4.Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc)
                             {
                                 value += Convert.ToDouble(fRow[0].TotalFluxCost);
                             }
@@ -272,7 +272,7 @@ namespace Welding_Estimator
                         Process = rrow0.Process;
                         bBackingGas = Convert.ToBoolean(rrow0.BackingGasCheck);
                         bShieldingGas = Convert.ToBoolean(rrow0.ShieldingGasCheck);
-                        if (Process == 1)
+                        if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc)
                         {
                             if (bBackingGas)
                             {
@@ -287,7 +287,7 @@ namespace Welding_Estimator
                             pgRow = (WeldEstDataSet.PlasmaGasRow[])m_frmMain.WeldEstData.WeldData.PlasmaGas.Select("RegionID=" + rrow0.RegionID.ToString());
                             value += Convert.ToDouble(pgRow[0].TotalPlasmaGasCost);
                         }
-                        if (Process == 2 || Process == 3) // TIG
+                        if (Process == (int)EstimatorOptions.ProcessTypes.MIG || Process == (int)EstimatorOptions.ProcessTypes.TIG)
                         {
                             if (bBackingGas)
                             {
@@ -299,7 +299,7 @@ namespace Welding_Estimator
                             sgRow = (WeldEstDataSet.ShieldingGasRow[])m_frmMain.WeldEstData.WeldData.ShieldingGas.Select("RegionID=" + rrow0.RegionID.ToString());
                             value += Convert.ToDouble(sgRow[0].TotalShieldingGasCost);
                         }
-                        if (Process == 4) // METAL-ARC
+                        if (Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                         {
                             if (bShieldingGas)
                             {
@@ -317,13 +317,13 @@ namespace Welding_Estimator
                     {
                         WeldEstDataSet.WireFillerRow[] wfRow;
                         wfRow = (WeldEstDataSet.WireFillerRow[])m_frmMain.WeldEstData.WeldData.WireFiller.Select("RegionID=" + rrow1.RegionID.ToString());
-                        if (rrow1.Process == 5 || rrow1.Process == 2 || rrow1.Process == 4)
+                        if (rrow1.Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc || rrow1.Process == (int)EstimatorOptions.ProcessTypes.MIG || rrow1.Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                         {
                             value += Convert.ToDouble(wfRow[0].WireFillerCost);
                         }
-                        else if (rrow1.Process == 1 || rrow1.Process == 3)
+                        else if (rrow1.Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || rrow1.Process == (int)EstimatorOptions.ProcessTypes.TIG)
                         {
-                            if (rrow1.DegreeOfMechanisation == 0 || rrow1.DegreeOfMechanisation == 1) // Manual or Semi-Automatic
+                            if (rrow1.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.FullyAutomatic || rrow1.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.Mechanised)
                                 value += Convert.ToDouble(wfRow[0].WireFillerCost);
                         }
                     }
@@ -335,7 +335,7 @@ namespace Welding_Estimator
                     {
                         WeldEstDataSet.ElectrodeFillerRow[] elefRow;
                         elefRow = (WeldEstDataSet.ElectrodeFillerRow[])m_frmMain.WeldEstData.WeldData.ElectrodeFiller.Select("RegionID=" + rrow2.RegionID.ToString());
-                        if (rrow2.Process == 0) // MMA
+                        if (rrow2.Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc)
                         {
                             value += Convert.ToDouble(elefRow[0].ElectrodesCost);
                         }
@@ -348,9 +348,9 @@ namespace Welding_Estimator
                     {
                         WeldEstDataSet.RodFillerRow[] rodfRow;
                         rodfRow = (WeldEstDataSet.RodFillerRow[])m_frmMain.WeldEstData.WeldData.RodFiller.Select("RegionID=" + rrow3.RegionID.ToString());
-                        if (rrow3.Process == 1 || rrow3.Process == 3)
+                        if (rrow3.Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || rrow3.Process == (int)EstimatorOptions.ProcessTypes.TIG)
                         {
-                            if (rrow3.DegreeOfMechanisation == 2) // Automatic
+                            if (rrow3.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.Manual)
                                 value += Convert.ToDouble(rodfRow[0].RodsCost);
                         }
                     }
@@ -362,7 +362,7 @@ namespace Welding_Estimator
                     {
                         WeldEstDataSet.FluxRow[] fRow;
                         fRow = (WeldEstDataSet.FluxRow[])m_frmMain.WeldEstData.WeldData.Flux.Select("RegionID=" + rrow4.RegionID.ToString());
-                        if (rrow4.Process == 5) // Submerged-Arc
+                        if (rrow4.Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc)
                         {
                             value += Convert.ToDouble(fRow[0].TotalFluxCost);
                         }
@@ -433,7 +433,7 @@ namespace Welding_Estimator
             {
                 case 0: // Gas Usage
                     #region Calculate Gas Usage
-                    if (Process == 1)
+                    if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc)
                     {
                         if (bBackingGas)
                         {
@@ -460,7 +460,7 @@ namespace Welding_Estimator
                             dBackingGasValue += Convert.ToDouble(pgrow.TotalPlasmaGasCost);
                         }
                     }
-                    if (Process == 2 || Process == 3) // TIG
+                    if (Process == (int)EstimatorOptions.ProcessTypes.MIG || Process == (int)EstimatorOptions.ProcessTypes.TIG)
                     {
                         if (bBackingGas)
                         {
@@ -478,7 +478,7 @@ namespace Welding_Estimator
                             dBackingGasValue += Convert.ToDouble(sgrow.TotalShieldingGasCost);
                         }
                     }
-                    if (Process == 4) // METAL-ARC
+                    if (Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                     {
                         if (bShieldingGas)
                         {
@@ -504,11 +504,11 @@ namespace Welding_Estimator
                         // The process and mechanisation rules match cases 1 and 3 of the joint and
                         // component totals, so each region's filler counts once, either as wire or
                         // as rods.
-                        if (Process == 5 || Process == 2 || Process == 4)
+                        if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc || Process == (int)EstimatorOptions.ProcessTypes.MIG || Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                         {
                             value = Convert.ToDouble(wfrow.WireFillerCost);
                         }
-                        else if (Process == 1 || Process == 3)
+                        else if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || Process == (int)EstimatorOptions.ProcessTypes.TIG)
                         {
                             if (iDegMech == 0 || iDegMech == 1) // Manual or Semi-Automatic
                                 value = Convert.ToDouble(wfrow.WireFillerCost);
@@ -522,7 +522,7 @@ namespace Welding_Estimator
                     elefRow = (WeldEstDataSet.ElectrodeFillerRow[])m_frmMain.WeldEstData.WeldData.ElectrodeFiller.Select("RegionID=" + RegionID.ToString());
                     foreach (WeldEstDataSet.ElectrodeFillerRow elefrow in elefRow)
                     {
-                        if (Process == 0) // MMA
+                        if (Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc)
                         {
                             value = Convert.ToDouble(elefrow.ElectrodesCost);
                         }
@@ -535,7 +535,7 @@ namespace Welding_Estimator
                     rodfRow = (WeldEstDataSet.RodFillerRow[])m_frmMain.WeldEstData.WeldData.RodFiller.Select("RegionID=" + RegionID.ToString());
                     foreach (WeldEstDataSet.RodFillerRow rodfrow in rodfRow)
                     {
-                        if (Process == 1 || Process == 3)
+                        if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || Process == (int)EstimatorOptions.ProcessTypes.TIG)
                         {
                             if (iDegMech == 2) // Automatic
                                 value = Convert.ToDouble(rodfrow.RodsCost);
@@ -549,7 +549,7 @@ namespace Welding_Estimator
                     fRow = (WeldEstDataSet.FluxRow[])m_frmMain.WeldEstData.WeldData.Flux.Select("RegionID=" + RegionID.ToString());
                     foreach (WeldEstDataSet.FluxRow frow in fRow)
                     {
-                        if (Process == 5) // Submerged-Arc
+                        if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc)
                         {
                             value = Convert.ToDouble(frow.TotalFluxCost);
                         }

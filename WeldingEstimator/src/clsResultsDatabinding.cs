@@ -2412,9 +2412,9 @@ namespace Welding_Estimator
                 TableName == "tblElectrodes")
             {
                 // Processes 2, 4 and 5 use wire.
-                if (Process == 5 ||
-                    Process == 2 ||
-                    Process == 4)
+                if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc ||
+                    Process == (int)EstimatorOptions.ProcessTypes.MIG ||
+                    Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                 {
                     m_Report.Bands["Regions"].Controls["Wires"].Visible = true;
                     if (!ElectrodeMaterials)
@@ -2437,7 +2437,7 @@ namespace Welding_Estimator
                         checker = true;
                     }
                 }
-                else if (Process == 0)
+                else if (Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc)
                 {
                     m_Report.Bands["Regions"].Controls["Electrodes"].Visible = true;
                     if (!WireMaterials)
@@ -2461,13 +2461,13 @@ namespace Welding_Estimator
                     }
 
                 }
-                else if (Process == 1 ||
-                         Process == 3)
+                else if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc ||
+                         Process == (int)EstimatorOptions.ProcessTypes.TIG)
                 {
                     // For processes 1 and 3 the mechanisation decides the filler. Degree 2 uses
                     // rods and degrees 0 and 1 use wire. Any other degree includes every filler
                     // table.
-                    if (DegreeOfMech == 2)
+                    if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.Manual)
                     {
                         m_Report.Bands["Regions"].Controls["Rods"].Visible = true;
                         if (!ElectrodeMaterials)
@@ -2491,7 +2491,7 @@ namespace Welding_Estimator
                         }
 
                     }
-                    else if (DegreeOfMech == 0)
+                    else if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.FullyAutomatic)
                     {
                         m_Report.Bands["Regions"].Controls["Wires"].Visible = true;
                         if (!ElectrodeMaterials)
@@ -2515,7 +2515,7 @@ namespace Welding_Estimator
                         }
 
                     }
-                    else if (DegreeOfMech == 1)
+                    else if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.Mechanised)
                     {
                         m_Report.Bands["Regions"].Controls["Wires"].Visible = true;
                         if (!ElectrodeMaterials)
@@ -2796,7 +2796,7 @@ namespace Welding_Estimator
             {
                 // Process 1 always uses shielding and plasma gas, and uses backing gas only when
                 // the region asks for it.
-                if (Process == 1)
+                if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc)
                 {
                     if (TableTag == "BackingGas")
                     {
@@ -2836,8 +2836,8 @@ namespace Welding_Estimator
                     }
 
                 }
-                else if (Process == 2 ||
-                         Process == 3)
+                else if (Process == (int)EstimatorOptions.ProcessTypes.MIG ||
+                         Process == (int)EstimatorOptions.ProcessTypes.TIG)
                 {
                     if (TableTag == "BackingGas")
                     {
@@ -2880,7 +2880,7 @@ namespace Welding_Estimator
 
                     }
                 }
-                else if (Process == 4)
+                else if (Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
                 {
                     if (TableTag == "BackingGas")
                     {
@@ -2976,7 +2976,7 @@ namespace Welding_Estimator
         /// <param name="ShieldingGas">if set to <c>true</c> [shielding gas].</param>
         private void ProcessDependentRegionGases(String CellTag, int Process, bool BackingGas, bool ShieldingGas)
         {
-            if (Process == 1)
+            if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc)
             {
                 if (CellTag == "TotalBackingGasCost")
                 {
@@ -3002,8 +3002,8 @@ namespace Welding_Estimator
                     m_Report.Bands["Regions"].Controls["GasesResultsPlasma"].Visible = true;
                 }
             }
-            else if (Process == 2 ||
-                     Process == 3)
+            else if (Process == (int)EstimatorOptions.ProcessTypes.MIG ||
+                     Process == (int)EstimatorOptions.ProcessTypes.TIG)
             {
                 if (CellTag == "TotalBackingGasCost")
                 {
@@ -3029,7 +3029,7 @@ namespace Welding_Estimator
                     m_Report.Bands["Regions"].Controls["GasesResultsPlasma"].Visible = false;
                 }
             }
-            else if (Process == 4)
+            else if (Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
             {
                 if (CellTag == "TotalBackingGasCost")
                 {
@@ -3091,7 +3091,7 @@ namespace Welding_Estimator
 
             if (TableTag == "Flux")
             {
-                if (Process == 5)
+                if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc)
                 {
                     m_Report.Bands["Regions"].Controls["Flux"].Visible = true;
                     ret = true;
@@ -3119,7 +3119,7 @@ namespace Welding_Estimator
         /// <param name="Process">The process.</param>
         private void ProcessDependentRegionFlux(String CellTag, int Process)
         {
-            if (Process == 5)
+            if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc)
             {
                 if (CellTag == "TotalFluxCost")
                 {
@@ -3144,9 +3144,9 @@ namespace Welding_Estimator
         /// <param name="DegreeOfMech">The degree of mech.</param>
         private void ProcessDependentFillerMaterials(String CellTag, int Process, int DegreeOfMech)
         {
-            if (Process == 5 ||
-                    Process == 2 ||
-                    Process == 4)
+            if (Process == (int)EstimatorOptions.ProcessTypes.SubmergedArc ||
+                    Process == (int)EstimatorOptions.ProcessTypes.MIG ||
+                    Process == (int)EstimatorOptions.ProcessTypes.FluxCored)
             {
                 if (CellTag == "WireFillerCost")
                 {
@@ -3155,7 +3155,7 @@ namespace Welding_Estimator
                     m_Report.Bands["Regions"].Controls["Rods"].Visible = false;
                 }
             }
-            else if (Process == 0)
+            else if (Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc)
             {
                 if (CellTag == "ElectrodesCost")
                 {
@@ -3164,24 +3164,24 @@ namespace Welding_Estimator
                     m_Report.Bands["Regions"].Controls["Rods"].Visible = false;
                 }
             }
-            else if (Process == 1 ||
-                     Process == 3)
+            else if (Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc ||
+                     Process == (int)EstimatorOptions.ProcessTypes.TIG)
             {
                 if (CellTag == "RodsCost")
                 {
-                    if (DegreeOfMech == 0)
+                    if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.FullyAutomatic)
                     {
                         m_Report.Bands["Regions"].Controls["Wires"].Visible = true;
                         m_Report.Bands["Regions"].Controls["Electrodes"].Visible = false;
                         m_Report.Bands["Regions"].Controls["Rods"].Visible = false;
                     }
-                    else if (DegreeOfMech == 2)
+                    else if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.Manual)
                     {
                         m_Report.Bands["Regions"].Controls["Rods"].Visible = true;
                         m_Report.Bands["Regions"].Controls["Electrodes"].Visible = false;
                         m_Report.Bands["Regions"].Controls["Wires"].Visible = false;
                     }
-                    else if (DegreeOfMech == 1)
+                    else if (DegreeOfMech == (int)EstimatorOptions.DegreeOfMechanisation.Mechanised)
                     {
                         m_Report.Bands["Regions"].Controls["Wires"].Visible = true;
                         m_Report.Bands["Regions"].Controls["Electrodes"].Visible = false;

@@ -142,8 +142,8 @@ namespace Welding_Estimator.Panels
                 return;
             }
             WeldEstDataSet.RegionRow region = m_frmMain.WeldEstData.WeldData.Region[m_frmMain.WeldEstData.RegionPosition];
-            bool electrode = region.Process == 0;
-            bool rod = (region.Process == 1 || region.Process == 3) && region.DegreeOfMechanisation == 2;
+            bool electrode = region.Process == (int)EstimatorOptions.ProcessTypes.ManualMetalArc;
+            bool rod = (region.Process == (int)EstimatorOptions.ProcessTypes.PlasmaArc || region.Process == (int)EstimatorOptions.ProcessTypes.TIG) && region.DegreeOfMechanisation == (int)EstimatorOptions.DegreeOfMechanisation.Manual;
             npElectrode.Visible = electrode;
             npRod.Visible = rod;
             npWire.Visible = !electrode && !rod;
