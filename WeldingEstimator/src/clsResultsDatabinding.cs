@@ -1943,7 +1943,7 @@ namespace Welding_Estimator
                         {
                             if (i == (int)m_ProcessType)
                             {
-                                System.Data.DataRow[] ds = m_MainFrame.UIData.Data.Tables["ComboBoxEntries"].Select("ComboName='" + compName.ToString() + "' AND ItemGroupID = " + i);
+                                System.Data.DataRow[] ds = m_MainFrame.UIData.Data.Tables["ComboBoxEntries"].Select("ComboName='" + compName + "' AND ItemGroupID = " + i);
                                 foreach (System.Data.DataRow d in ds)
                                 {
                                     ret = d[2].ToString();
@@ -1972,7 +1972,7 @@ namespace Welding_Estimator
                                     {
                                         if (i == (int)m_MechanisationType)
                                         {
-                                            System.Data.DataRow[] ds = m_MainFrame.UIData.Data.Tables["ComboBoxEntries"].Select("ComboName='" + compName.ToString() + "' AND ItemGroupID = " + i);
+                                            System.Data.DataRow[] ds = m_MainFrame.UIData.Data.Tables["ComboBoxEntries"].Select("ComboName='" + compName + "' AND ItemGroupID = " + i);
                                             foreach (System.Data.DataRow d in ds)
                                             {
                                                 ret = d[2].ToString();

@@ -369,7 +369,7 @@ namespace Welding_Estimator.Base_Classes
             double retValDbl = 0;
             retValDbl = PowerReq * (double)m_WeldEstDataSet.Region.Rows[m_Position]["ElecCost"];
             retValDbl = CheckProcessCalcResultValidity(retValDbl);
-            m_WeldEstDataSet.Region.Rows[m_Position]["ElectricityUsedCost"] = (double)retValDbl;
+            m_WeldEstDataSet.Region.Rows[m_Position]["ElectricityUsedCost"] = retValDbl;
 
             return retValDbl;
         }
@@ -417,7 +417,7 @@ namespace Welding_Estimator.Base_Classes
                 retValDbl = retValDbl + this.WeldMaintenanceCost;
             }
             retValDbl = CheckProcessCalcResultValidity(retValDbl);
-            m_WeldEstDataSet.PlantCost.Rows[m_Position]["CalculatedPlantCost"] = (double)retValDbl;
+            m_WeldEstDataSet.PlantCost.Rows[m_Position]["CalculatedPlantCost"] = retValDbl;
             return retValDbl;
         }
 
@@ -472,7 +472,7 @@ namespace Welding_Estimator.Base_Classes
                 }
                 else
                 {
-                    m_WeldEstDataSet.Power.Rows[m_Position]["PowerRequirement"] = (double)retValDbl;
+                    m_WeldEstDataSet.Power.Rows[m_Position]["PowerRequirement"] = retValDbl;
 
                     return retValDbl;
                 }
@@ -519,7 +519,7 @@ namespace Welding_Estimator.Base_Classes
 
             retValDbl = CheckProcessCalcResultValidity(retValDbl);
 
-            m_WeldEstDataSet.RodFiller.Rows[m_Position]["VolumeOfRod"] = (double)retValDbl;
+            m_WeldEstDataSet.RodFiller.Rows[m_Position]["VolumeOfRod"] = retValDbl;
             return retValDbl;
         }
 

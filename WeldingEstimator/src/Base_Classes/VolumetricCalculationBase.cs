@@ -22,7 +22,7 @@ namespace Welding_Estimator.Base_Classes
                 
             retValDbl = CheckVolumetricCalcResultValidity(retValDbl);
 
-            m_WeldEstDataSet.Joint.Rows[jointPosition]["JointVolume"] = (double)retValDbl;
+            m_WeldEstDataSet.Joint.Rows[jointPosition]["JointVolume"] = retValDbl;
         }
 
         public void CalculateRegionVolume(int regionPosition, int jointPosition)
@@ -35,7 +35,7 @@ namespace Welding_Estimator.Base_Classes
            
             retValDbl = CheckVolumetricCalcResultValidity(retValDbl);
 
-            m_WeldEstDataSet.Region.Rows[regionPosition]["RegionVolume"] = (double)retValDbl;
+            m_WeldEstDataSet.Region.Rows[regionPosition]["RegionVolume"] = retValDbl;
         }
 
         public void CalculateRegionDensity(int regionPosition)
@@ -74,7 +74,7 @@ namespace Welding_Estimator.Base_Classes
           
             retValDbl = CheckVolumetricCalcResultValidity(retValDbl);
            
-            m_WeldEstDataSet.Region.Rows[regionPosition]["RegionDensity"] = (double)retValDbl;
+            m_WeldEstDataSet.Region.Rows[regionPosition]["RegionDensity"] = retValDbl;
          
         }
 
