@@ -21,7 +21,7 @@ namespace Welding_Estimator.Panels
         /// </summary>
         private void nme_Validating(object sender, int ErrorNumber)
         {
-            VELVETRO.WinForms.NumericEdit temp = (VELVETRO.WinForms.NumericEdit)sender;
+            VELVETRO.WinForms.NumericEdit editor = (VELVETRO.WinForms.NumericEdit)sender;
 
             switch (ErrorNumber)
             {
@@ -31,28 +31,28 @@ namespace Welding_Estimator.Panels
                     //Degree (160) Shall be less than 160°
                     #region
 
-                    if (DegreeGreaterThanAmount(temp) == DegreeToTestBy.Eighty)
+                    if (DegreeGreaterThanAmount(editor) == DegreeToTestBy.Eighty)
                     {
-                        if (DegreeLessThan80(temp))
+                        if (DegreeLessThan80(editor))
                         {
-                            errorProvider1.SetError(temp, "The degree must be < than 80°.");
+                            errorProvider1.SetError(editor, "The degree must be < than 80°.");
                         }
                         else
                         {
-                            if (!ErrorAllreadyThere(temp))
-                                errorProvider1.SetError(temp, "");
+                            if (!ErrorAllreadyThere(editor))
+                                errorProvider1.SetError(editor, "");
                         }
                     }
-                    else if (DegreeGreaterThanAmount(temp) == DegreeToTestBy.HundredAndSixty)
+                    else if (DegreeGreaterThanAmount(editor) == DegreeToTestBy.HundredAndSixty)
                     {
-                        if (DegreeLessThan160(temp))
+                        if (DegreeLessThan160(editor))
                         {
-                            errorProvider1.SetError(temp, "The degree must be < than 160°.");
+                            errorProvider1.SetError(editor, "The degree must be < than 160°.");
                         }
                         else
                         {
-                            if (!ErrorAllreadyThere(temp))
-                                errorProvider1.SetError(temp, "");
+                            if (!ErrorAllreadyThere(editor))
+                                errorProvider1.SetError(editor, "");
                         }
                     }
                     break;
@@ -66,14 +66,14 @@ namespace Welding_Estimator.Panels
                     // Top prep depth shall be less than total plate thickness (t)
                     #region
 
-                    if (TopPrepLessThanTotalPlateThickness(temp))
+                    if (TopPrepLessThanTotalPlateThickness(editor))
                     {
-                        errorProvider1.SetError(temp, "The Top preparation depth must be < Total Plate Thickness");
+                        errorProvider1.SetError(editor, "The Top preparation depth must be < Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                     }
 
                     break;
@@ -85,14 +85,14 @@ namespace Welding_Estimator.Panels
                     // Degree - Shall be less than 160°
                     #region
 
-                    if (DegreeLessThan160(temp))
+                    if (DegreeLessThan160(editor))
                     {
-                        errorProvider1.SetError(temp, "The degree must be < than 160°.");
+                        errorProvider1.SetError(editor, "The degree must be < than 160°.");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                     }
 
                     break;
@@ -105,14 +105,14 @@ namespace Welding_Estimator.Panels
                     // Root face shall be less than Total Plate Thickness
                     #region
 
-                    if (RootFaceLessThanTotalPlateThickness(temp))
+                    if (RootFaceLessThanTotalPlateThickness(editor))
                     {
-                        errorProvider1.SetError(temp, "Root face must be < Total Plate Thickness");
+                        errorProvider1.SetError(editor, "Root face must be < Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                     }
 
                     break;
@@ -126,14 +126,14 @@ namespace Welding_Estimator.Panels
                     // Angle transition depth shall less than or equal to Total Plate Thickness
                     #region
 
-                    if (AngleTransitionDepthLessThanTotalPlateThickness(temp))
+                    if (AngleTransitionDepthLessThanTotalPlateThickness(editor))
                     {
-                        errorProvider1.SetError(temp, "The angle transition depth must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "The angle transition depth must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                     }
 
                     break;
@@ -152,33 +152,33 @@ namespace Welding_Estimator.Panels
 
                     // There is no break in this loop, so if more than one field has the same
                     // label, the last match wins. Every other case takes the first match.
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "total plate thickness")
+                            if (nameParts[0].ToLower() == "total plate thickness")
                             {
                                 // A field's Name carries pipe-separated parts, and the first part
                                 // is its label, compared in lower case. "|Numeric" is appended
                                 // only once, so validating the same field again does not keep
                                 // lengthening its Name.
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericTPElement = true;
-                                tpElement = (VELVETRO.WinForms.NumericEdit)temp2;
+                                tpElement = (VELVETRO.WinForms.NumericEdit)control;
                             }
-                            else if (tempArray1[0].ToLower() == "root face")
+                            else if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericRFElement = true;
-                                rfElement = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement = (VELVETRO.WinForms.NumericEdit)control;
                             }
                         }
 
@@ -186,9 +186,9 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this fuction will make "top preparation depth" + "root face" < "Total plate thickness"
-                    if (TopPrepAndRootFaceLessThanTotalPlateThickness(temp, tpElement, rfElement, isThereAnNumericTPElement, isThereAnNumericRFElement))
+                    if (TopPrepAndRootFaceLessThanTotalPlateThickness(editor, tpElement, rfElement, isThereAnNumericTPElement, isThereAnNumericRFElement))
                     {
-                        errorProvider1.SetError(temp, "The Top preparation depth + Root face must be < Total Plate Thickness");
+                        errorProvider1.SetError(editor, "The Top preparation depth + Root face must be < Total Plate Thickness");
                         errorProvider1.SetError(rfElement, "The Top preparation depth + Root face must be < Total Plate Thickness");
                     }
                     else
@@ -196,8 +196,8 @@ namespace Welding_Estimator.Panels
                         // A field's message is cleared only when ErrorAllreadyThere reports false
                         // for it. That way, one rule passing does not erase a message another rule
                         // has set on the same field.
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(rfElement))
                             errorProvider1.SetError(rfElement, "");
                     }
@@ -224,64 +224,64 @@ namespace Welding_Estimator.Panels
 
                     // The first space-separated word of each group box caption becomes the group
                     // tag in the message. For example, a caption of "(T) Top" gives "(T)".
-                    string[] tempArrayGB1 = gbParams1.Text.Split(' ');
-                    string[] tempArrayGB2 = gbParams2.Text.Split(' ');
+                    string[] group1CaptionWords = gbParams1.Text.Split(' ');
+                    string[] group2CaptionWords = gbParams2.Text.Split(' ');
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericRFElement_T = true;
-                                rfElement_T = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement_T = (VELVETRO.WinForms.NumericEdit)control;
                             }
-                            else if (tempArray1[0].ToLower() == "total plate thickness")
+                            else if (nameParts[0].ToLower() == "total plate thickness")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericTPElement_T = true;
-                                tptElement_T = (VELVETRO.WinForms.NumericEdit)temp2;
+                                tptElement_T = (VELVETRO.WinForms.NumericEdit)control;
                             }
                         }
 
                         #endregion
                     }
 
-                    foreach (Control temp2 in tlpParams2.Controls)
+                    foreach (Control control in tlpParams2.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
                             // The third part of the Name must equal "2" to match. A Name with
                             // fewer than three pipe-separated parts throws
                             // IndexOutOfRangeException here.
-                            if (tempArray1[0].ToLower() == "angle transition depth" && tempArray1[2].ToLower() == "2")
+                            if (nameParts[0].ToLower() == "angle transition depth" && nameParts[2].ToLower() == "2")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericAnglTransDepthElement_U_V = true;
-                                antDepthElement_U_V = (VELVETRO.WinForms.NumericEdit)temp2;
+                                antDepthElement_U_V = (VELVETRO.WinForms.NumericEdit)control;
                             }
-                            else if (tempArray1[0].ToLower() == "radius" && tempArray1[2].ToLower() == "2")
+                            else if (nameParts[0].ToLower() == "radius" && nameParts[2].ToLower() == "2")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 isThereAnNumericRadiusElement_U_V = true;
-                                RadiusElement_U_V = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RadiusElement_U_V = (VELVETRO.WinForms.NumericEdit)control;
                             }
                         }
 
@@ -301,21 +301,21 @@ namespace Welding_Estimator.Panels
                     // The second group's words are passed before the first group's words. The
                     // message below uses the first group for the preparation depth part and the
                     // second group for both the angle transition depth part and the radius part.
-                    if (TopPrepAndRootFaceAndAngleTransistionDepthsLessThanTotalPlateThickness(tptElement_T, rfElement_T, temp, antDepthElement_U_V, RadiusElement_U_V, tempArrayGB2, tempArrayGB1, isThereANumericElement))
+                    if (TopPrepAndRootFaceAndAngleTransistionDepthsLessThanTotalPlateThickness(tptElement_T, rfElement_T, editor, antDepthElement_U_V, RadiusElement_U_V, group2CaptionWords, group1CaptionWords, isThereANumericElement))
                     {
                         // On failure, the same message goes to all four fields, including any
                         // blank control that stands in for a field that was not found.
-                        errorProvider1.SetError(rfElement_T, "(" + tempArrayGB1[0] + ") preparation depth Root face  (" + tempArrayGB2[0] + ") Angle transition depth (" + tempArrayGB2[0] + ") Radius must be <= Total Plate Thickness");
-                        errorProvider1.SetError(temp, "(" + tempArrayGB1[0] + ") preparation depth Root face  (" + tempArrayGB2[0] + ") Angle transition depth (" + tempArrayGB2[0] + ") Radius must be <= Total Plate Thickness");
-                        errorProvider1.SetError(antDepthElement_U_V, "(" + tempArrayGB1[0] + ") preparation depth Root face  (" + tempArrayGB2[0] + ") Angle transition depth (" + tempArrayGB2[0] + ") Radius must be <= Total Plate Thickness");
-                        errorProvider1.SetError(RadiusElement_U_V, "(" + tempArrayGB1[0] + ") preparation depth Root face  (" + tempArrayGB2[0] + ") Angle transition depth (" + tempArrayGB2[0] + ") Radius must be <= Total Plate Thickness");
+                        errorProvider1.SetError(rfElement_T, "(" + group1CaptionWords[0] + ") preparation depth Root face  (" + group2CaptionWords[0] + ") Angle transition depth (" + group2CaptionWords[0] + ") Radius must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "(" + group1CaptionWords[0] + ") preparation depth Root face  (" + group2CaptionWords[0] + ") Angle transition depth (" + group2CaptionWords[0] + ") Radius must be <= Total Plate Thickness");
+                        errorProvider1.SetError(antDepthElement_U_V, "(" + group1CaptionWords[0] + ") preparation depth Root face  (" + group2CaptionWords[0] + ") Angle transition depth (" + group2CaptionWords[0] + ") Radius must be <= Total Plate Thickness");
+                        errorProvider1.SetError(RadiusElement_U_V, "(" + group1CaptionWords[0] + ") preparation depth Root face  (" + group2CaptionWords[0] + ") Angle transition depth (" + group2CaptionWords[0] + ") Radius must be <= Total Plate Thickness");
                     }
                     else
                     {
                         if (!ErrorAllreadyThere(rfElement_T))
                             errorProvider1.SetError(rfElement_T, "");
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(antDepthElement_U_V))
                             errorProvider1.SetError(antDepthElement_U_V, "");
                         if (!ErrorAllreadyThere(RadiusElement_U_V))
@@ -331,7 +331,7 @@ namespace Welding_Estimator.Panels
                     // The back gauging width must be <= the (total plate thickness * 2).
                     #region
 
-                    if (BackGougeWidthIsLessThanTotalPlateThickness(temp))
+                    if (BackGougeWidthIsLessThanTotalPlateThickness(editor))
                     {
                         // The message always goes to neBackGougingWidth, whichever control raised
                         // the validation.
@@ -352,14 +352,14 @@ namespace Welding_Estimator.Panels
                     // Root prep Angle must be > or = Prep angle
                     #region
 
-                    if (RootPrepAngleGraterPrepAngle(temp))
+                    if (RootPrepAngleGraterPrepAngle(editor))
                     {
-                        errorProvider1.SetError(temp, "Root preparation angle must be >= Preperation angle.");
+                        errorProvider1.SetError(editor, "Root preparation angle must be >= Preperation angle.");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                     }
 
                     break;
@@ -374,21 +374,21 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit rfElement_R = new VELVETRO.WinForms.NumericEdit();
                     bool isThereAnNumericElement_R = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
                             // Only the first root face field in the first panel is used.
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                rfElement_R = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement_R = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAnNumericElement_R = true;
                                 break;
                             }
@@ -398,15 +398,15 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this function will make the "(Radius) Radius" + "Root face" <= "Total plate thickness"
-                    if (RadiusAndRootFaceLessThanTotalPlateThickness(temp, rfElement_R, isThereAnNumericElement_R))
+                    if (RadiusAndRootFaceLessThanTotalPlateThickness(editor, rfElement_R, isThereAnNumericElement_R))
                     {
-                        errorProvider1.SetError(temp, "Radius + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "Radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(rfElement_R, "Radius + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(rfElement_R))
                             errorProvider1.SetError(rfElement_R, "");
                     }
@@ -423,20 +423,20 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit rfElement_U = new VELVETRO.WinForms.NumericEdit();
                     bool isThereAnNumericElement_U = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                rfElement_U = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement_U = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAnNumericElement_U = true;
                                 break;
                             }
@@ -446,15 +446,15 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this function will make the "(U) Left radius" + "Root face" <= "Total plate thickness"
-                    if (LeftRadiusAndRootFaceLessThanTotalPlateThickness(temp, rfElement_U, isThereAnNumericElement_U))
+                    if (LeftRadiusAndRootFaceLessThanTotalPlateThickness(editor, rfElement_U, isThereAnNumericElement_U))
                     {
-                        errorProvider1.SetError(temp, "Left radius + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "Left radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(rfElement_U, "Left radius + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(rfElement_U))
                             errorProvider1.SetError(rfElement_U, "");
                     }
@@ -471,20 +471,20 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit rfElement_V = new VELVETRO.WinForms.NumericEdit();
                     bool isThereAnNumericElement_V = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                rfElement_V = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement_V = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAnNumericElement_V = true;
                                 break;
                             }
@@ -494,15 +494,15 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this function will make the "(U) Right radius" + "Root face" <= "Total plate thickness"
-                    if (RightRadiusAndRootFaceLessThanTotalPlateThickness(temp, rfElement_V, isThereAnNumericElement_V))
+                    if (RightRadiusAndRootFaceLessThanTotalPlateThickness(editor, rfElement_V, isThereAnNumericElement_V))
                     {
-                        errorProvider1.SetError(temp, "Right radius + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "Right radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(rfElement_V, "Right radius + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(rfElement_V))
                             errorProvider1.SetError(rfElement_V, "");
                     }
@@ -519,20 +519,20 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit rfElement_W = new VELVETRO.WinForms.NumericEdit();
                     bool isThereAnNumericElement_W = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                rfElement_W = (VELVETRO.WinForms.NumericEdit)temp2;
+                                rfElement_W = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAnNumericElement_W = true;
                                 break;
                             }
@@ -542,15 +542,15 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this function will make the "(V) Angle transition depth" + "Root face" <= "Total plate thickness"
-                    if (AngleTransDepthAndRootFaceLessThanTotalPlateThickness(temp, rfElement_W, isThereAnNumericElement_W))
+                    if (AngleTransDepthAndRootFaceLessThanTotalPlateThickness(editor, rfElement_W, isThereAnNumericElement_W))
                     {
-                        errorProvider1.SetError(temp, "Angle transition depth + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "Angle transition depth + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(rfElement_W, "Angle transition depth + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(rfElement_W))
                             errorProvider1.SetError(rfElement_W, "");
                     }
@@ -571,35 +571,35 @@ namespace Welding_Estimator.Panels
                     // that it is blank.
                     bool isThereAN_RRT_Ele2 = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "right radius")
+                            if (nameParts[0].ToLower() == "right radius")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                RRT_UtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RRT_UtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)control;
                                 break;
                             }
                         }
                     }
 
-                    foreach (Control temp2 in tlpParams2.Controls)
+                    foreach (Control control in tlpParams2.Controls)
                     {
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "right radius")
+                            if (nameParts[0].ToLower() == "right radius")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                RRT_VtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RRT_VtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAN_RRT_Ele2 = true;
                                 break;
                             }
@@ -607,16 +607,16 @@ namespace Welding_Estimator.Panels
                     }
 
                     //we made this function to make the (U)Right radius + (V)Right radius + root face <= total plate thickness
-                    if (TopRightRadiusPlusBottomRightRadiusPlusRootFaceLessThanTotalPlateThickness(temp, RRT_UtemEle_Radius_X, RRT_VtemEle_Radius_X, isThereAN_RRT_Ele2))
+                    if (TopRightRadiusPlusBottomRightRadiusPlusRootFaceLessThanTotalPlateThickness(editor, RRT_UtemEle_Radius_X, RRT_VtemEle_Radius_X, isThereAN_RRT_Ele2))
                     {
-                        errorProvider1.SetError(temp, "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(RRT_UtemEle_Radius_X, "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(RRT_VtemEle_Radius_X, "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(RRT_UtemEle_Radius_X))
                             errorProvider1.SetError(RRT_UtemEle_Radius_X, "");
                         if (!ErrorAllreadyThere(RRT_VtemEle_Radius_X))
@@ -637,36 +637,36 @@ namespace Welding_Estimator.Panels
                     // Only the second panel's left radius is tracked by a flag, as in case 14.
                     bool isThereAN_RLT_Ele2 = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "left radius")
+                            if (nameParts[0].ToLower() == "left radius")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                RLT_UtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RLT_UtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)control;
                                 break;
                             }
                         }
                     }
 
-                    foreach (Control temp2 in tlpParams2.Controls)
+                    foreach (Control control in tlpParams2.Controls)
                     {
-                        string[] tempArray1 = temp2.Name.Split('|');
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        string[] nameParts = control.Name.Split('|');
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
                             #region
 
-                            if (tempArray1[0].ToLower() == "left radius")
+                            if (nameParts[0].ToLower() == "left radius")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                RLT_VtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RLT_VtemEle_Radius_X = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereAN_RLT_Ele2 = true;
                                 break;
                             }
@@ -676,16 +676,16 @@ namespace Welding_Estimator.Panels
                     }
 
                     //we made this function to make the (U)Left radius + (V)Left radius + root face <= total plate thickness
-                    if (TopLeftRadiusPlusBottomLeftRadiusPlusRootFaceLessThanTotalPlateThickness(temp, RLT_UtemEle_Radius_X, RLT_VtemEle_Radius_X, isThereAN_RLT_Ele2))
+                    if (TopLeftRadiusPlusBottomLeftRadiusPlusRootFaceLessThanTotalPlateThickness(editor, RLT_UtemEle_Radius_X, RLT_VtemEle_Radius_X, isThereAN_RLT_Ele2))
                     {
-                        errorProvider1.SetError(temp, "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness");
+                        errorProvider1.SetError(editor, "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(RLT_UtemEle_Radius_X, "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness");
                         errorProvider1.SetError(RLT_VtemEle_Radius_X, "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness");
                     }
                     else
                     {
-                        if (!ErrorAllreadyThere(temp))
-                            errorProvider1.SetError(temp, "");
+                        if (!ErrorAllreadyThere(editor))
+                            errorProvider1.SetError(editor, "");
                         if (!ErrorAllreadyThere(RLT_UtemEle_Radius_X))
                             errorProvider1.SetError(RLT_UtemEle_Radius_X, "");
                         if (!ErrorAllreadyThere(RLT_VtemEle_Radius_X))
@@ -704,20 +704,20 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit L_P_D_WW = new VELVETRO.WinForms.NumericEdit();
                     bool isThereANPD = false;
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "preparation depth")
+                            if (nameParts[0].ToLower() == "preparation depth")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                L_P_D_WW = (VELVETRO.WinForms.NumericEdit)temp2;
+                                L_P_D_WW = (VELVETRO.WinForms.NumericEdit)control;
                                 isThereANPD = true;
                                 break;
                             }
@@ -730,7 +730,7 @@ namespace Welding_Estimator.Panels
                     // Clearing it only removes a message from a control that is not on the form.
                     if (isThereANPD)
                     {
-                        if (LeftPrepGraterOrEqualRadius(temp, L_P_D_WW))
+                        if (LeftPrepGraterOrEqualRadius(editor, L_P_D_WW))
                         {
                             errorProvider1.SetError(L_P_D_WW, "Preparation depth >= Radius");
                         }
@@ -758,23 +758,23 @@ namespace Welding_Estimator.Panels
                     VELVETRO.WinForms.NumericEdit RadiusElement_T = new VELVETRO.WinForms.NumericEdit();
                     VELVETRO.WinForms.NumericEdit P_D_WW = new VELVETRO.WinForms.NumericEdit();
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "root face")
+                            if (nameParts[0].ToLower() == "root face")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
                                 // Despite its name, this variable holds the field labelled "root
                                 // face". It is passed below as the third argument, while P_D_WW,
                                 // the preparation depth field, is passed as the second.
-                                RadiusElement_T = (VELVETRO.WinForms.NumericEdit)temp2;
+                                RadiusElement_T = (VELVETRO.WinForms.NumericEdit)control;
                                 break;
                             }
                         }
@@ -782,20 +782,20 @@ namespace Welding_Estimator.Panels
                         #endregion
                     }
 
-                    foreach (Control temp2 in tlpParams1.Controls)
+                    foreach (Control control in tlpParams1.Controls)
                     {
                         #region
 
-                        string[] tempArray1 = temp2.Name.Split('|');
+                        string[] nameParts = control.Name.Split('|');
 
-                        if (temp2 is VELVETRO.WinForms.NumericEdit)
+                        if (control is VELVETRO.WinForms.NumericEdit)
                         {
-                            if (tempArray1[0].ToLower() == "preparation depth")
+                            if (nameParts[0].ToLower() == "preparation depth")
                             {
-                                if (!temp2.Name.Contains("Numeric"))
-                                    temp2.Name += "|Numeric";
+                                if (!control.Name.Contains("Numeric"))
+                                    control.Name += "|Numeric";
 
-                                P_D_WW = (VELVETRO.WinForms.NumericEdit)temp2;
+                                P_D_WW = (VELVETRO.WinForms.NumericEdit)control;
                                 break;
                             }
                         }
@@ -804,7 +804,7 @@ namespace Welding_Estimator.Panels
                     }
 
                     // this function will make the "Top preparation depth" + "Root face" + "Right Radius" <= "Total plate thickness"
-                    if (PrepDepthPlusRootFacePlusRightRadiusLessThanTotalPlateThickness(temp, P_D_WW, RadiusElement_T))
+                    if (PrepDepthPlusRootFacePlusRightRadiusLessThanTotalPlateThickness(editor, P_D_WW, RadiusElement_T))
                     {
                         errorProvider1.SetError(RadiusElement_T, "Preparation depth + Root face + Right radius must be <= Total Plate Thickness");
                         errorProvider1.SetError(P_D_WW, "Preparation depth + Root face + Right radius must be <= Total Plate Thickness");
@@ -827,8 +827,8 @@ namespace Welding_Estimator.Panels
                     //Area height (A) shall be less than area width (W) / 2
                     #region
 
-                    if (!ErrorAllreadyThere(temp))
-                        errorProvider1.SetError(temp, "Area height must be < area width / 2");
+                    if (!ErrorAllreadyThere(editor))
+                        errorProvider1.SetError(editor, "Area height must be < area width / 2");
 
                     break;
 
@@ -985,9 +985,9 @@ namespace Welding_Estimator.Panels
         /// This returns true, records a row in the results grid and sets Validation when
         /// preparation depth + root face + right radius is more than the total plate thickness.
         /// Equal is allowed. For example, 8 + 2 + 3 = 13 against 12 fails, while 7 + 2 + 3 = 12
-        /// passes. p is the right radius, temp20 the preparation depth and temp19 the root face.
+        /// passes. p is the right radius, preparationDepth the preparation depth and rootFace the root face.
         /// </summary>
-        private bool PrepDepthPlusRootFacePlusRightRadiusLessThanTotalPlateThickness(VELVETRO.WinForms.NumericEdit p, VELVETRO.WinForms.NumericEdit temp20, VELVETRO.WinForms.NumericEdit temp19)
+        private bool PrepDepthPlusRootFacePlusRightRadiusLessThanTotalPlateThickness(VELVETRO.WinForms.NumericEdit p, VELVETRO.WinForms.NumericEdit preparationDepth, VELVETRO.WinForms.NumericEdit rootFace)
         {
             #region
 
@@ -996,34 +996,34 @@ namespace Welding_Estimator.Panels
             // If no total plate thickness field is found, the comparison uses this blank control's
             // value.
             VELVETRO.WinForms.NumericEdit tpElement = new VELVETRO.WinForms.NumericEdit();
-            foreach (Control temp in tlpParams1.Controls)
+            foreach (Control control in tlpParams1.Controls)
             {
-                string[] tempArray1 = temp.Name.Split('|');
+                string[] nameParts = control.Name.Split('|');
 
-                if (temp is VELVETRO.WinForms.NumericEdit && tempArray1[0].ToLower() == "total plate thickness")
+                if (control is VELVETRO.WinForms.NumericEdit && nameParts[0].ToLower() == "total plate thickness")
                 {
-                    tpElement = (VELVETRO.WinForms.NumericEdit)temp;
+                    tpElement = (VELVETRO.WinForms.NumericEdit)control;
                     break;
                 }
             }
 
-            if (p.Value + temp20.Value + temp19.Value > tpElement.Value)
+            if (p.Value + preparationDepth.Value + rootFace.Value > tpElement.Value)
             {
                 Validation = true;
                 returnValue = true;
 
                 // The first part of the radius field's Name becomes the label in the grid's second
                 // column.
-                string[] temp = ((Control)p).Name.Split('|');
+                string[] radiusNameParts = ((Control)p).Name.Split('|');
 
                 List<string> List = new List<string>();
                 // The Names of all fields in the failed rule are kept in the hidden fourth column,
                 // so a grid row can be traced back to its input fields.
                 List.Add(((Control)p).Name);
-                List.Add(((Control)temp20).Name);
-                List.Add(((Control)temp19).Name);
+                List.Add(((Control)preparationDepth).Name);
+                List.Add(((Control)rootFace).Name);
 
-                dt.Rows.Add(new Object[] { imageList1.Images[1], "Preparation depth & Root face & " + temp[0], "Preparation depth + Root face + Right radius <= Total Plate Thickness", List });
+                dt.Rows.Add(new Object[] { imageList1.Images[1], "Preparation depth & Root face & " + radiusNameParts[0], "Preparation depth + Root face + Right radius <= Total Plate Thickness", List });
 
                 // DataSource is set again after each added row, then the column layout is applied
                 // again. Column 0 holds the icon, column 1 the label, and column 3 the hidden name
@@ -1045,29 +1045,29 @@ namespace Welding_Estimator.Panels
         }
 
         /// <summary>
-        /// This returns true, records a grid row and sets Validation when temp17, the preparation
+        /// This returns true, records a grid row and sets Validation when preparationDepth, the preparation
         /// depth, is below p, the radius. For example, a preparation depth of 6 with a radius of 8
         /// fails, while 8 with 8 passes.
         /// </summary>
-        private bool LeftPrepGraterOrEqualRadius(VELVETRO.WinForms.NumericEdit p, VELVETRO.WinForms.NumericEdit temp17)
+        private bool LeftPrepGraterOrEqualRadius(VELVETRO.WinForms.NumericEdit p, VELVETRO.WinForms.NumericEdit preparationDepth)
         {
             #region
 
             bool returnValue = false;
 
-            if (temp17.Value < p.Value)
+            if (preparationDepth.Value < p.Value)
             {
                 Validation = true;
                 returnValue = true;
 
-                string[] temp = ((Control)temp17).Name.Split('|');
+                string[] prepDepthNameParts = ((Control)preparationDepth).Name.Split('|');
 
                 List<string> List = new List<string>();
-                List.Add(((Control)temp17).Name);
+                List.Add(((Control)preparationDepth).Name);
 
                 // This row lists only the preparation depth field, so only that field is tied to
                 // the row.
-                dt.Rows.Add(new Object[] { imageList1.Images[1], temp[0], "Preparation depth >= Radius", List });
+                dt.Rows.Add(new Object[] { imageList1.Images[1], prepDepthNameParts[0], "Preparation depth >= Radius", List });
 
                 fgRegions.DataSource = dt;
 

@@ -23,11 +23,11 @@ namespace Welding_Estimator.Panels
         /// Top right radius + bottom right radius + root face Must be <= Total plate thickness.
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp13">temp13</param>
-        /// <param name="temp14">temp14</param>
+        /// <param name="topRightRadius">topRightRadius</param>
+        /// <param name="bottomRightRadius">bottomRightRadius</param>
         /// <param name="Hit">Hit</param>
         /// <returns></returns>
-        private bool TopRightRadiusPlusBottomRightRadiusPlusRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp13, NumericEdit temp14, bool Hit)
+        private bool TopRightRadiusPlusBottomRightRadiusPlusRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit topRightRadius, NumericEdit bottomRightRadius, bool Hit)
         {
             bool valid = false;
             // When the flag is false the check is skipped entirely, with no row added and false
@@ -56,7 +56,7 @@ namespace Welding_Estimator.Panels
             // Only a sum strictly above the thickness is flagged. For example, radii 2 and 3 with
             // a root face of 6 give 11, which is flagged against a thickness of 10, while a sum of
             // exactly 10 passes.
-            if (p.Value + temp13.Value + temp14.Value > Total.Value)
+            if (p.Value + topRightRadius.Value + bottomRightRadius.Value > Total.Value)
             {
                 // This stays set once any check fails, and no check here ever clears it back to
                 // false.
@@ -67,17 +67,17 @@ namespace Welding_Estimator.Panels
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
                 // The hidden fourth grid column keeps the full control names, so each error row
                 // can be traced back to its offending fields.
-                temp8List.Add(p.Name);
-                temp8List.Add(temp13.Name);
-                temp8List.Add(temp14.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(topRightRadius.Name);
+                fieldNames.Add(bottomRightRadius.Name);
 
                 // The second column text takes its label from the first field of p's name. Because
                 // of this, p is expected to be the root face control.
-                dt.Rows.Add(imageList1.Images[1], "(Top) Right radius & (Bottom) Right radius & " + token[0], "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], "(Top) Right radius & (Bottom) Right radius & " + token[0], "(Top) Right radius + (Bottom) Right radius + Root face must be <= Total Plate Thickness", fieldNames);
                 // Reassigning DataSource rebinds the grid, which resets its column layout. That is
                 // why the caption, widths and hidden column are reapplied after every added row.
                 fgRegions.DataSource = dt;
@@ -100,11 +100,11 @@ namespace Welding_Estimator.Panels
         /// Top left radius + Bottom left radius + Root face Must be <= Total plate thickness.
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp13">temp13</param>
-        /// <param name="temp14">temp14</param>
+        /// <param name="topLeftRadius">topLeftRadius</param>
+        /// <param name="bottomLeftRadius">bottomLeftRadius</param>
         /// <param name="Hit">Hit</param>
         /// <returns></returns>
-        private bool TopLeftRadiusPlusBottomLeftRadiusPlusRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp13, NumericEdit temp14, bool Hit)
+        private bool TopLeftRadiusPlusBottomLeftRadiusPlusRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit topLeftRadius, NumericEdit bottomLeftRadius, bool Hit)
         {
             bool valid = false;
             if (!Hit)
@@ -124,20 +124,20 @@ namespace Welding_Estimator.Panels
 
             // The rule matches the right-hand check but applies to the left radii: strictly
             // greater fails and equal passes.
-            if (p.Value + temp13.Value + temp14.Value > Total.Value)
+            if (p.Value + topLeftRadius.Value + bottomLeftRadius.Value > Total.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
-                temp8List.Add(temp13.Name);
-                temp8List.Add(temp14.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(topLeftRadius.Name);
+                fieldNames.Add(bottomLeftRadius.Name);
 
-                dt.Rows.Add(imageList1.Images[1], "(Top) Left radius & (Bottom) Left radius & " + token[0], "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], "(Top) Left radius & (Bottom) Left radius & " + token[0], "(Top) Left radius + (Bottom) Left radius + Root face must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -154,10 +154,10 @@ namespace Welding_Estimator.Panels
         /// Angle transition depth + Root face Must be <= Total plate thickness
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp12">Root Face</param>
+        /// <param name="rootFace">Root Face</param>
         /// <param name="root">root</param>
         /// <returns></returns>
-        private bool AngleTransDepthAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp12, bool root)
+        private bool AngleTransDepthAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit rootFace, bool root)
         {
             bool valid = false;
                 if (!root)
@@ -177,19 +177,19 @@ namespace Welding_Estimator.Panels
 
                 // An angle transition depth of 4 with a root face of 6 against a thickness of 10
                 // gives exactly 10, which passes. Any larger value is flagged.
-                if (p.Value + temp12.Value > Total.Value)
+                if (p.Value + rootFace.Value > Total.Value)
                 {
                     this.Validation = true;
                     valid = true;
 
                     token = p.Name.Split('|');
 
-                    List<string> temp8List = new List<string>();
+                    List<string> fieldNames = new List<string>();
 
-                    temp8List.Add(p.Name);
-                    temp8List.Add(temp12.Name);
+                    fieldNames.Add(p.Name);
+                    fieldNames.Add(rootFace.Name);
 
-                    dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Angle transition depth + Root face must be <= Total Plate Thickness", temp8List);
+                    dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Angle transition depth + Root face must be <= Total Plate Thickness", fieldNames);
                     fgRegions.DataSource = dt;
                     fgRegions.Cols[0].Caption = "";
                     fgRegions.Cols[0].Width = 24;
@@ -206,10 +206,10 @@ namespace Welding_Estimator.Panels
         /// Right Radius + Root face Must be <= Total plate thickness
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp11">Root Face</param>
+        /// <param name="rootFace">Root Face</param>
         /// <param name="root">root</param>
         /// <returns></returns>
-        private bool RightRadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp11, bool root)
+        private bool RightRadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit rootFace, bool root)
         {
             bool valid = false;
             if (!root)
@@ -229,19 +229,19 @@ namespace Welding_Estimator.Panels
 
             // Both fields are flagged together, because either one could be reduced to clear the
             // error.
-            if (p.Value + temp11.Value > Total.Value)
+            if (p.Value + rootFace.Value > Total.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
-                temp8List.Add(temp11.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(rootFace.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Right radius + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Right radius + Root face must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -258,10 +258,10 @@ namespace Welding_Estimator.Panels
         /// Left Radius + Root face Must be <= Total plate thickness
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp10">Root Face</param>
+        /// <param name="rootFace">Root Face</param>
         /// <param name="root">root</param>
         /// <returns></returns>
-        private bool LeftRadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp10, bool root)
+        private bool LeftRadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit rootFace, bool root)
         {
             bool valid = false;
             if (!root)
@@ -279,19 +279,19 @@ namespace Welding_Estimator.Panels
                 }
             }
 
-            if (p.Value + temp10.Value > Total.Value)
+            if (p.Value + rootFace.Value > Total.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
-                temp8List.Add(temp10.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(rootFace.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Left radius + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Left radius + Root face must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -308,10 +308,10 @@ namespace Welding_Estimator.Panels
         /// Radius + Root face Must be <= Total plate thickness.
         /// </summary>
         /// <param name="p">p</param>
-        /// <param name="temp5">Root Face</param>
+        /// <param name="rootFace">Root Face</param>
         /// <param name="root">root</param>
         /// <returns></returns>
-        private bool RadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit temp5, bool root)
+        private bool RadiusAndRootFaceLessThanTotalPlateThickness(NumericEdit p, NumericEdit rootFace, bool root)
         {
             bool valid = false;
             if (!root)
@@ -331,19 +331,19 @@ namespace Welding_Estimator.Panels
 
             // The comparison is strict, so a radius plus root face equal to the thickness is
             // accepted.
-            if (p.Value + temp5.Value > Total.Value)
+            if (p.Value + rootFace.Value > Total.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
-                temp8List.Add(temp5.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(rootFace.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Radius + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root face", "Radius + Root face must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -374,7 +374,7 @@ namespace Welding_Estimator.Panels
 
             // If the panel field is neither 1 nor 2, or no matching control is found, p is
             // compared against this fresh control that is not on the form.
-            NumericEdit temp4 = new NumericEdit();
+            NumericEdit preparationAngle = new NumericEdit();
 
             if (val == 1)
             {
@@ -383,7 +383,7 @@ namespace Welding_Estimator.Panels
                     token = c.Name.Split('|');
                     if (c is NumericEdit && token[0].ToLower() == "preparation angle")
                     {
-                        temp4 = (NumericEdit)c;
+                        preparationAngle = (NumericEdit)c;
                         break;
                     }
                 }
@@ -395,7 +395,7 @@ namespace Welding_Estimator.Panels
                     token = c.Name.Split('|');
                     if (c is NumericEdit && token[0].ToLower() == "preparation angle")
                     {
-                        temp4 = (NumericEdit)c;
+                        preparationAngle = (NumericEdit)c;
                         break;
                     }
                 }
@@ -404,18 +404,18 @@ namespace Welding_Estimator.Panels
 
             // This fails only when the root preparation angle is strictly smaller. Equal angles
             // pass.
-            if (p.Value < temp4.Value)
+            if (p.Value < preparationAngle.Value)
             {
                 this.Validation = true;
                 valid = true;
                 // The name is split again because the panel lookup loop overwrote the token with
                 // other controls' names.
                 token = p.Name.Split('|');
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
+                fieldNames.Add(p.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0], "Root preparation angle must be >= Preperation angle.", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0], "Root preparation angle must be >= Preperation angle.", fieldNames);
 
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
@@ -444,15 +444,15 @@ namespace Welding_Estimator.Panels
                 this.Validation = true;
                 valid = true;
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
                 // Unlike the other checks, this entry stores the name with "||5" appended rather
                 // than the bare Name. Code that splits these entries on '|' will therefore see
                 // extra fields.
-                temp8List.Add(neBackGougingWidth.Name + "||" + 5);
+                fieldNames.Add(neBackGougingWidth.Name + "||" + 5);
 
                 // The label is fixed as "Width" rather than taken from the control name.
-                dt.Rows.Add(imageList1.Images[1], "Width", "The back gouging width must be <= the (total plate thickness * 2).", temp8List);
+                dt.Rows.Add(imageList1.Images[1], "Width", "The back gouging width must be <= the (total plate thickness * 2).", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -468,16 +468,16 @@ namespace Welding_Estimator.Panels
         /// <summary>
         /// top preperation + root face + angle transition depth must be < = Total plate thickness
         /// </summary>
-        /// <param name="temp7">Total plate thickness</param>
-        /// <param name="temp6">Preperation depth</param>
+        /// <param name="totalPlateThickness">Total plate thickness</param>
+        /// <param name="preparationDepth">Preperation depth</param>
         /// <param name="nme">Root Face</param>
-        /// <param name="temp8">Angle Transition Depth </param>
-        /// <param name="temp18">Bottom Radius</param>
+        /// <param name="angleTransitionDepth">Angle Transition Depth </param>
+        /// <param name="bottomRadius">Bottom Radius</param>
         /// <param name="BottomOrRight">BottomOrRight</param>
         /// <param name="TopOrLeft">TopOrLeft</param>
         /// <param name="boolColl">Root, Plate</param>
         /// <returns></returns>
-        private bool TopPrepAndRootFaceAndAngleTransistionDepthsLessThanTotalPlateThickness(NumericEdit temp7, NumericEdit temp6, NumericEdit nme, NumericEdit temp8, NumericEdit temp18, string[] BottomOrRight, string[] TopOrLeft, List<bool> boolColl)
+        private bool TopPrepAndRootFaceAndAngleTransistionDepthsLessThanTotalPlateThickness(NumericEdit totalPlateThickness, NumericEdit preparationDepth, NumericEdit nme, NumericEdit angleTransitionDepth, NumericEdit bottomRadius, string[] BottomOrRight, string[] TopOrLeft, List<bool> boolColl)
         {
             bool valid = false;
             // Every flag must be true for the check to run. An empty list runs the check
@@ -492,22 +492,22 @@ namespace Welding_Estimator.Panels
             // Four depths are summed here. For example, a preparation depth of 5, root face of 2,
             // transition depth of 2 and radius of 1 give 10, which passes against a thickness of
             // 10, while a total of 10.5 is flagged.
-            if (temp6.Value + nme.Value + temp8.Value + temp18.Value > temp7.Value)
+            if (preparationDepth.Value + nme.Value + angleTransitionDepth.Value + bottomRadius.Value > totalPlateThickness.Value)
             {
                 this.Validation = true;
                 valid = true;
-                token = temp7.Name.Split('|');
+                token = totalPlateThickness.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(temp6.Name);
-                temp8List.Add(nme.Name);
-                temp8List.Add(temp8.Name);
-                temp8List.Add(temp18.Name);
+                fieldNames.Add(preparationDepth.Name);
+                fieldNames.Add(nme.Name);
+                fieldNames.Add(angleTransitionDepth.Name);
+                fieldNames.Add(bottomRadius.Name);
 
                 // TopOrLeft and BottomOrRight must each hold at least one element, because only
                 // element 0 is used to name the side in the message.
-                dt.Rows.Add(imageList1.Images[1], "(" + TopOrLeft[0] + ") preparation depth & Root face & (" + BottomOrRight[0] + ") Angle transition depth  & (" + BottomOrRight[0] + ") Radius", "(" + TopOrLeft[0] + ") preparation depth Root face  + (" + BottomOrRight[0] + ") Angle transition depth + (" + BottomOrRight[0] + ") Radius must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], "(" + TopOrLeft[0] + ") preparation depth & Root face & (" + BottomOrRight[0] + ") Angle transition depth  & (" + BottomOrRight[0] + ") Radius", "(" + TopOrLeft[0] + ") preparation depth Root face  + (" + BottomOrRight[0] + ") Angle transition depth + (" + BottomOrRight[0] + ") Radius must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -546,12 +546,12 @@ namespace Welding_Estimator.Panels
                 valid = true;
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
-                temp8List.Add(p_3.Name);
+                fieldNames.Add(p.Name);
+                fieldNames.Add(p_3.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root Face", "The Top preparation depth + Root face must be <= Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0] + " & Root Face", "The Top preparation depth + Root face must be <= Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -573,7 +573,7 @@ namespace Welding_Estimator.Panels
         {
             bool valid = false;
 
-            NumericEdit temp7 = new NumericEdit();
+            NumericEdit totalPlateThickness = new NumericEdit();
 
             // The thickness is always looked up on tlpParams1, even when p sits on another panel.
             foreach (Control c in tlpParams1.Controls)
@@ -581,25 +581,25 @@ namespace Welding_Estimator.Panels
                 token = c.Name.Split('|');
                 if (c is NumericEdit && token[0].ToLower() == "total plate thickness")
                 {
-                    temp7 = (NumericEdit)c;
+                    totalPlateThickness = (NumericEdit)c;
                     break;
                 }
             }
 
             // A value equal to the thickness passes, because only a strictly greater value is
             // flagged.
-            if (p.Value > temp7.Value)
+            if (p.Value > totalPlateThickness.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
+                fieldNames.Add(p.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0], "The angle transition depth must be < Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0], "The angle transition depth must be < Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -621,32 +621,32 @@ namespace Welding_Estimator.Panels
         {
             bool valid = false;
 
-            NumericEdit temp7 = new NumericEdit();
+            NumericEdit totalPlateThickness = new NumericEdit();
 
             foreach (Control c in tlpParams1.Controls)
             {
                 token = c.Name.Split('|');
                 if (c is NumericEdit && token[0].ToLower() == "total plate thickness")
                 {
-                    temp7 = (NumericEdit)c;
+                    totalPlateThickness = (NumericEdit)c;
                     break;
                 }
             }
 
             // A root face equal to the thickness passes, because only a strictly greater value is
             // flagged.
-            if (p.Value > temp7.Value)
+            if (p.Value > totalPlateThickness.Value)
             {
                 this.Validation = true;
                 valid = true;
 
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
+                fieldNames.Add(p.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0], "Root face must be < Total Plate Thickness", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0], "Root face must be < Total Plate Thickness", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
@@ -674,11 +674,11 @@ namespace Welding_Estimator.Panels
                 valid = true;
                 token = p.Name.Split('|');
 
-                List<string> temp8List = new List<string>();
+                List<string> fieldNames = new List<string>();
 
-                temp8List.Add(p.Name);
+                fieldNames.Add(p.Name);
 
-                dt.Rows.Add(imageList1.Images[1], token[0], "The degree must be < than 160°.", temp8List);
+                dt.Rows.Add(imageList1.Images[1], token[0], "The degree must be < than 160°.", fieldNames);
                 fgRegions.DataSource = dt;
                 fgRegions.Cols[0].Caption = "";
                 fgRegions.Cols[0].Width = 24;
