@@ -588,6 +588,8 @@ namespace Welding_Estimator
                 {
                     Console.WriteLine("region");
                 }
+                // A differing row count marks a change and stops the scan of the whole DataSet
+                // at that table, also when the table is now empty.
                 if (DS2.Tables[i].Rows.Count != DS1.Tables[i].Rows.Count)
                 {
                     m_Changed = true;
@@ -596,14 +598,6 @@ namespace Welding_Estimator
                 //check for differences on the root levels
                 for (int j = 0; j < DS2.Tables[i].Rows.Count; j++)
                 {
-                    // A differing row count marks a change and stops the scan of the whole DataSet
-                    // at that table.
-                    if (DS2.Tables[i].Rows.Count != DS1.Tables[i].Rows.Count)
-                    {
-                        m_Changed = true;
-                        break;
-                    }
-
                     for (int t = 0; t < DS2.Tables[i].Rows[j].ItemArray.Length; t++)
                     {
                         if (DS1.Tables[i].Rows[j].ItemArray[t].ToString() != DS2.Tables[i].Rows[j].ItemArray[t].ToString())
