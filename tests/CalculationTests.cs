@@ -209,6 +209,12 @@ namespace WeldingEstimator.Tests
             // Throat 5 on a flat face: leg 5 / cos 45° = 7.07, area leg² / 2 = 25.
             Assert.Equal(25.0, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
             Assert.Equal(5 / Math.Cos(Math.PI / 4), (double)JointRow(ds.Fillet)["LegLength"], 9);
+
+            // With no profile, the leg and the area are those of a convex face, not 0.
+            JointRow(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.Convex;
+            double convex = JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet);
+            JointRow(ds.Fillet)["Profile"] = (int)DatabaseLinks.Value.NotSpecified;
+            Assert.Equal(convex, JointAreaMm2((int)EstimatorOptions.JointType.TeeJointFillet), 9);
         }
 
         [Fact]

@@ -135,9 +135,10 @@ namespace Welding_Estimator.Calculations
                 case (int)DatabaseLinks.Value.Concave:
                     leg = LegLengthForConcaveThroat(throat);
                     break;
-                // No profile means the leg stays 0 and the area works out as 0.
+                // No profile is taken as convex, as the area is.
                 case (int)DatabaseLinks.Value.NotSpecified:
                 default:
+                    leg = LegLengthForConvexThroat(throat);
                     break;
             }
             return leg;
