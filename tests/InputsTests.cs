@@ -150,6 +150,9 @@ namespace WeldingEstimator.Tests
                 Assert.Equal(46.95, Shown(area));
                 Assert.Equal(46.95e-6, row.JointArea, 8);
 
+                // Load run again, as when the page is re-parented, binds each field once more.
+                Call(joint, "Joint_Definition_Load", joint, EventArgs.Empty);
+
                 // With a backing weld: a standard back gouge 6 mm wide adds 6² / 4 = 9 mm².
                 Pick(joint, "cmbX1", "2");
                 Pick(joint, "cmbX2", "18");

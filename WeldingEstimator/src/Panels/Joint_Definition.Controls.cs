@@ -728,7 +728,10 @@ namespace Welding_Estimator.Panels
             // Calculating stays true while the combo items are read, and only visible combos are
             // read. The diagram is redrawn before validation runs.
             Calculating = true;
-            GetComboBoxOneItem();
+            if (cmbX1.Items.Count > 0)
+            {
+                GetComboBoxOneItem();
+            }
             if (cmbX2.Visible)
             {
                 GetComboBoxTwoItem();

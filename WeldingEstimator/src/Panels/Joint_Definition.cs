@@ -299,7 +299,8 @@ namespace Welding_Estimator.Panels
 			// added, so this control's bindings follow the same current record as the rest of the
 			// estimate.
 			UIFunctions.ShareBindingContext(this, m_frmMain.WeldEstData.WeldEstBindingContext);
-            
+            // A Load run again, such as after re-parenting, binds these afresh.
+            UIFunctions.ClearBindings(neCrossSectionalArea, neBackGougingWidth, neBackGougingHeight, cmbBackGouging, rgJointdefinition, cmbJointType);
             neCrossSectionalArea.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Joint, "JointArea", false, DataSourceUpdateMode.OnPropertyChanged);
 
             neBackGougingWidth.DataBindings.Add("Value", m_frmMain.WeldEstData.WeldData.Butt, "BackGougingWidth");
@@ -350,8 +351,11 @@ namespace Welding_Estimator.Panels
 
             npMainJointDefinition.Visible = true; 
 
-            // Needs at least one item in cmbX1; SelectedItem is cast without a null check.
-            GetComboBoxOneItem();
+            // Only when X1 has entries, as GetComboBoxOneItem reads cmbX1.SelectedItem with no null check.
+            if (cmbX1.Items.Count > 0)
+            {
+                GetComboBoxOneItem();
+            }
 
 
             isloading = false;
@@ -651,9 +655,12 @@ namespace Welding_Estimator.Panels
         #region FillCmbX2
         private void FillCmbX2()
         {
-            string strX;
-            // cmbX1 must have a selected item here; the cast is made with no null check.
-            strX = "a" + strJointType + "b" + ((UIDataSet.ComboBoxEntriesRow)cmbX1.SelectedItem).ItemGroupID.ToString();
+            string strX = "";
+            // With no X1 item the key stays empty, as in FillCmbX3.
+            if (cmbX1.SelectedItem != null)
+            {
+                strX = "a" + strJointType + "b" + ((UIDataSet.ComboBoxEntriesRow)cmbX1.SelectedItem).ItemGroupID.ToString();
+            }
             cmbX2.DataSource = m_frmMain.UIData.ComboEntries(this.Name + "." + cmbX2.Name, strX);
             if (cmbX2.Items.Count == 0)
             {
@@ -740,8 +747,12 @@ namespace Welding_Estimator.Panels
         {
             string strX = "";
             
-            // X6 depends only on the joint type and X1, not on X2 or X3. Example: "a2b5".
-            strX = "a" + strJointType + "b" + ((UIDataSet.ComboBoxEntriesRow)cmbX1.SelectedItem).ItemGroupID.ToString();
+            // X6 depends only on the joint type and X1, not on X2 or X3. Example: "a2b5". With no
+            // X1 item the key stays empty, as in FillCmbX3.
+            if (cmbX1.SelectedItem != null)
+            {
+                strX = "a" + strJointType + "b" + ((UIDataSet.ComboBoxEntriesRow)cmbX1.SelectedItem).ItemGroupID.ToString();
+            }
 
 
 
@@ -871,7 +882,10 @@ namespace Welding_Estimator.Panels
             }      
 
             pnlErrors.Visible = false;
-            GetComboBoxOneItem();
+            if (cmbX1.Items.Count > 0)
+            {
+                GetComboBoxOneItem();
+            }
 
             if(GUIcmbNo == 1)
             {
@@ -940,7 +954,10 @@ namespace Welding_Estimator.Panels
             }      
 
             pnlErrors.Visible = false;
-            GetComboBoxTwoItem();
+            if (cmbX2.Items.Count > 0)
+            {
+                GetComboBoxTwoItem();
+            }
 
             if(GUIcmbNo == 2)
             {
@@ -992,7 +1009,10 @@ namespace Welding_Estimator.Panels
                 HidePanelsClean();
             }      
             pnlErrors.Visible = false;
-            GetComboBoxThreeItem();
+            if (cmbX3.Items.Count > 0)
+            {
+                GetComboBoxThreeItem();
+            }
 
             if(GUIcmbNo == 3)
             {
@@ -1033,7 +1053,10 @@ namespace Welding_Estimator.Panels
                 HidePanelsClean();
             }
             pnlErrors.Visible = false;
-            GetComboBoxSixItem();
+            if (cmbX6.Items.Count > 0)
+            {
+                GetComboBoxSixItem();
+            }
 
             if (GUIcmbNo == 6)
             {
